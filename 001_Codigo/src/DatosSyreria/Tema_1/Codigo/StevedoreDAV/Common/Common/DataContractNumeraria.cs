@@ -1,0 +1,5 @@
+using System.ServiceModel;
+
+namespace GDESPACHO.Common
+{
+}

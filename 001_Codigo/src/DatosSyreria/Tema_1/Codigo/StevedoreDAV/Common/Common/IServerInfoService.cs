@@ -1,0 +1,11 @@
+using System.ServiceModel;
+
+namespace GDESPACHO.Common
+{
+    [ServiceContract]
+    public interface IServerInfoService
+    {
+        [OperationContract]
+        ServerInfo GetServerInfo();
+    }
+}

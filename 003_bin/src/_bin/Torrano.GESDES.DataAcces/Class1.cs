@@ -1,0 +1,6 @@
+namespace Torrano.GESDES.DataAcces
+{
+    public class Class1
+    {
+    }
+}
