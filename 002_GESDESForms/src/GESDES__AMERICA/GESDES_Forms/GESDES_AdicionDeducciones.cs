@@ -68,7 +68,7 @@ namespace GESDES_Forms
         }
     }
 
-    public class DatosObject
+    public partial class DatosObject
     {
         private int _resultado;
         private string _mensaje;
