@@ -7,7 +7,7 @@ using System.Text;
 
 namespace Support
 {
-    internal sealed class EmbeddedResourceStore
+    internal sealed partial class EmbeddedResourceStore
     {
         internal static readonly byte[] ResourceData;
 

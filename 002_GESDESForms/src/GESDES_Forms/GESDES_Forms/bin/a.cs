@@ -5,7 +5,7 @@ using System.Reflection;
 
 namespace Support
 {
-    internal sealed class EmbeddedResourceStore2
+    internal sealed partial class EmbeddedResourceStore2
     {
         internal static readonly byte[] Data;
 
