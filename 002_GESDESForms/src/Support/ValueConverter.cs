@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Support
 {
@@ -44,6 +45,21 @@ namespace Support
                     log.WriteLine(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + metodo?.DeclaringType?.Name + "." + metodo?.Name + " " + mensaje);
             }
             catch (IOException) { }
+        }
+
+        // Rows filled from the key cell down: the key is an address ("C3") or the text of the header cell above
+        // the column (e.g. the form type); -1 when the sheet has no such header.
+        public static int CompareText(ref Excel.Worksheet hoja, string clave)
+        {
+            Excel.Range celda = null;
+            if (Regex.IsMatch(clave ?? "", @"^\$?[A-Za-z]{1,3}\$?\d+$")) celda = hoja.get_Range(clave);
+            else
+                foreach (Excel.Range c in hoja.UsedRange)
+                    if (string.Equals(ConvertiraCadena2(c.Value2), clave?.Trim(), StringComparison.OrdinalIgnoreCase)) { celda = hoja.Cells[c.Row + 1, c.Column]; break; }
+            if (celda == null) return -1;
+            int n = 0;
+            while (ConvertiraCadena2(hoja.Cells[celda.Row + n, celda.Column].Value2) != "") n++;
+            return n;
         }
 
         // E-mail check.
