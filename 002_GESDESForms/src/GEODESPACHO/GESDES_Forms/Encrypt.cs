@@ -34,7 +34,8 @@ namespace GESDES_Forms
             UpperCaseText = 7,
             UpperCaseTextNumber = 8,
             LowerCaseText = 9,
-            LowerCaseTextNumber = 10
+            LowerCaseTextNumber = 10,
+            Original = 11
 
         }
         public OutputCharFormat OutputFormat = OutputCharFormat.All;
