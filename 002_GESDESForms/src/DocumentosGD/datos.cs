@@ -6,12 +6,12 @@ using Support;
 
 namespace GESDES_Forms
 {
-    public static class Datos
+    public static partial class Datos
     {
         // Constantes
         public static string sinoGuion;
         public static string guion;
-        public static DataView dvListas;
+        public static DataView dvListas = new DataView();
 
         // Encabezado de cada columna
         public static string[,] columnasDAV = new string[6, 3];

@@ -38,6 +38,7 @@ namespace GESDES_Forms
         {
             AddInInstances.SetApplicationFactory(factory);
             AddInInstances.SetThisAddIn(this);
+            Datos.CargarListas();
             IniciarPanel();
         }
 
