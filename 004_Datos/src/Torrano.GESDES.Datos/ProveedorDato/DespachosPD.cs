@@ -9,7 +9,7 @@ namespace GESDES.Datos.GesDesPD
 	/// <summary>
 	/// Objeto para manejo de la informacion de Despachos
 	/// </summary>
-	public class DespachosPD : GESDES.Datos.ProveedorDato
+	public class DespachosPD : GESDES.Datos.GesDesPD.ProveedorDato
 	{
 		private MySqlDataAdapter adAdaptadorItems;
 		private MySqlDataAdapter adAdaptadorImpuestos;
