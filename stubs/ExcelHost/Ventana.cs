@@ -55,9 +55,10 @@ namespace ExcelHost
             if (lateral.Controls.Count != (panel == null ? 0 : 1) || panel != null && lateral.Controls[0] != panel.Control)
             {
                 lateral.Controls.Clear();
-                if (panel != null) { panel.Control.Dock = DockStyle.Fill; lateral.Width = Math.Max(panel.Width, 200); lateral.Controls.Add(panel.Control); }
+                if (panel != null) { panel.Control.Dock = DockStyle.Fill; lateral.Controls.Add(panel.Control); }
                 lateral.Visible = panel != null;
             }
+            if (panel != null) lateral.Width = Math.Max(panel.Width, 200);
             if (!cambios) return;
             cambios = false;
             var libro = addIn.Application.ActiveWorkbook;

@@ -292,7 +292,7 @@ namespace Microsoft.Office.Interop.Excel
         {
             if (v is string s && s.Length > 1 && s[0] == '=') { celda.FormulaA1 = s.Substring(1); return; }
             if (v is string t && celda.Style.NumberFormat.Format != "@"
-                && double.TryParse(t, NumberStyles.Float, CultureInfo.CurrentCulture, out double n)) v = n;
+                && double.TryParse(t, NumberStyles.Float, CultureInfo.CurrentCulture, out double n) && !double.IsNaN(n) && !double.IsInfinity(n)) v = n;
             switch (v)
             {
                 case null: celda.Value = Blank.Value; break;

@@ -20,7 +20,7 @@ namespace Microsoft.Office.Tools
 
         public Control Control { get; }
         public string Title { get; }
-        public int Width { get => Control.Width; set => Control.Width = value; }
+        public int Width { get; set; }
         public bool Visible
         {
             get => visible;
