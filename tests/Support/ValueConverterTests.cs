@@ -10,6 +10,8 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace GESDES.Tests.Support
 {
+    using Datos = GESDES_Forms.Datos;
+
     // The rules of ValueConverter that the forms' checks rest on, one group per rule.
     public class ValueConverterTests
     {
