@@ -30,7 +30,7 @@ namespace GESDES_Forms
             ClearAllErrors();
 
             //cbClase
-            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 16].Value, "");
+            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 3].Value, "");
             cadenaComparacion = cadenaComparacion == EmbeddedResourceStore2.ResolveText(4551) ? "" : cadenaComparacion.Trim();
             if (cadenaComparacion != cbClase.Text)
             {
@@ -38,21 +38,21 @@ namespace GESDES_Forms
             }
 
             //txtCodigoMercancia
-            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 17].Value, "");
+            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 4].Value, "");
             if (cadenaComparacion != txtCodigoMercancia.Text)
             {
                 return true;
             }
 
             //txtDescComercial
-            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 14].Value, "");
+            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 5].Value, "");
             if (cadenaComparacion != txtDescComercial.Text)
             {
                 return true;
             }
 
             //cbUnidadMedida
-            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 15].Value, "");
+            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 11].Value, "");
             cadenaComparacion = cadenaComparacion == EmbeddedResourceStore2.ResolveText(4551) ? "" : cadenaComparacion.Trim();
             if (cadenaComparacion != cbUnidadMedida.Text)
             {
@@ -60,21 +60,21 @@ namespace GESDES_Forms
             }
 
             //txtMarca
-            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 13].Value, "");
+            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 6].Value, "");
             if (cadenaComparacion != txtMarca.Text)
             {
                 return true;
             }
 
             //txtModelo
-            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 12].Value, "");
+            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 7].Value, "");
             if (cadenaComparacion != txtModelo.Text)
             {
                 return true;
             }
 
             //cbPaisFabricacion
-            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 18].Value, "");
+            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 8].Value, "");
             cadenaComparacion = cadenaComparacion == EmbeddedResourceStore2.ResolveText(4551) ? "" : cadenaComparacion.Trim();
             if (cadenaComparacion != cbPaisFabricacion.Text)
             {
@@ -82,7 +82,7 @@ namespace GESDES_Forms
             }
 
             //cbEstado
-            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 19].Value, "");
+            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 9].Value, "");
             cadenaComparacion = cadenaComparacion == EmbeddedResourceStore2.ResolveText(4551) ? "" : cadenaComparacion.Trim();
             if (cadenaComparacion != cbEstado.Text)
             {
@@ -90,21 +90,21 @@ namespace GESDES_Forms
             }
 
             //txtCantidad
-            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 20].Value, "");
+            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 10].Value, "");
             if (cadenaComparacion != txtCantidad.Text)
             {
                 return true;
             }
 
             //txtPesoNeto
-            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 21].Value, "");
+            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 15].Value, "");
             if (cadenaComparacion != txtPesoNeto.Text)
             {
                 return true;
             }
 
             //cbTipoMoneda
-            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 24].Value, "");
+            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 16].Value, "");
             cadenaComparacion = cadenaComparacion == EmbeddedResourceStore2.ResolveText(4551) ? "" : cadenaComparacion.Trim();
             if (cadenaComparacion != cbTipoMoneda.Text)
             {
@@ -112,21 +112,21 @@ namespace GESDES_Forms
             }
 
             //txtCostoTotal
-            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 25].Value, "");
+            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 17].Value, "");
             if (cadenaComparacion != txtCostoTotal.Text)
             {
                 return true;
             }
 
             //txtCanBultos
-            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 26].Value, "");
+            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 18].Value, "");
             if (cadenaComparacion != txtCanBultos.Text)
             {
                 return true;
             }
 
             //cbTipoBulto
-            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 27].Value, "");
+            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 19].Value, "");
             cadenaComparacion = cadenaComparacion == EmbeddedResourceStore2.ResolveText(4551) ? "" : cadenaComparacion.Trim();
             if (cadenaComparacion != cbTipoBulto.Text)
             {
@@ -134,43 +134,43 @@ namespace GESDES_Forms
             }
 
             //txtSubpartida
-            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 28].Value, "");
+            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 12].Value, "");
             if (cadenaComparacion != txtSubpartida.Text)
             {
                 return true;
             }
 
             //txtCanArancelaria
-            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 29].Value, "");
+            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 13].Value, "");
             if (cadenaComparacion != txtCanArancelaria.Text)
             {
                 return true;
             }
 
             //txtCanSalida
-            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 30].Value, "");
+            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 20].Value, "");
             if (cadenaComparacion != txtCanSalida.Text)
             {
                 return true;
             }
 
             //txtPesoSalida
-            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 31].Value, "");
+            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 21].Value, "");
             if (cadenaComparacion != txtPesoSalida.Text)
             {
                 return true;
             }
 
             //txtCanPartidaSalida
-            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 32].Value, "");
+            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 22].Value, "");
             if (cadenaComparacion != txtCanPartidaSalida.Text)
             {
                 return true;
             }
 
             //txtCanBultos
-            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 33].Value, "");
-            if (cadenaComparacion != txtCanBultos.Text)
+            cadenaComparacion = ValueConverter.ConvertiraCadena(worksheet.Cells[filaExcel, 23].Value, "");
+            if (cadenaComparacion != txtBultosSalida.Text)
             {
                 return true;
             }

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Support;
 using Torrano.GESDES.Datos;
 
 namespace GESDES_Forms
@@ -171,7 +172,7 @@ namespace GESDES_Forms
                     EP.SetError(txtFechaEmision, "Dato requerido");
                     valor = true;
                 }
-                else if (funciones.validarFecha(cadena) == false)
+                else if (ValueConverter.validarFecha(cadena) == false)
                 {
                     EP.SetError(txtFechaEmision, "Formato no valido");
                     valor = true;
