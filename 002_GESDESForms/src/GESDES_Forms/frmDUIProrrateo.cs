@@ -118,16 +118,16 @@ namespace GESDES_Forms
                 switch (con)
                 {
                     case 16:
-                        nombreArch = "'PAGO IMPUESTOS I'!$L$24:$L$" + fila + ")";
+                        nombreArch = "=SUM('PAGO IMPUESTOS I'!$L$24:$L$" + fila + ")";
                         break;
                     case 17:
-                        nombreArch = "'PAGO IMPUESTOS I'!$AY$25:$AY$" + fila + ")";
+                        nombreArch = "=SUM('PAGO IMPUESTOS I'!$AY$25:$AY$" + fila + ")";
                         break;
                     case 18:
-                        nombreArch = "'PAGO IMPUESTOS I'!$AZ$25:$AZ$" + fila + ")";
+                        nombreArch = "=SUM('PAGO IMPUESTOS I'!$AZ$25:$AZ$" + fila + ")";
                         break;
                     case 19:
-                        nombreArch = "'PAGO IMPUESTOS I'!$BA$25:$BA$" + fila + ")";
+                        nombreArch = "=SUM('PAGO IMPUESTOS I'!$BA$25:$BA$" + fila + ")";
                         break;
                 }
                 terminar = (rango.Formula != nombreArch);

@@ -137,8 +137,8 @@ namespace GESDES_Forms
                 }
             } while (val != "");
 
-            string celda = "A" + (filas + EmbeddedResourceStore.ResolveInt(245521));
-            Microsoft.Office.Interop.Excel.Range rango1 = ((Microsoft.Office.Interop.Excel._Worksheet)sheet).Range["A", celda];
+            string celda = "H" + (filas + EmbeddedResourceStore.ResolveInt(245521));
+            Microsoft.Office.Interop.Excel.Range rango1 = ((Microsoft.Office.Interop.Excel._Worksheet)sheet).Range["A" + EmbeddedResourceStore.ResolveInt(245505), celda];
             object[,] datos = rango1.Value;
 
             System.GC.Collect();
@@ -212,8 +212,8 @@ namespace GESDES_Forms
             }
 
             const string rango = "A";
-            string celda = rango + (s + EmbeddedResourceStore.ResolveInt(245689));
-            Microsoft.Office.Interop.Excel.Range rango1 = ((Microsoft.Office.Interop.Excel._Worksheet)sheet).Range[rango, celda];
+            string celda = "H" + (s + EmbeddedResourceStore.ResolveInt(245689));
+            Microsoft.Office.Interop.Excel.Range rango1 = ((Microsoft.Office.Interop.Excel._Worksheet)sheet).Range[rango + EmbeddedResourceStore.ResolveInt(245673), celda];
 
             vals = rango1.Value;
 
@@ -252,8 +252,8 @@ namespace GESDES_Forms
                 
                 if(s > 0)
                 {
-                    val = "A" + (s + EmbeddedResourceStore.ResolveInt(245817));
-                    rango1 = ((Microsoft.Office.Interop.Excel._Worksheet)sheet).Range["A", val];
+                    val = "I" + (s + EmbeddedResourceStore.ResolveInt(245817));
+                    rango1 = ((Microsoft.Office.Interop.Excel._Worksheet)sheet).Range["A" + EmbeddedResourceStore.ResolveInt(245505), val];
                     rango1.Value2 = vals;
                 }
 
