@@ -1,0 +1,39 @@
+using System.Reflection;
+using System.Windows.Forms;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace GESDES.Tests.Dui
+{
+    // A workbook of the stand-in with the named sheets, as the Panel hands them to the DUI dialogs.
+    static class HojaDui
+    {
+        public static Excel.Workbook Libro(params string[] hojas)
+        {
+            var app = new Excel.Application();
+            Excel.Workbook wb = app.Workbooks.Add();
+            var xl = wb.Libro;
+            xl.Worksheet(1).Name = hojas[0];
+            for (int i = 1; i < hojas.Length; i++) xl.AddWorksheet(hojas[i]);
+            return app.Workbooks.Open(Guardar(xl));
+        }
+
+        static string Guardar(ClosedXML.Excel.XLWorkbook xl)
+        {
+            string ruta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dui-" + System.Guid.NewGuid().ToString("N") + ".xlsx");
+            xl.SaveAs(ruta);
+            return ruta;
+        }
+
+        // The text an ErrorProvider shows beside a control (the dialogs keep it private).
+        public static string Error(Form form, Control control)
+        {
+            foreach (FieldInfo f in form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+                if (f.FieldType == typeof(ErrorProvider))
+                {
+                    string e = ((ErrorProvider)f.GetValue(form)).GetError(control);
+                    if (e != "") return e;
+                }
+            return "";
+        }
+    }
+}
