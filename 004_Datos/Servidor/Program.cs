@@ -7,7 +7,7 @@ namespace GDESPACHO.Servidor
 {
     /// <summary>
     /// El servidor de GESDES: abre los cinco servicios con las direcciones de su App.config (127.0.0.1) y escribe
-    /// READY; se detiene con Enter o al terminar el proceso.
+    /// READY; se detiene con Enter o cuando se cierra su entrada estándar (p. ej. al terminar el proceso que lo inició).
     /// </summary>
     internal static class Program
     {
@@ -33,8 +33,7 @@ namespace GDESPACHO.Servidor
                 return 1;
             }
             Console.WriteLine("READY");
-            if (Console.In.ReadLine() == null)
-                Thread.Sleep(Timeout.Infinite);
+            Console.In.ReadLine();
             foreach (ServiceHost host in hosts)
                 host.Close();
             return 0;
