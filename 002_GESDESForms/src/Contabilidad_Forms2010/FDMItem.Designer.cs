@@ -15,42 +15,42 @@ namespace GESDES_Forms
 
         public int NroItem;
 
-        private RequiredLength requiredLength;
-        private bool inicializado;
-        private ComboBox[] combosCampos;
-        private TextBox[] textosCampos;
-        private Label[] etiquetasCampos;
-        private Label[] etiquetasDetalle;
-        private Microsoft.Office.Interop.Excel.Worksheet hojaExcel;
-        private int itemActual;
+        private RequiredLength lengthValidator;
+        private bool isBusy;
+        private ComboBox[] comboBoxes;
+        private TextBox[] textBoxes;
+        private Label[] fieldLabels;
+        private Label[] hintLabels;
+        private Microsoft.Office.Interop.Excel.Worksheet worksheet;
+        private int currentIndex;
         private IContainer components;
-        private GroupBox GroupBox1;
-        private Label Label1;
-        private Label Label2;
-        private Label Label3;
-        private HelpProvider HelpProvider1;
-        private GroupBox GroupBox2;
-        private Button Button1;
-        private Button Button2;
-        private Label Label4;
-        private Label Label5;
-        private Label Label6;
-        private Label Label7;
-        private Label Label8;
-        private Label Label9;
-        private Label Label10;
-        private Label Label11;
-        private Label Label12;
-        private Label Label13;
-        private Label Label14;
-        private Label Label15;
-        private Button Button3;
-        private Button Button4;
-        private Button Button5;
-        private Button Button6;
-        private TextBox TextBox1;
-        private Button Button7;
-        private Button Button8;
+        private GroupBox itemGroupBox;
+        private Label partidaHintLabel;
+        private Label partidaLabel;
+        private Label descriptionLabel;
+        private HelpProvider helpProvider;
+        private GroupBox detailsGroupBox;
+        private Button validateButton;
+        private Button lookupButton;
+        private Label unitPriceLabel;
+        private Label totalPriceLabel;
+        private Label currencyLabel;
+        private Label brandLabel;
+        private Label modelLabel;
+        private Label serialLabel;
+        private Label colorLabel;
+        private Label sizeLabel;
+        private Label countryLabel;
+        private Label stateLabel;
+        private Label originLabel;
+        private Label shipLabel;
+        private Button helpButton;
+        private Button nextButton;
+        private Button deleteButton;
+        private Button confirmButton;
+        private TextBox itemNumberBox;
+        private Button cancelButton;
+        private Button searchButton;
         public ComboBox cbEstado;
         public ComboBox cbPaisAdquisicion;
         public ComboBox cbPaisEmbarque;
@@ -117,51 +117,51 @@ namespace GESDES_Forms
         public Label etiCampo8141;
         public TextBox txtCampo814;
         public Label etiCampo814;
-        private Button Button9;
-        private ErrorProvider ErrorProvider1;
+        private Button clearButton;
+        private ErrorProvider errorProvider;
         public ComboBox cbCampo72;
-        private Label Label16;
-        private Label Label17;
-        private Label Label18;
-        private Label Label19;
-        private Label Label20;
-        private Label Label21;
-        private Label Label22;
-        private Label Label23;
-        private Label Label24;
-        private Label Label25;
-        private Label Label26;
+        private Label valueLabel;
+        private Label descriptionHintLabel;
+        private Label codeLabel;
+        private Label priceLabel;
+        private Label weightLabel;
+        private Label quantityLabel;
+        private Label conditionLabel;
+        private Label unitLabel;
+        private Label headerLabel;
+        private Label subheaderLabel;
+        private Label noteLabel;
         public ComboBox cbCampo8110;
         public Label etiCampo81101;
         public TextBox txtCampo8110;
         public Label etiCampo8110;
-        private ToolTip ToolTip1;
-        private Label Label27;
+        private ToolTip fieldHints;
+        private Label materialLabel;
         public TextBox txtPartida;
-        private Label Label28;
+        private Label notesLabel;
 
         public frmFDMItem()
             : base()
         {
-            requiredLength = new RequiredLength();
+            lengthValidator = new RequiredLength();
             components = null;
             guardar = Support.EmbeddedResourceStore.ResolveInt(241981) != 0;
             validar = Support.EmbeddedResourceStore.ResolveInt(241985) != 0;
             InitializeComponent();
         }
 
-        private void btnAceptar_Click(object c, EventArgs d)
+        private void OnAcceptClick(object c, EventArgs d)
         {
             NroItem = Convert.ToInt32(txtItem.Text);
             Close();
         }
 
-        private void btnSiguienteError_Click(object c, EventArgs d)
+        private void OnValidateClick(object c, EventArgs d)
         {
-            if (!((SaveItemRow(itemActual) ? 1 : 0) == Support.EmbeddedResourceStore.ResolveInt(225340)))
+            if (!((SaveItemRow(currentIndex) ? 1 : 0) == Support.EmbeddedResourceStore.ResolveInt(225340)))
             {
-                int limite = itemActual - Support.EmbeddedResourceStore.ResolveInt(225344);
-                int itemInicial = itemActual;
+                int limite = currentIndex - Support.EmbeddedResourceStore.ResolveInt(225344);
+                int itemInicial = currentIndex;
                 if (itemsError != null)
                 {
                     int indice = Support.EmbeddedResourceStore.ResolveInt(225348);
@@ -172,22 +172,22 @@ namespace GESDES_Forms
                             : ((itemsError.GetLength(Support.EmbeddedResourceStore.ResolveInt(225356)) > indice + Support.EmbeddedResourceStore.ResolveInt(225360) ? 1 : 0) == Support.EmbeddedResourceStore.ResolveInt(225364) ? 1 : 0)) != 0;
                         if (!seguir)
                         {
-                            itemActual = itemsError[indice + Support.EmbeddedResourceStore.ResolveInt(225372), Support.EmbeddedResourceStore.ResolveInt(225376)] + Support.EmbeddedResourceStore.ResolveInt(225380);
+                            currentIndex = itemsError[indice + Support.EmbeddedResourceStore.ResolveInt(225372), Support.EmbeddedResourceStore.ResolveInt(225376)] + Support.EmbeddedResourceStore.ResolveInt(225380);
                             break;
                         }
                         indice += Support.EmbeddedResourceStore.ResolveInt(225384);
                     }
                 }
-                if ((!validar ? Support.EmbeddedResourceStore.ResolveInt(225396) : ((itemInicial == itemActual ? 1 : 0) == Support.EmbeddedResourceStore.ResolveInt(225392) ? 1 : 0)) == 0)
+                if ((!validar ? Support.EmbeddedResourceStore.ResolveInt(225396) : ((itemInicial == currentIndex ? 1 : 0) == Support.EmbeddedResourceStore.ResolveInt(225392) ? 1 : 0)) == 0)
                 {
                     Close();
                 }
-                if (!((itemInicial == itemActual ? 1 : 0) == Support.EmbeddedResourceStore.ResolveInt(225400)))
+                if (!((itemInicial == currentIndex ? 1 : 0) == Support.EmbeddedResourceStore.ResolveInt(225400)))
                 {
-                    itemActual += Support.EmbeddedResourceStore.ResolveInt(225404);
+                    currentIndex += Support.EmbeddedResourceStore.ResolveInt(225404);
                 }
                 cbNombreComercial.Tag = Support.EmbeddedResourceStore.ResolveInt(225408);
-                LoadItemRow(itemActual);
+                LoadItemRow(currentIndex);
                 if (!((validar ? 1 : 0) == Support.EmbeddedResourceStore.ResolveInt(225412)))
                 {
                     bool errorItem = ValidarDatos();

@@ -1,7 +1,6 @@
 using Support;
 using GESDES.Utilerias;
 using Microsoft.VisualBasic.CompilerServices;
-using Microsoft.VisualBasic.PowerPacks;
 using System.Windows.Forms;
 
 namespace GESDES_Forms

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Support;
-using Torrano.GESDES.Datos;
 
 namespace GESDES_Forms
 {

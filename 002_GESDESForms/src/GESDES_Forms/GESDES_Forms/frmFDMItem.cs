@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using GESDES_Forms.Test;
 using Support;
 
 namespace GESDES_Forms

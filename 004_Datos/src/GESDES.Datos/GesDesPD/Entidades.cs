@@ -20,6 +20,15 @@ namespace GESDES.Datos.GesDesPD
     /// <summary>Proveedor (tabla tblentprv).</summary>
     public class tblentprv
     {
+        public int CVEENTPRV { get; set; }
+        public string NOMENTPRV { get; set; }
+        public string DI1ENTPRV { get; set; }
+        public string DI2ENTPRV { get; set; }
+        public string CIUENTPRV { get; set; }
+        public string PAIENTPRV { get; set; }
+        public string TELENTPRV { get; set; }
+        public string FAXENTPRV { get; set; }
+        public string EMAENTPRV { get; set; }
     }
 
     /// <summary>Formulario Excel guardado (tabla formulario): las hojas y listas como bytes.</summary>
