@@ -393,9 +393,9 @@ namespace GESDES.Datos.GesDesPD
                 Columns.Add(columnDESRELXML);
                 columnCARRELXML = new DataColumn("CARRELXML", typeof(int));
                 Columns.Add(columnCARRELXML);
-                columnIMGRELXML = new DataColumn("IMGRELXML", typeof(byte[]));
+                columnIMGRELXML = new DataColumn("IMGRELXML", typeof(string));
                 Columns.Add(columnIMGRELXML);
-                columnIMGRELXML2 = new DataColumn("IMGRELXML2", typeof(byte[]));
+                columnIMGRELXML2 = new DataColumn("IMGRELXML2", typeof(string));
                 Columns.Add(columnIMGRELXML2);
                 PrimaryKey = new[] { columnNOMCAMXML };
             }

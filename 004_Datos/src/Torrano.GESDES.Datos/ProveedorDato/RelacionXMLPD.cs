@@ -45,7 +45,7 @@ namespace GESDES.Datos.GesDesPD
             }
 			else
             {
-				sSQL = "SELECT * FROM TblRelXML WHERE NOMCAMXML= " + idRelacionXML.ToString();
+				sSQL = "SELECT * FROM TblRelXML WHERE NOMCAMXML= '" + idRelacionXML.ToString() + "'";
             }
 			this.Query = sSQL;
 			this.Tabla = "TblRelXML";

@@ -51,6 +51,7 @@ namespace GESDES.Datos.SiduneaPD
                 cmdQuery = "SELECT * FROM TblHstLst WHERE CodTblHst= @CodTblHst";
             }
             Query = cmdQuery;
+            Tabla = "TblHstLst";
 
             mcmdHost = null;
             mcmdHost = new MySqlCommand(cmdQuery, Conexion);

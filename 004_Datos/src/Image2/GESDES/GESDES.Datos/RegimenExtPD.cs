@@ -33,7 +33,7 @@ namespace GESDES.Datos.SiduneaPD
             else
             {
                 cmdQuery = "SELECT REGREGEXT,DESREGEXT FROM TBLREGEXT" +
-                    " WHERE CVEREGEXT= " + (idRegimenExt).ToString();
+                    " WHERE CVEREGEXT= '" + (idRegimenExt).ToString() + "'";
             }
 
             Query = cmdQuery;

@@ -33,7 +33,7 @@ namespace GESDES.Datos.GesDesPD
             }
             else
             {
-                mstrCmdSelect = "SELECT * FROM TblEmbLst WHERE CveTblEmb= '" + MySqlHelper.EscapeString(idImportador.ToString()) + "'";
+                mstrCmdSelect = "SELECT * FROM TblEntImp WHERE CveEntImp= '" + MySqlHelper.EscapeString(idImportador.ToString()) + "'";
             }
             Query = mstrCmdSelect;
             Tabla = "TblEntImp";
