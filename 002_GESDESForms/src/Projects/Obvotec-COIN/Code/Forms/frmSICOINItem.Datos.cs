@@ -26,7 +26,7 @@ namespace GESDES_Forms
             CargarLista(cbEstado, Datos.lstEstadoUso);
             CargarLista(cbUnidadMedida, Datos.lstUnidadSicoin);
             CargarLista(cbUnidadArancel, Datos.unidadArancel);
-            CargarLista(cbTipoMoneda, Datos.lstTipoMoneda);
+            CargarLista(cbTipoMoneda, Datos.Moneda);
             CargarLista(cbTipoBulto, Datos.lstTipoBultoSicoin);
             FillFieldsFromRow(fila);
         }
