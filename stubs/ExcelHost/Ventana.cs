@@ -16,7 +16,7 @@ namespace ExcelHost
     {
         private readonly ThisAddIn addIn;
         private readonly FlowLayoutPanel cinta = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, FlowDirection = FlowDirection.TopDown };
-        private readonly Panel lateral = new Panel { Dock = DockStyle.Right, Visible = false };
+        private readonly System.Windows.Forms.Panel lateral = new System.Windows.Forms.Panel { Dock = DockStyle.Right, Visible = false };
         private readonly ToolStrip pestanas = new ToolStrip { Dock = DockStyle.Bottom, GripStyle = ToolStripGripStyle.Hidden };
         internal readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, VirtualMode = true, AllowUserToAddRows = false, RowHeadersWidth = 56 };
         private bool cambios = true, moviendo;

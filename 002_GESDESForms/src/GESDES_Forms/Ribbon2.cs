@@ -322,6 +322,8 @@ namespace GESDES_Forms
                             // Redimensiona la ventana del task Pane
                             myCustomTaskPane.Width = 582;
                         }
+                        else
+                            myCustomTaskPane.Visible = true;
                     }
                     else
                     {
@@ -332,6 +334,8 @@ namespace GESDES_Forms
                             // Redimensiona la ventana del task Pane
                             AddInInstances.ThisAddIn.taskPanel.Width = 582;
                         }
+                        else
+                            AddInInstances.ThisAddIn.taskPanel.Visible = true;
                     }
                     
                }

@@ -1,0 +1,164 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Text;
+using System.Xml.Linq;
+using Support;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace GESDES_Forms
+{
+    /// <summary>
+    /// Las operaciones del panel sobre el libro: revisar, generar XML, importar operaciones, exportar requerimientos y
+    /// guardar la DUI.
+    /// </summary>
+    internal class Placeholder
+    {
+        internal enum DUISimplificada { SIM, REEX }
+
+        private static readonly string[] valoresError = { "#N/A", "#VALUE!", "#REF!", "#DIV/0!", "#NUM!", "#NAME?", "#NULL!" };
+
+        // Filas y columnas con datos de una hoja, como object[,] de base 1 (null si está vacía).
+        private static object[,] Valores(Excel.Worksheet ws)
+        {
+            Excel.Range usado = ws.UsedRange;
+            object v = usado.Value2;
+            if (v is object[,] matriz) return matriz;
+            var una = (object[,])Array.CreateInstance(typeof(object), new[] { 1, 1 }, new[] { 1, 1 });
+            una[1, 1] = v;
+            return una;
+        }
+
+        // true si la primera hoja del formulario tiene celdas con error de Excel.
+        internal bool VerificarFormulario(Excel.Workbook libro, string etiqueta)
+        {
+            object[,] v = Valores(libro.Sheets[1]);
+            return v.Cast<object>().Any(c => c != null && valoresError.Contains(Convert.ToString(c)));
+        }
+
+        private static XElement Xml(Excel.Workbook libro)
+        {
+            var raiz = new XElement("Formulario", new XAttribute("libro", libro.Name));
+            foreach (Excel.Worksheet ws in libro.Sheets)
+            {
+                object[,] v = Valores(ws);
+                Excel.Range usado = ws.UsedRange;
+                var hoja = new XElement("Hoja", new XAttribute("nombre", ws.Name));
+                for (int f = 1; f <= v.GetLength(0); f++)
+                    for (int c = 1; c <= v.GetLength(1); c++)
+                        if (v[f, c] != null && Convert.ToString(v[f, c]) != "")
+                            hoja.Add(new XElement("Celda", new XAttribute("fila", usado.Row + f - 1),
+                                new XAttribute("columna", usado.Column + c - 1), Convert.ToString(v[f, c], ValueConverter.Culture)));
+                raiz.Add(hoja);
+            }
+            return raiz;
+        }
+
+        // En la carpeta DRII_FORM5_XML de Mis documentos, con el nombre dado.
+        internal void GenerarXML(Excel.Workbook libro, string nombre)
+        {
+            string carpeta = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "DRII_FORM5_XML");
+            Directory.CreateDirectory(carpeta);
+            Xml(libro).Save(Path.Combine(carpeta, nombre + ".xml"));
+        }
+
+        internal void GenerarXMLEnCarpeta(Excel.Workbook libro, string carpeta)
+        {
+            Xml(libro).Save(Path.Combine(carpeta, Path.GetFileNameWithoutExtension(libro.Name) + ".xml"));
+        }
+
+        // Copia las filas de datos (desde la fila 2) del libro de la ruta a la hoja destino, desde la columna col:
+        // al final de lo que ya tiene (soloInsertar) o sobre ella. true si alguna fila no tiene código (columna A).
+        private static bool AplicarOperaciones(Excel.Workbook libro, string hojaDestino, string ruta, bool soloInsertar, int col)
+        {
+            Excel.Application app = AddInInstances.ThisAddIn.Application;
+            Excel.Workbook activo = app.ActiveWorkbook;
+            Excel.Workbook origen = app.Workbooks.Open(ruta);
+            object[,] v = Valores(origen.Sheets[1]);
+            activo.Activate();
+            Excel.Worksheet destino = libro.Sheets[hojaDestino];
+            int fila = 2;
+            if (soloInsertar)
+                while (Convert.ToString(destino.Cells[fila, col].Value2) is string s && s != "") fila++;
+            bool incompletas = false;
+            for (int f = 2; f <= v.GetLength(0); f++, fila++)
+            {
+                if (v[f, 1] == null || Convert.ToString(v[f, 1]).Trim() == "") incompletas = true;
+                for (int c = 1; c <= v.GetLength(1); c++)
+                    destino.Cells[fila, col + c - 1].Value2 = v[f, c];
+            }
+            return incompletas;
+        }
+
+        internal bool aplicarOperacionesTXT(Excel.Workbook libro, string ruta, bool soloInsertar, int col) =>
+            AplicarOperaciones(libro, "Presentacion", ruta, soloInsertar, col);
+
+        internal bool aplicarOperacionesSalidaTXT(Excel.Workbook libro, string ruta, bool soloInsertar, int col) =>
+            AplicarOperaciones(libro, "Presentacion", ruta, soloInsertar, col);
+
+        // Importa los ítems (desde la fila 7) del libro de la ruta a la hoja SICOIN; corregir deja fuera los que no tienen
+        // partida. true si todos los ítems importados tienen partida.
+        internal bool ValidarSicoin(Excel.Workbook libro, string ruta, bool corregir, int nroErrores)
+        {
+            Excel.Application app = AddInInstances.ThisAddIn.Application;
+            Excel.Workbook origen = app.Workbooks.Open(ruta);
+            object[,] v = Valores(origen.Sheets[1]);
+            libro.Activate();
+            Excel.Worksheet destino = libro.Sheets[1];
+            bool correcto = true;
+            int fila = 7;
+            for (int f = 7; f <= v.GetLength(0); f++)
+            {
+                if (v[f, 1] == null) continue;
+                bool sinPartida = v.GetLength(1) < 2 || v[f, 2] == null || Convert.ToString(v[f, 2]).Trim() == "";
+                if (sinPartida) correcto = false;
+                if (sinPartida && corregir) continue;
+                for (int c = 1; c <= v.GetLength(1); c++)
+                    destino.Cells[fila, c].Value2 = v[f, c];
+                fila++;
+            }
+            return correcto;
+        }
+
+        private static bool Exportar(Excel.Workbook libro, string nombre, bool comprimir)
+        {
+            string carpeta = Path.Combine(Path.GetTempPath(), "Temporal");
+            Directory.CreateDirectory(carpeta);
+            string ruta = Path.Combine(carpeta, nombre);
+            var texto = new StringBuilder();
+            foreach (Excel.Worksheet ws in libro.Sheets)
+            {
+                object[,] v = Valores(ws);
+                texto.AppendLine("[" + ws.Name + "]");
+                for (int f = 1; f <= v.GetLength(0); f++)
+                    texto.AppendLine(string.Join("\t", Enumerable.Range(1, v.GetLength(1)).Select(c => Convert.ToString(v[f, c], ValueConverter.Culture))));
+            }
+            File.WriteAllText(ruta, texto.ToString(), Encoding.UTF8);
+            if (comprimir)
+            {
+                string zip = ruta + ".zip";
+                if (File.Exists(zip)) File.Delete(zip);
+                using (ZipArchive archivo = ZipFile.Open(zip, ZipArchiveMode.Create))
+                    archivo.CreateEntryFromFile(ruta, nombre);
+            }
+            return true;
+        }
+
+        internal bool ExportarGDPC_Requerimientos_7zip(Excel.Workbook libro, string nombre, bool comprimir) => Exportar(libro, nombre, comprimir);
+
+        internal bool ExportarGDSC_Requerimientos_7zip(Excel.Workbook libro, string nombre, bool comprimir) => Exportar(libro, nombre, comprimir);
+
+        internal void ExportaArchivos(Excel.Workbook libro, string carpeta) => GenerarXMLEnCarpeta(libro, carpeta);
+
+        // Guarda la DUI con su número, como XML, en la carpeta DUI de Mis documentos.
+        internal bool actualizarDUI(Excel.Workbook libro, string numeroDUI)
+        {
+            if (string.IsNullOrWhiteSpace(numeroDUI)) return false;
+            string carpeta = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "DUI");
+            Directory.CreateDirectory(carpeta);
+            Xml(libro).Save(Path.Combine(carpeta, numeroDUI.Trim() + ".xml"));
+            return true;
+        }
+    }
+}
