@@ -88,8 +88,8 @@ public partial class frmFDMItem : Form
             hintLabels[13] = etiCampo81101;
 
             cbNombreComercial.DataSource = Datos.lstMercaderias;
-            cbNombreComercial.ValueMember = "Codigo";
-            cbNombreComercial.DisplayMember = "Descripcion";
+            cbNombreComercial.ValueMember = "id";
+            cbNombreComercial.DisplayMember = "desc";
             isBusy = false;
             LoadItemRow(nroFila);
             }
@@ -99,9 +99,9 @@ public partial class frmFDMItem : Form
             {
             currentIndex = nro;
             ClearErrors();
-            txtItem.Text = ValueConverter.ConvertiraCadena(currentIndex - 130, "");
+            txtItem.Text = ValueConverter.ConvertiraCadena(currentIndex - 1, "");
             string mercaderia = ValueConverter.ConvertiraCadena(worksheet.Cells[currentIndex, 2].Value, "");
-            if (cbNombreComercial.Text == mercaderia) ShowItemAt(nro - 38);
+            if (cbNombreComercial.Text == mercaderia) ShowItemAt(nro - 1);
             else cbNombreComercial.Text = (mercaderia == "") ? "(seleccione)" : mercaderia;
                         
             txtOtroEspecifico.Text = ValueConverter.ConvertiraCadena(worksheet.Cells[currentIndex, 3].Value, "");
@@ -166,7 +166,7 @@ public partial class frmFDMItem : Form
         
         private void ShowItemAt(int nroFila)
             {
-            currentIndex = nroFila + 38;
+            currentIndex = nroFila + 1;
             this.SuspendLayout();
             RefreshDescriptionFields(cbNombreComercial.SelectedValue.ToString());
             this.ResumeLayout();
