@@ -581,7 +581,7 @@ namespace GESDES.Datos.GesDesPD
 				if (e.StatementType == StatementType.Insert)
 				{
 					// si es un insert tenemos que obtener el ultimo ID
-					MySqlCommand cmd = new MySqlCommand("select max(CVEENTDES) from tblentdes", e.Command.Connection);
+					MySqlCommand cmd = new MySqlCommand("select max(CVEENTDES) from tblentdes where CVEENTDES <= " + e.Row["CveEntDes"], e.Command.Connection);
 					e.Row["CveEntDes"] = Convert.ToInt32(cmd.ExecuteScalar());
 					e.Row.AcceptChanges();
 				}

@@ -313,7 +313,9 @@ namespace GESDES.Datos.GesDesPD
             }
             else
             {
-                GuardarDatos(DataSet);
+                if (adAdaptadorDato.UpdateCommand == null)
+                    CommandBuilder(adAdaptadorDato, new MySqlConnectionStringBuilder(CadenaConexion).Database, Tabla);
+                adAdaptadorDato.Update(DataSet.Tables[Tabla]);
                 DataSet.AcceptChanges();
             }
         }
