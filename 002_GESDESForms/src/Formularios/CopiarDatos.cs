@@ -251,7 +251,7 @@ namespace Support
 {
     using System.Reflection.Emit;
 
-    internal sealed class ExcelWorkbookData
+    internal sealed partial class ExcelWorkbookData
     {
         private Microsoft.Office.Interop.Excel.Workbook workbook;
         private Microsoft.Office.Interop.Excel.Worksheet worksheet1;
