@@ -24,6 +24,17 @@ namespace GESDES.Tests.Dui
             return ruta;
         }
 
+        // Clicks a private button of a dialog, as the user does.
+        public static void Clic(Form form, string boton)
+        {
+            ((Button)form.GetType().GetField(boton, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form)).PerformClick();
+        }
+
+        public static void Listas()
+        {
+            if (GESDES_Forms.Datos.codDocumento == null) GESDES_Forms.Datos.CargarListas();
+        }
+
         // The text an ErrorProvider shows beside a control (the dialogs keep it private).
         public static string Error(Form form, Control control)
         {
