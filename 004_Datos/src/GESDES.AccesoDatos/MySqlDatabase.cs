@@ -85,7 +85,7 @@ namespace GESDES.AccesoDatos
 
         /// <summary>
         /// Los llamadores dan los valores con ToString() de la cultura actual: el texto vacío es NULL,
-        /// una fecha se pasa como fecha y un número con coma decimal se pasa con punto.
+        /// una fecha (texto con '/') se pasa como fecha y un número con coma decimal se pasa con punto.
         /// </summary>
         private static object ValorSql(string valor)
         {
@@ -93,7 +93,7 @@ namespace GESDES.AccesoDatos
                 return DBNull.Value;
             CultureInfo cultura = CultureInfo.CurrentCulture;
             DateTime fecha;
-            if (valor.IndexOfAny(new[] { '/', ':' }) >= 0 && DateTime.TryParse(valor, cultura, DateTimeStyles.None, out fecha))
+            if (valor.IndexOf('/') >= 0 && DateTime.TryParse(valor, cultura, DateTimeStyles.None, out fecha))
                 return fecha;
             double numero;
             if (cultura.NumberFormat.NumberDecimalSeparator != "." && valor.Contains(cultura.NumberFormat.NumberDecimalSeparator) &&

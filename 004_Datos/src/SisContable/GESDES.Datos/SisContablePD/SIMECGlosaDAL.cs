@@ -92,7 +92,7 @@ namespace GESDES.Datos.SisContablePD
             string ID = SigIDGlosa(parsedDate.ToString("yyMM"));
             ucbte.NUMERO= ID;
             ucbte.FECHAGRA = DateTime.Now;
-            ucbte.HORAGRA = DateTime.Now.ToString("T").Substring(0, 12); ;
+            ucbte.HORAGRA = DateTime.Now.ToString("T"); if (ucbte.HORAGRA.Length > 12) ucbte.HORAGRA = ucbte.HORAGRA.Substring(0, 12);
             Dictionary<String, String> DSGlosa = new Dictionary<String, String>();
 
             try
