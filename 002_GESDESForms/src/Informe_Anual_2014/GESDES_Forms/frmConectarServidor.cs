@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using Support;
+using Torrano.WS.GESDES;
 
 namespace GESDES_Forms
 {
