@@ -165,7 +165,7 @@ namespace GESDES_Forms
                 }
                 else
                 {
-                    int iResultado = servicio.InsertarFormulario(entidadFormulario);
+                    int iResultado = (int)servicio.InsertarFormulario(entidadFormulario);
                     if (iResultado >= 0)
                     {
                         entidadFormulario.id = iResultado;
