@@ -1421,7 +1421,7 @@ namespace GESDES_Forms
             int i = 0;
             for (i = 1; i <= values.GetLength(0); i++)
             {
-                if (nro == Convert.ToInt32(values[i, 0]))
+                if (nro == Convert.ToInt32(values[i, 1]))
                 {
                     tot += Convert.ToDouble(values[i, 4]);
                 }
@@ -1473,7 +1473,7 @@ namespace GESDES_Forms
             for (i = 1; i <= values.GetLength(0); i++)
             {
                 filaActual = i;
-                if (nro == Convert.ToInt32(values[i, 0]))
+                if (nro == Convert.ToInt32(values[i, 1]))
                 {
                     partida = Convert.ToDouble(values[i, 4]);
                     fp = partida * tCambio;
