@@ -14,17 +14,17 @@ namespace GESDES.Tests.Servicios
     [Collection("Servidor")]
     public class OtrosServiciosTests
     {
-        private static readonly string Id = Datos.Id;
+        private static readonly string Id = Filas.Id;
 
         [Fact]
         public void GetPartidasModelo_PartidaDescripcionYExcepcion_NullSiElModeloNoEsta()
         {
             int des = int.Parse(Id);
-            Datos.GesDes("DELETE FROM TblDetDav WHERE CVEENTDES = @p0", des);
-            Datos.GesDes("INSERT INTO TblDetDav (CVEENTDES, CORDETDAV, POSARADAV, MODDETDAV, OBSMERDAV) VALUES " +
+            Filas.GesDes("DELETE FROM TblDetDav WHERE CVEENTDES = @p0", des);
+            Filas.GesDes("INSERT INTO TblDetDav (CVEENTDES, CORDETDAV, POSARADAV, MODDETDAV, OBSMERDAV) VALUES " +
                          "(@p0, 1, @p1, @p2, 'con permiso'), (@p0, 2, @p1, @p2, NULL)", des, Id + "9000", "M-" + Id);
-            Datos.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", Id);
-            Datos.Sidunea("INSERT INTO TblEntAra (CODPOSARA, CO2POSARA, CO3POSARA, VIGINIARA, DESPOSARA) VALUES (@p0, '90', '00', '2020-01-01', 'Motores')", Id);
+            Filas.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", Id);
+            Filas.Sidunea("INSERT INTO TblEntAra (CODPOSARA, CO2POSARA, CO3POSARA, VIGINIARA, DESPOSARA) VALUES (@p0, '90', '00', '2020-01-01', 'Motores')", Id);
             // as frmBuscarPartida opens it: the config's net.tcp binding, the address it builds
             using (var cf = new ChannelFactory<IDatosDAVService>("NetTcpBinding_IDatosDAVService",
                        new EndpointAddress("net.tcp://127.0.0.1:8734/DatosDAVService")))

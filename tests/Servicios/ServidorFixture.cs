@@ -10,7 +10,7 @@ namespace GESDES.Tests.Servicios
     /// <summary>
     /// Starts GESDES.Servidor (004_Datos/Servidor, built with the solution) once per test process, for every test class
     /// that uses this fixture; the server stops when the test process ends (its standard input closes).
-    /// If another GESDES.Servidor already holds the ports, that one serves the tests.
+    /// While another GESDES.Servidor holds the ports it waits (up to a minute), then lets that one serve the tests.
     /// </summary>
     public sealed class ServidorFixture
     {
@@ -32,30 +32,35 @@ namespace GESDES.Tests.Servicios
                 .Where(File.Exists).OrderByDescending(File.GetLastWriteTimeUtc).FirstOrDefault()
                 ?? throw new FileNotFoundException("GESDES.Servidor.exe is not built");
             bool mono = Type.GetType("Mono.Runtime") != null;
-            Process p = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, mono ? "\"" + exe + "\"" : "")
+            // another test run's server may hold the ports for a few seconds: wait for it, then use it if it stays
+            for (DateTime limite = DateTime.Now.AddSeconds(60); ; System.Threading.Thread.Sleep(2000))
             {
-                WorkingDirectory = Path.GetDirectoryName(exe),
-                UseShellExecute = false,
-                RedirectStandardInput = true,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true
-            });
-            string error = "";
-            p.ErrorDataReceived += (s, e) => { if (e.Data != null) error += e.Data + "\n"; };
-            p.BeginErrorReadLine();
-            string linea;
-            while ((linea = p.StandardOutput.ReadLine()) != null && linea != "READY") { }
-            if (linea == null)
-            {
+                Process p = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, mono ? "\"" + exe + "\"" : "")
+                {
+                    WorkingDirectory = Path.GetDirectoryName(exe),
+                    UseShellExecute = false,
+                    RedirectStandardInput = true,
+                    RedirectStandardOutput = true,
+                    RedirectStandardError = true
+                });
+                string error = "";
+                p.ErrorDataReceived += (s, e) => { if (e.Data != null) error += e.Data + "\n"; };
+                p.BeginErrorReadLine();
+                string linea;
+                while ((linea = p.StandardOutput.ReadLine()) != null && linea != "READY") { }
+                if (linea == "READY")
+                {
+                    EventHandler parar = (s, e) => { try { p.StandardInput.Close(); p.WaitForExit(3000); } catch (Exception) { } };
+                    AppDomain.CurrentDomain.DomainUnload += parar;
+                    AppDomain.CurrentDomain.ProcessExit += parar;
+                    return p;
+                }
                 p.WaitForExit(5000);
                 if (!error.Contains("already in use"))
                     throw new InvalidOperationException("GESDES.Servidor did not start:\n" + error);
-                return p;
+                if (DateTime.Now > limite)
+                    return p;
             }
-            EventHandler parar = (s, e) => { try { p.StandardInput.Close(); p.WaitForExit(3000); } catch (Exception) { } };
-            AppDomain.CurrentDomain.DomainUnload += parar;
-            AppDomain.CurrentDomain.ProcessExit += parar;
-            return p;
         }
     }
 

@@ -11,14 +11,14 @@ namespace GESDES.Tests.Servicios
     [Collection("Servidor")]
     public class SiduneaServiceTests
     {
-        private static readonly string Id = Datos.Id;
+        private static readonly string Id = Filas.Id;
 
         [Fact]
         public void VerificarPartidas_DaLasUnidadesDeLaPartidaOVacioSiNoEsta()
         {
             // partida 12 dígitos = CODPOSARA + CO2POSARA + CO3POSARA; la vigencia más reciente cuenta
-            Datos.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", Id);
-            Datos.Sidunea("INSERT INTO TblEntAra (CODPOSARA, CO2POSARA, CO3POSARA, VIGINIARA, UNIPOSARA, UN2POSARA, UN3POSARA, DESPOSARA) VALUES " +
+            Filas.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", Id);
+            Filas.Sidunea("INSERT INTO TblEntAra (CODPOSARA, CO2POSARA, CO3POSARA, VIGINIARA, UNIPOSARA, UN2POSARA, UN3POSARA, DESPOSARA) VALUES " +
                           "(@p0, '10', '00', '2001-01-01', 'KG', '', '', 'vieja'), (@p0, '10', '00', '2020-01-01', 'UNI', 'KG', '', 'vigente')", Id);
             var partidas = new Dictionary<string, string> { { Id + "1000", "" }, { "0000" + Id, "" } };
             using (var cliente = new SiduneaServiceClient())
@@ -31,7 +31,7 @@ namespace GESDES.Tests.Servicios
         [Fact]
         public void BuscarImportador_PorNumeroDeDocumento_NullSiNoEsta()
         {
-            Datos.Sidunea("REPLACE INTO TblImpDui (NITENTIMP, NOMENTIMP, DI1ENTIMP, DI2ENTIMP, CIUENTIMP) VALUES (@p0, 'Ñandú & Cía', 'Calle 1', 'Of. 2', 'La Paz')", Id);
+            Filas.Sidunea("REPLACE INTO TblImpDui (NITENTIMP, NOMENTIMP, DI1ENTIMP, DI2ENTIMP, CIUENTIMP) VALUES (@p0, 'Ñandú & Cía', 'Calle 1', 'Of. 2', 'La Paz')", Id);
             using (var cliente = new SiduneaServiceClient())
             {
                 var imp = cliente.BuscarImportador(Id);
@@ -44,7 +44,7 @@ namespace GESDES.Tests.Servicios
         [Fact]
         public void BuscarDocumento_PorPrefijoDelCodigo()
         {
-            Datos.Sidunea("REPLACE INTO TblEntDoc (CVEENTDOC, DESENTDOC) VALUES (@p0, 'Factura comercial'), (@p1, 'Otro')", "D" + Id + "1", "E" + Id);
+            Filas.Sidunea("REPLACE INTO TblEntDoc (CVEENTDOC, DESENTDOC) VALUES (@p0, 'Factura comercial'), (@p1, 'Otro')", "D" + Id + "1", "E" + Id);
             using (var cliente = new SiduneaServiceClient())
             {
                 var docs = cliente.BuscarDocumento("D" + Id);
@@ -59,8 +59,8 @@ namespace GESDES.Tests.Servicios
         public void TasaCambio_LaVigenteALaFecha()
         {
             // fechas de 1901 y 1902: antes de cualquier otra tasa USD de la base
-            Datos.Sidunea("DELETE FROM TblTasCam WHERE CVETASCAM = 'USD' AND FECINITAS < '1903-01-01'");
-            Datos.Sidunea("INSERT INTO TblTasCam (CVETASCAM, FECINITAS, MONTASCAM) VALUES ('USD', '1901-01-01', 6.96), ('USD', '1902-01-01', 6.86)");
+            Filas.Sidunea("DELETE FROM TblTasCam WHERE CVETASCAM = 'USD' AND FECINITAS < '1903-01-01'");
+            Filas.Sidunea("INSERT INTO TblTasCam (CVETASCAM, FECINITAS, MONTASCAM) VALUES ('USD', '1901-01-01', 6.96), ('USD', '1902-01-01', 6.86)");
             using (var cliente = new SiduneaServiceClient())
             {
                 Assert.Equal(6.96, cliente.TasaCambio(new DateTime(1901, 12, 31)));
@@ -73,8 +73,8 @@ namespace GESDES.Tests.Servicios
         public void ObtenerReglas_PorPartidaYPorRegimenExtendido()
         {
             string regla = "$fob=G17;?fob>1000:Valor FOB alto";
-            Datos.Sidunea("REPLACE INTO TblRegSid (CVEREGSID, DESREGSID, DEFREGSID) VALUES (@p0, 'regla', @p1)", "R" + Id, regla);
-            Datos.Sidunea("REPLACE INTO TblRegExt (CVEREGEXT, DESREGEXT, REGREGEXT) VALUES (@p0, 'régimen', @p1)", "X" + Id, "R" + Id);
+            Filas.Sidunea("REPLACE INTO TblRegSid (CVEREGSID, DESREGSID, DEFREGSID) VALUES (@p0, 'regla', @p1)", "R" + Id, regla);
+            Filas.Sidunea("REPLACE INTO TblRegExt (CVEREGEXT, DESREGEXT, REGREGEXT) VALUES (@p0, 'régimen', @p1)", "X" + Id, "R" + Id);
             using (var cliente = new SiduneaServiceClient())
             {
                 Assert.Equal(regla, cliente.ObtenerReglasSidunea().Single(r => r.Partida == "R" + Id).Regla);

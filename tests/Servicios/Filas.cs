@@ -5,7 +5,7 @@ using MySql.Data.MySqlClient;
 namespace GESDES.Tests.Servicios
 {
     /// <summary>Rows the service tests put straight into MariaDB, with keys of their own (<see cref="Id"/>).</summary>
-    internal static class Datos
+    internal static class Filas
     {
         public static readonly string Id = new Random().Next(10000000, 99999999).ToString();
 
