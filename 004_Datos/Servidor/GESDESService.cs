@@ -126,6 +126,7 @@ namespace GDESPACHO.Servidor
 
         private const string CamposLista = "SELECT id, referencia, fecha, importador, proveedor FROM formulario";
 
+        /// <summary>La lista de formularios guardados, sin las hojas (RecuperarFormulario trae la fila completa).</summary>
         public List<formulario> ObtenerFormularios()
         {
             return Tablas.Leer<formulario>(Conexion, CamposLista + " ORDER BY fecha DESC, id DESC");
