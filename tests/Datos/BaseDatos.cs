@@ -1,8 +1,15 @@
 using System;
 using MySql.Data.MySqlClient;
+using Xunit;
 
 namespace GESDES.Tests.Datos
 {
+    /// <summary>Las pruebas de datos comparten los catálogos estáticos de GesDesAccDatos: una a la vez.</summary>
+    [CollectionDefinition("Datos")]
+    public class ColeccionDatos
+    {
+    }
+
     /// <summary>SQL directo para preparar y comprobar filas; claves propias de cada ejecución.</summary>
     static class BaseDatos
     {

@@ -11,6 +11,7 @@ using Xunit;
 
 namespace GESDES.Tests.Datos
 {
+    [Collection("Datos")]
     public class ConfiguracionTests
     {
         static string Cs { get { return Config.GetCadenaConexion(); } }

@@ -8,6 +8,7 @@ using Xunit;
 
 namespace GESDES.Tests.Datos
 {
+    [Collection("Datos")]
     public class ContabilidadTests
     {
         static string Simec { get { return Config.GetCadConexionSisConta(); } }

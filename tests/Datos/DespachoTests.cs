@@ -5,6 +5,7 @@ using Xunit;
 
 namespace GESDES.Tests.Datos
 {
+    [Collection("Datos")]
     public class DespachoTests
     {
         static string Cs { get { return Config.GetCadenaConexion(); } }

@@ -7,6 +7,7 @@ using Xunit;
 
 namespace GESDES.Tests.Datos
 {
+    [Collection("Datos")]
     public class MercaderiaTests
     {
         static string Cs { get { return Config.GetCadenaConexion(); } }

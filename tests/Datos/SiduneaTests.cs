@@ -7,6 +7,7 @@ using Xunit;
 
 namespace GESDES.Tests.Datos
 {
+    [Collection("Datos")]
     public class SiduneaTests
     {
         static string Cs { get { return Config.GetSiduneaCadenaConexion(); } }
@@ -74,6 +75,8 @@ namespace GESDES.Tests.Datos
             var doc = new DocumentoPD(Cs, cve, "") { DataSet = new EsquemaBD() };
             doc.LeerDatos();
             Assert.Equal("FACTURA", doc.DataSet.TblEntDoc[0]["DESENTDOC"]);
+            BaseDatos.CatalogoCambiado("TblDocLst");
+            Assert.Contains(GesDesAccDatos.GetDocumentosList().Rows.Cast<DataRow>(), r => (string)r["DESTBLDOC"] == cve + " - FACTURA");
         }
 
         [Fact]

@@ -221,7 +221,7 @@ namespace GESDES.Datos.GesDesPD
 			{
 				e.Status = UpdateStatus.SkipCurrentRow;
 				int id_CBTE = (int)e.Row["ID_CBTE"];
-				e.Row["ID_CBTE"] = e.Row.GetParentRow("CBTE_CBTEDETALLE")["ID_CBTE", DataRowVersion.Original];
+				e.Row["ID_CBTE"] = e.Row.GetParentRow("CBTE_CBTEDETALLE")["ID", DataRowVersion.Original];
 				e.Row.AcceptChanges();
 				e.Row["ID_CBTE"] = id_CBTE;
 			}
