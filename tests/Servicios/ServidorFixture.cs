@@ -55,7 +55,8 @@ namespace GESDES.Tests.Servicios
                     AppDomain.CurrentDomain.ProcessExit += parar;
                     return p;
                 }
-                p.WaitForExit(5000);
+                if (p.WaitForExit(5000))
+                    p.WaitForExit();   // lets the stderr reader finish
                 if (!error.Contains("already in use"))
                     throw new InvalidOperationException("GESDES.Servidor did not start:\n" + error);
                 if (DateTime.Now > limite)
