@@ -105,7 +105,7 @@ namespace GESDES_Forms
             cbDato2.ForeColor = System.Drawing.Color.Black;
             cbDato2.FormattingEnabled = true;
             helpProvider.SetHelpString(cbDato2, "Debe ser de Tipo Regla");
-            cbDato2.Items.AddRange(new object[] { "", "COD_FMI", "DEP_UBICACION", "MUN_UBICACION", "NOMB_VEREDA", "NOMB_TERRENO", "AREA_TERRENO_TIERRAS", "AREA_FORMALIZADA_TIERRAS", "AREA_TERRENO_NUBES", "AREA_FORMALTQ_NUBES", "AREA_FORMALTF_NUBES", "AREA_FORMALTM_NUBES", "AREA_NOFORTQ_NUBES", "AREA_NOFORTF_NUBES", "AREA_NOFORTM_NUBES", "NUM_ESCRITURA_PUB", "NOMB_NOTARIO", "FCH_ESCRITURA_PUB", "AVALUO", "YEAR_AVALUO", "FCH_AVALUO" });
+            cbDato2.Items.AddRange(new object[] { "", "Cantidad", "InfoAdicional", "Marca", "Tipo", "Clase", "Modelo", "Cuantitativo_1", "Cuantitativo_2", "Forma_Presentacion", "Naturaleza_material", "Uso_aplicacion", "Otras_Caracteristicas", "Campo_81_7", "Campo_81_8", "Campo_81_9", "Campo_81_10" });
             cbDato2.Location = new System.Drawing.Point(27, 182);
             cbDato2.Name = "cbDato2";
             helpProvider.SetShowHelp(cbDato2, false);
@@ -125,7 +125,7 @@ namespace GESDES_Forms
             cbDato1.ForeColor = System.Drawing.Color.Black;
             cbDato1.FormattingEnabled = true;
             helpProvider.SetHelpString(cbDato1, "Debe ser de Tipo Regla");
-            cbDato1.Items.AddRange(new object[] { "", "ART", "COD_FMI", "DEP_UBICACION", "MUN_UBICACION", "NOMB_VEREDA", "NOMB_TERRENO", "AREA_TERRENO_TIERRAS", "AREA_FORMALIZADA_TIERRAS", "AREA_TERRENO_NUBES", "AREA_FORMALTQ_NUBES", "AREA_FORMALTF_NUBES", "AREA_FORMALTM_NUBES", "AREA_NOFORTQ_NUBES", "AREA_NOFORTF_NUBES", "AREA_NOFORTM_NUBES", "NUM_ESCRITURA_PUB", "NOMB_NOTARIO", "FCH_ESCRITURA_PUB", "AVALUO", "YEAR_AVALUO", "FCH_AVALUO" });
+            cbDato1.Items.AddRange(new object[] { "", "Cantidad", "InfoAdicional", "Marca", "Tipo", "Clase", "Modelo", "Cuantitativo_1", "Cuantitativo_2", "Forma_Presentacion", "Naturaleza_material", "Uso_aplicacion", "Otras_Caracteristicas", "Campo_81_7", "Campo_81_8", "Campo_81_9", "Campo_81_10" });
             cbDato1.Location = new System.Drawing.Point(27, 151);
             cbDato1.Name = "cbDato1";
             helpProvider.SetShowHelp(cbDato1, false);
@@ -202,7 +202,7 @@ namespace GESDES_Forms
             cbDato6.ForeColor = System.Drawing.Color.Black;
             cbDato6.FormattingEnabled = true;
             helpProvider.SetHelpString(cbDato6, "Debe ser de Tipo Regla");
-            cbDato6.Items.AddRange(new object[] { "", "COD_FMI", "DEP_UBICACION", "MUN_UBICACION", "NOMB_VEREDA", "NOMB_TERRENO", "AREA_TERRENO_TIERRAS", "AREA_FORMALIZADA_TIERRAS", "AREA_TERRENO_NUBES", "AREA_FORMALTQ_NUBES", "AREA_FORMALTF_NUBES", "AREA_FORMALTM_NUBES", "AREA_NOFORTQ_NUBES", "AREA_NOFORTF_NUBES", "AREA_NOFORTM_NUBES", "NUM_ESCRITURA_PUB", "NOMB_NOTARIO", "FCH_ESCRITURA_PUB", "AVALUO", "YEAR_AVALUO", "FCH_AVALUO" });
+            cbDato6.Items.AddRange(new object[] { "", "Cantidad", "InfoAdicional", "Marca", "Tipo", "Clase", "Modelo", "Cuantitativo_1", "Cuantitativo_2", "Forma_Presentacion", "Naturaleza_material", "Uso_aplicacion", "Otras_Caracteristicas", "Campo_81_7", "Campo_81_8", "Campo_81_9", "Campo_81_10" });
             cbDato6.Location = new System.Drawing.Point(27, 378);
             cbDato6.Name = "cbDato6";
             helpProvider.SetShowHelp(cbDato6, false);
@@ -335,7 +335,7 @@ namespace GESDES_Forms
             cbDato5.ForeColor = System.Drawing.Color.Black;
             cbDato5.FormattingEnabled = true;
             helpProvider.SetHelpString(cbDato5, "Debe ser de Tipo Regla");
-            cbDato5.Items.AddRange(new object[] { "", "COD_FMI", "DEP_UBICACION", "MUN_UBICACION", "NOMB_VEREDA", "NOMB_TERRENO", "AREA_TERRENO_TIERRAS", "AREA_FORMALIZADA_TIERRAS", "AREA_TERRENO_NUBES", "AREA_FORMALTQ_NUBES", "AREA_FORMALTF_NUBES", "AREA_FORMALTM_NUBES", "AREA_NOFORTQ_NUBES", "AREA_NOFORTF_NUBES", "AREA_NOFORTM_NUBES", "NUM_ESCRITURA_PUB", "NOMB_NOTARIO", "FCH_ESCRITURA_PUB", "AVALUO", "YEAR_AVALUO", "FCH_AVALUO" });
+            cbDato5.Items.AddRange(new object[] { "", "Cantidad", "InfoAdicional", "Marca", "Tipo", "Clase", "Modelo", "Cuantitativo_1", "Cuantitativo_2", "Forma_Presentacion", "Naturaleza_material", "Uso_aplicacion", "Otras_Caracteristicas", "Campo_81_7", "Campo_81_8", "Campo_81_9", "Campo_81_10" });
             cbDato5.Location = new System.Drawing.Point(27, 277);
             cbDato5.Name = "cbDato5";
             helpProvider.SetShowHelp(cbDato5, false);
@@ -356,7 +356,7 @@ namespace GESDES_Forms
             cbDato4.ForeColor = System.Drawing.Color.Black;
             cbDato4.FormattingEnabled = true;
             helpProvider.SetHelpString(cbDato4, "Debe ser de Tipo Regla");
-            cbDato4.Items.AddRange(new object[] { "", "COD_FMI", "DEP_UBICACION", "MUN_UBICACION", "NOMB_VEREDA", "NOMB_TERRENO", "AREA_TERRENO_TIERRAS", "AREA_FORMALIZADA_TIERRAS", "AREA_TERRENO_NUBES", "AREA_FORMALTQ_NUBES", "AREA_FORMALTF_NUBES", "AREA_FORMALTM_NUBES", "AREA_NOFORTQ_NUBES", "AREA_NOFORTF_NUBES", "AREA_NOFORTM_NUBES", "NUM_ESCRITURA_PUB", "NOMB_NOTARIO", "FCH_ESCRITURA_PUB", "AVALUO", "YEAR_AVALUO", "FCH_AVALUO" });
+            cbDato4.Items.AddRange(new object[] { "", "Cantidad", "InfoAdicional", "Marca", "Tipo", "Clase", "Modelo", "Cuantitativo_1", "Cuantitativo_2", "Forma_Presentacion", "Naturaleza_material", "Uso_aplicacion", "Otras_Caracteristicas", "Campo_81_7", "Campo_81_8", "Campo_81_9", "Campo_81_10" });
             cbDato4.Location = new System.Drawing.Point(27, 252);
             cbDato4.Name = "cbDato4";
             helpProvider.SetShowHelp(cbDato4, false);
@@ -377,7 +377,7 @@ namespace GESDES_Forms
             cbDato3.ForeColor = System.Drawing.Color.Black;
             cbDato3.FormattingEnabled = true;
             helpProvider.SetHelpString(cbDato3, "Debe ser de Tipo Regla");
-            cbDato3.Items.AddRange(new object[] { "", "COD_FMI", "DEP_UBICACION", "MUN_UBICACION", "NOMB_VEREDA", "NOMB_TERRENO", "AREA_TERRENO_TIERRAS", "AREA_FORMALIZADA_TIERRAS", "AREA_TERRENO_NUBES", "AREA_FORMALTQ_NUBES", "AREA_FORMALTF_NUBES", "AREA_FORMALTM_NUBES", "AREA_NOFORTQ_NUBES", "AREA_NOFORTF_NUBES", "AREA_NOFORTM_NUBES", "NUM_ESCRITURA_PUB", "NOMB_NOTARIO", "FCH_ESCRITURA_PUB", "AVALUO", "YEAR_AVALUO", "FCH_AVALUO" });
+            cbDato3.Items.AddRange(new object[] { "", "Cantidad", "InfoAdicional", "Marca", "Tipo", "Clase", "Modelo", "Cuantitativo_1", "Cuantitativo_2", "Forma_Presentacion", "Naturaleza_material", "Uso_aplicacion", "Otras_Caracteristicas", "Campo_81_7", "Campo_81_8", "Campo_81_9", "Campo_81_10" });
             cbDato3.Location = new System.Drawing.Point(27, 57);
             cbDato3.Name = "cbDato3";
             helpProvider.SetShowHelp(cbDato3, false);
@@ -652,7 +652,7 @@ namespace GESDES_Forms
             cbDato8.ForeColor = System.Drawing.Color.Black;
             cbDato8.FormattingEnabled = true;
             helpProvider.SetHelpString(cbDato8, "Debe ser de Tipo Regla");
-            cbDato8.Items.AddRange(new object[] { "", "COD_FMI", "DEP_UBICACION", "MUN_UBICACION", "NOMB_VEREDA", "NOMB_TERRENO", "AREA_TERRENO_TIERRAS", "AREA_FORMALIZADA_TIERRAS", "AREA_TERRENO_NUBES", "AREA_FORMALTQ_NUBES", "AREA_FORMALTF_NUBES", "AREA_FORMALTM_NUBES", "AREA_NOFORTQ_NUBES", "AREA_NOFORTF_NUBES", "AREA_NOFORTM_NUBES", "NUM_ESCRITURA_PUB", "NOMB_NOTARIO", "FCH_ESCRITURA_PUB", "AVALUO", "YEAR_AVALUO", "FCH_AVALUO" });
+            cbDato8.Items.AddRange(new object[] { "", "Cantidad", "InfoAdicional", "Marca", "Tipo", "Clase", "Modelo", "Cuantitativo_1", "Cuantitativo_2", "Forma_Presentacion", "Naturaleza_material", "Uso_aplicacion", "Otras_Caracteristicas", "Campo_81_7", "Campo_81_8", "Campo_81_9", "Campo_81_10" });
             cbDato8.Location = new System.Drawing.Point(27, 308);
             cbDato8.Name = "cbDato8";
             helpProvider.SetShowHelp(cbDato8, false);
@@ -687,7 +687,7 @@ namespace GESDES_Forms
             cbDato7.ForeColor = System.Drawing.Color.Black;
             cbDato7.FormattingEnabled = true;
             helpProvider.SetHelpString(cbDato7, "Debe ser de Tipo Regla");
-            cbDato7.Items.AddRange(new object[] { "", "COD_FMI", "DEP_UBICACION", "MUN_UBICACION", "NOMB_VEREDA", "NOMB_TERRENO", "AREA_TERRENO_TIERRAS", "AREA_FORMALIZADA_TIERRAS", "AREA_TERRENO_NUBES", "AREA_FORMALTQ_NUBES", "AREA_FORMALTF_NUBES", "AREA_FORMALTM_NUBES", "AREA_NOFORTQ_NUBES", "AREA_NOFORTF_NUBES", "AREA_NOFORTM_NUBES", "NUM_ESCRITURA_PUB", "NOMB_NOTARIO", "FCH_ESCRITURA_PUB", "AVALUO", "YEAR_AVALUO", "FCH_AVALUO" });
+            cbDato7.Items.AddRange(new object[] { "", "Cantidad", "InfoAdicional", "Marca", "Tipo", "Clase", "Modelo", "Cuantitativo_1", "Cuantitativo_2", "Forma_Presentacion", "Naturaleza_material", "Uso_aplicacion", "Otras_Caracteristicas", "Campo_81_7", "Campo_81_8", "Campo_81_9", "Campo_81_10" });
             cbDato7.Location = new System.Drawing.Point(27, 307);
             cbDato7.Name = "cbDato7";
             helpProvider.SetShowHelp(cbDato7, false);
