@@ -124,7 +124,7 @@ namespace GESDES_Forms
             string[] mensajes = { "Falta la referencia", "Falta el número de documento", "Falta el proveedor", "Falta el número de factura" };
             for (int i = 0; i < requeridos.Length; i++)
                 if (cabecera == null || ValueConverter.ConvertiraCadena(cabecera.Range[requeridos[i]].Value2, "").Trim() == "")
-                    GridSalida.Rows.Add("Cabecera: " + mensajes[i], "", -1, 0);
+                    GridSalida.Rows.Add("", "Cabecera: " + mensajes[i], -1, 0);
             int errores = GridSalida.Rows.Count;
             MostrarMensaje(mostrar && errores > 0, "Errores en el FDM", errores);
             return errores == 0;
