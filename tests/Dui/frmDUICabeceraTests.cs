@@ -70,7 +70,7 @@ namespace GESDES.Tests.Dui
                 Assert.Equal("El valor no está en la lista", HojaDui.Error(f, f.cbPaisProveedor));
                 Assert.Contains("guiones", HojaDui.Error(f, f.txtReferencia));
                 Assert.Equal("Ingrese el nombre del proveedor", HojaDui.Error(f, f.txtNomProveedor));
-                Assert.StartsWith("No se pudo verificar en SIDUNEA", HojaDui.Error(f, f.txtPuertoPais));
+                Assert.Matches("^(No se pudo verificar|El puerto no existe) en SIDUNEA", HojaDui.Error(f, f.txtPuertoPais));   // server down / up
                 Assert.Equal("", HojaDui.Error(f, f.txtLocMercancias));
             }
         }
