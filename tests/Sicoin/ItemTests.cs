@@ -24,7 +24,7 @@ namespace GESDES.Tests.Sicoin
             for (int i = 0; i < valores.Length; i++) hoja.Cells[fila, 3 + i] = valores[i];
         }
 
-        static frmSICOINItem Abrir(Worksheet hoja, int fila, bool ingreso = true)
+        internal static frmSICOINItem Abrir(Worksheet hoja, int fila, bool ingreso = true)
         {
             if (GESDES_Forms.Datos.unidadArancel == null) GESDES_Forms.Datos.CargarListas();
             var f = new frmSICOINItem();
@@ -108,6 +108,38 @@ namespace GESDES.Tests.Sicoin
             Assert.Equal("U", f.cbUnidadArancel.Text);
             Assert.Equal("1200", f.txtCanArancelaria.Text);
             f.Close();
+        }
+    }
+
+    // La subpartida se verifica en SIDUNEA (GESDES.Servidor sobre MariaDB) por SiduneaServiceClient.
+    [Collection("WinForms")]
+    public class ItemSiduneaTests : IClassFixture<Servicios.ServidorFixture>
+    {
+        [Fact]
+        public void Subpartida_SeVerificaEnSiduneaYLaQueNoEstaImpideGuardar()
+        {
+            string id = new System.Random().Next(70000000, 79999999).ToString();
+            Servicios.Filas.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", id);
+            Servicios.Filas.Sidunea("INSERT INTO TblEntAra (CODPOSARA, CO2POSARA, CO3POSARA, VIGINIARA, UNIPOSARA, UN2POSARA, UN3POSARA, DESPOSARA) " +
+                                    "VALUES (@p0, '10', '00', '2020-01-01', 'UNI', 'KG', '', 'sicoin')", id);
+            Worksheet hoja = Nueva("SICOIN");
+            hoja.Range["C2:S2"].Value2 = new object[,] { { "MATERIA PRIMA", "MP-01", "TELA", "ACME", "T1", "CN", "NUEVO", "100", "UNIDAD|U", "", "", "", "50", "USD", "1000", "10", "CAJA" } };
+            var f = ItemTests.Abrir(hoja, 2);
+            var validar = typeof(frmSICOINItem).GetMethod("ValidateSubpartida", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+            f.txtSubpartida.Text = id + "10";
+            validar.Invoke(f, new object[] { f.txtSubpartida, System.EventArgs.Empty });
+            Assert.Equal("KG", f.cbUnidadArancel.Text);
+            Assert.Equal("50", f.txtCanArancelaria.Text);
+
+            f.txtSubpartida.Text = id + "99";
+            validar.Invoke(f, new object[] { f.txtSubpartida, System.EventArgs.Empty });
+            Assert.True(f.partidasNoEncontradas.ContainsKey(id + "99"));
+            Clic(f, "btnBrowseClass");
+            Assert.False(f.guardar);
+            Assert.Equal("La subpartida no existe en el arancel", Error(f, "errorProvider", f.txtSubpartida));
+            f.Close();
+            Servicios.Filas.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", id);
         }
     }
 }
