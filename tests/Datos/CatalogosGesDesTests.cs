@@ -115,5 +115,22 @@ namespace GESDES.Tests.Datos
 
             Assert.Equal(4, Leer(new ConfigPlaFacPD(Cs, id, ""), "TblConPFa")["FILCONPFA"]);
         }
+
+        [Fact]
+        public void ModificarUsaLaClaveYDetectaCambiosAjenos()
+        {
+            string cve = "E" + BaseDatos.Id();
+            Guardar(new EstadoFacturaPD(Cs, cve, ""), "TblEstFac", "CVEESTFAC", cve, "DESESTFAC", "EMITIDA");
+
+            var pd = new EstadoFacturaPD(Cs, cve, "") { DataSet = new EsquemaBD() };
+            pd.LeerDatos();
+            pd.DataSet.TblEstFac[0]["DESESTFAC"] = "ANULADA";
+            pd.GuardarDatos();
+            Assert.Equal("ANULADA", Leer(new EstadoFacturaPD(Cs, cve, ""), "TblEstFac")["DESESTFAC"]);
+
+            BaseDatos.Ejecutar(Cs, "UPDATE tblestfac SET DESESTFAC='OTRA' WHERE CVEESTFAC=@p0", cve);
+            pd.DataSet.TblEstFac[0]["DESESTFAC"] = "PAGADA";
+            Assert.Throws<DBConcurrencyException>(() => pd.GuardarDatos());
+        }
     }
 }

@@ -43,7 +43,7 @@ namespace GESDES.Datos.SisContablePD
             {
                 db.Database.Connection.ConnectionString = Config.GetCadConexionSisConta();
 
-                string qry = "SELECT count(*) FROM conta where conta=@ID and orden=@orden; ";
+                string qry = "SELECT count(*) FROM conta where CBTE=@ID and orden=@orden; ";
                 IEnumerable<int> intCount = db.Database.SqlQuery<int>(qry,
                     new MySqlParameter("@ID", ID ?? ""),
                     new MySqlParameter("@orden", orden ?? ""));
