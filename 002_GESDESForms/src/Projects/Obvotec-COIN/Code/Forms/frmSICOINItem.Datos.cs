@@ -7,7 +7,8 @@ namespace GESDES_Forms
 {
     public partial class frmSICOINItem
     {
-        // Fila del primer item en la hoja SICOIN (la fila 1 lleva los títulos): item n = fila n + 1.
+        // Fila del primer item en la hoja SICOIN (la fila 1 lleva los títulos): item n = fila n + 1, como lo cuentan
+        // NavigateToItem, OnCopyItemClick y el Panel (SelectItemCell, OnGridCellClick); columnas A..W las de WriteItemToRow.
         const int filaPrimerItem = 2;
 
         /// <summary>
