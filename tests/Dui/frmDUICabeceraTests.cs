@@ -4,7 +4,7 @@ using Xunit;
 namespace GESDES.Tests.Dui
 {
     [Collection("WinForms")]
-    public class frmDUICabeceraTests
+    public class frmDUICabeceraTests : IClassFixture<GESDES.Tests.Servicios.ServidorFixture>
     {
         // The header as Panel.LoadHeaderFromSheet leaves it (E9..E44 of the header sheet).
         static frmDUICabecera Cabecera()
@@ -70,7 +70,7 @@ namespace GESDES.Tests.Dui
                 Assert.Equal("El valor no está en la lista", HojaDui.Error(f, f.cbPaisProveedor));
                 Assert.Contains("guiones", HojaDui.Error(f, f.txtReferencia));
                 Assert.Equal("Ingrese el nombre del proveedor", HojaDui.Error(f, f.txtNomProveedor));
-                Assert.StartsWith("No se pudo verificar en SIDUNEA", HojaDui.Error(f, f.txtPuertoPais));
+                Assert.Equal("El puerto no existe en SIDUNEA", HojaDui.Error(f, f.txtPuertoPais));
                 Assert.Equal("", HojaDui.Error(f, f.txtLocMercancias));
             }
         }

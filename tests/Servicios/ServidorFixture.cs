@@ -10,7 +10,7 @@ namespace GESDES.Tests.Servicios
     /// <summary>
     /// Starts GESDES.Servidor (004_Datos/Servidor, built with the solution) once per test process, for every test class
     /// that uses this fixture; the server stops when the test process ends (its standard input closes).
-    /// While another GESDES.Servidor holds the ports it waits (up to a minute), then lets that one serve the tests.
+    /// While another GESDES.Servidor holds the ports it waits (up to five minutes), then lets that one serve the tests.
     /// </summary>
     public sealed class ServidorFixture
     {
@@ -32,8 +32,8 @@ namespace GESDES.Tests.Servicios
                 .Where(File.Exists).OrderByDescending(File.GetLastWriteTimeUtc).FirstOrDefault()
                 ?? throw new FileNotFoundException("GESDES.Servidor.exe is not built");
             bool mono = Type.GetType("Mono.Runtime") != null;
-            // another test run's server may hold the ports for a few seconds: wait for it, then use it if it stays
-            for (DateTime limite = DateTime.Now.AddSeconds(60); ; System.Threading.Thread.Sleep(2000))
+            // another test run's server may hold the ports for a few seconds: wait for it (other runs on this machine), then use it if it stays
+            for (DateTime limite = DateTime.Now.AddMinutes(5); ; System.Threading.Thread.Sleep(2000))
             {
                 Process p = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, mono ? "\"" + exe + "\"" : "")
                 {

@@ -42,6 +42,20 @@ namespace GESDES.Tests.Servicios
         }
 
         [Fact]
+        public void ExistePuertoYLocMercancia_PorSuClave()
+        {
+            Filas.Sidunea("REPLACE INTO TblPtoPai (CVEPTOPAI, DESPTOPAI) VALUES (@p0, 'IQUIQUE')", "P" + Filas.Id);
+            Filas.Sidunea("REPLACE INTO TblLocMer (CVELOCMER, DESLOCMER) VALUES (@p0, 'DEPOSITO')", "L" + Filas.Id);
+            using (var cliente = new SiduneaServiceClient())
+            {
+                Assert.True(cliente.ExistePuerto("P" + Filas.Id));
+                Assert.False(cliente.ExistePuerto("L" + Filas.Id));
+                Assert.True(cliente.ExisteLocMercancia("L" + Filas.Id));
+                Assert.False(cliente.ExisteLocMercancia("P" + Filas.Id));
+            }
+        }
+
+        [Fact]
         public void BuscarDocumento_PorPrefijoDelCodigo()
         {
             Filas.Sidunea("REPLACE INTO TblEntDoc (CVEENTDOC, DESENTDOC) VALUES (@p0, 'Factura comercial'), (@p1, 'Otro')", "D" + Id + "1", "E" + Id);
