@@ -204,13 +204,13 @@ namespace GESDES_Forms
 
         #region SICOIN
 
-        // Revisa ingreso o salida (hoja "FormDUI") y los ítems del SICOIN; llena la lista de errores del SICOIN.
+        // Revisa ingreso (B11-B17) o salida (B19-B26) de la hoja "FormDUI" y los ítems del SICOIN; llena la lista de errores del SICOIN.
         private bool GetItemsError(bool mostrar, bool esIngreso, ref int nroItems)
         {
             ResultsGridFour.Rows.Clear();
             Excel.Worksheet form = Hoja("FormDUI");
-            int[] filas = esIngreso ? new[] { 11, 12, 13 } : new[] { 19, 20, 21 };
-            string[] mensajes = { "falta la aduana", "falta el documento", "falta el NIT" };
+            int[] filas = esIngreso ? new[] { 11, 12, 15 } : new[] { 19, 20, 23 };
+            string[] mensajes = { "falta el NIT", "falta la aduana", "falta el documento" };
             for (int i = 0; i < filas.Length; i++)
                 if (form == null || Celda(form, filas[i], 2) == "")
                     ResultsGridFour.Rows.Add(0, 2, (esIngreso ? "Ingreso: " : "Salida: ") + mensajes[i], "Ir", esIngreso);

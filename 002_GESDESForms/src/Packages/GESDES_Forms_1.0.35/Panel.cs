@@ -55,7 +55,7 @@ namespace GESDES_Forms
         {
             string t;
             t = System.AppDomain.CurrentDomain.BaseDirectory;
-            t += "A5.txt";
+            t = System.IO.Path.Combine(t, "A5.txt");
             
 
             string[] ds;

@@ -1,0 +1,202 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace GESDES.Tests.Panel
+{
+    // Los botones del panel que abren un diálogo: el panel lo llena desde la hoja y, si se guarda, escribe la hoja.
+    // El diálogo se atiende como un usuario: se lee lo que muestra, se cambia un campo y se guarda (o se cierra).
+    [Collection("WinForms")]
+    public class DialogosTests
+    {
+        private static T Campo<T>(object o, string nombre) => (T)Sesion.Campo(o, nombre);
+
+        private static void Guardar(Form f, Action<Form> cambios)
+        {
+            cambios(f);
+            f.GetType().GetField("guardar").SetValue(f, true);
+            f.Close();
+        }
+
+        [Fact]
+        public void CabeceraFDMIdaYVuelta()
+        {
+            using (var s = new Sesion("FDM"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                s.Hoja("DAts_17").Range["B2"].Value2 = "REF-1";
+                s.Hoja("FODA_20").Range["B2"].Value2 = "1500";
+                string leido = null, fob = null;
+                using (new Dialogos().Con("frmFDMCabecera", f => Guardar(f, d =>
+                {
+                    leido = Campo<TextBox>(d, "txtReferencia").Text;
+                    fob = Campo<TextBox>(d, "txtFOBTotal").Text;
+                    Campo<TextBox>(d, "txtReferencia").Text = "REF-2";
+                    Campo<TextBox>(d, "txtNumDocumento").Text = "A-77";
+                })))
+                    s.Clic("btnFourthAction");
+                Assert.Equal("REF-1", leido);
+                Assert.Equal("1500", fob);
+                Assert.Equal("REF-2", s.Hoja("DAts_17").Range["B2"].Value2);
+                Assert.Equal("A-77", s.Hoja("DAts_17").Range["B4"].Value2);
+                Assert.StartsWith("Nº de referencia: REF-2", (string)s.Hoja("FDM").Range["A3"].Value2);
+            }
+        }
+
+        [Fact]
+        public void CabeceraDUIIdaYVuelta()
+        {
+            using (var s = new Sesion("DUI"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                s.Hoja("Cabecera").Cells[12, 5].Value2 = "REF-D";
+                string leido = null;
+                using (new Dialogos().Con("frmDUICabecera", f => Guardar(f, d =>
+                {
+                    leido = Campo<TextBox>(d, "txtReferencia").Text;
+                    Campo<TextBox>(d, "txtReferencia").Text = "REF-E";
+                })))
+                    s.Clic("btnNineteenthAction");
+                Assert.Equal("REF-D", leido);
+                Assert.Equal("REF-E", s.Hoja("Cabecera").Cells[12, 5].Value2);
+                Assert.StartsWith("Nº de referencia: REF-E", (string)s.Hoja("Hoja DUI").Cells[19, 2].Value2);
+            }
+        }
+
+        [Fact]
+        public void IngresoYSalidaSICOINIdaYVuelta()
+        {
+            using (var s = new Sesion("SICOIN"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                var form = s.Hoja("FormDUI");
+                form.Range["B11"].Value2 = "1020";
+                form.Range["B19"].Value2 = "5060";
+                string nitIngreso = null, nitSalida = null;
+                using (new Dialogos()
+                    .Con("frmSICOINIngreso", f => Guardar(f, d => { nitIngreso = Campo<TextBox>(d, "txtNIT").Text; Campo<TextBox>(d, "txtDocumento").Text = "DOC-1"; }))
+                    .Con("frmSICOINSalida", f => Guardar(f, d => { nitSalida = Campo<TextBox>(d, "txtNIT").Text; Campo<TextBox>(d, "txtDocumento").Text = "DOC-2"; })))
+                {
+                    s.Clic("btnThirtyFourthAction");
+                    s.Clic("btnTwentyEighthAction");
+                }
+                Assert.Equal("1020", nitIngreso);
+                Assert.Equal("5060", nitSalida);
+                Assert.Equal("DOC-1", form.Range["B15"].Value2);
+                Assert.Equal("DOC-2", form.Range["B23"].Value2);
+                Assert.StartsWith("Exportacion NIT: 1020", (string)s.Hoja("SICOIN").Range["A2"].Value2);
+            }
+        }
+
+        [Fact]
+        public void DocumentosSICOINPreguntanElTipoYAbrenLaHojaFormDUI()
+        {
+            using (var s = new Sesion("SICOIN"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                object hoja = null; bool? ingreso = null;
+                using (var d = new Dialogos()
+                    .Con("frmSICOINTipo", f => { Campo<RadioButton>(f, "rbIngreso").Checked = true; Campo<Button>(f, "btnAceptar").PerformClick(); })
+                    .Con("frmDocumentoSICOIN", f => { hoja = Sesion.Campo(f, "sheet"); ingreso = Campo<bool>(f, "ingreso"); f.Close(); }))
+                    s.Clic("btnTwentyNinthAction");
+                Assert.Equal("FormDUI", ((Microsoft.Office.Interop.Excel.Worksheet)hoja).Name);
+                Assert.True(ingreso);
+            }
+        }
+
+        [Fact]
+        public void ItemSICOINSeAbreEnLaFilaActiva()
+        {
+            using (var s = new Sesion("SICOIN"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                s.Hoja("SICOIN").Range["A8"].Value2 = 2;
+                s.Hoja("SICOIN").Range["B8"].Value2 = "8471300000";
+                s.Hoja("SICOIN").Range["C8"].Select();
+                bool vio = false;
+                using (new Dialogos().Con("frmSICOINItem", f => { vio = true; f.Close(); }))
+                    s.Clic("btnThirtyFirstAction");
+                Assert.True(vio);
+            }
+        }
+
+        [Fact]
+        public void GenerarXMLDeLaDUI()
+        {
+            using (var s = new Sesion("DUI"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                s.Hoja("Hoja DUI").Range["A1"].Value2 = "DUI-PANEL-0001";
+                s.Hoja("Hoja DUI").Range["A16"].Value2 = 1;
+                s.Hoja("Hoja DUI").Range["B16"].Value2 = "8471300000";
+                string ruta = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "DRII_FORM5_XML", "DUI-PANEL-0001.xml");
+                File.Delete(ruta);
+                using (var d = new Dialogos().Con("frmGenerarXML_TXT", f => Campo<Button>(f, "btnFirst").PerformClick()))
+                {
+                    s.Clic("btnSeventeenthAction");
+                    Assert.Contains(d.Vistos, v => v.Contains("DUI-PANEL-0001.xml"));
+                }
+                Assert.Contains("8471300000", File.ReadAllText(ruta));
+            }
+        }
+
+        [Fact]
+        public void ExportarSICOINComprimido()
+        {
+            using (var s = new Sesion("SICOIN"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                var form = s.Hoja("FormDUI");
+                form.Range["B11"].Value2 = "1020"; form.Range["B12"].Value2 = "201"; form.Range["B15"].Value2 = "DOC-1";
+                s.Hoja("SICOIN").Range["A7"].Value2 = 1;
+                s.Hoja("SICOIN").Range["B7"].Value2 = "8471300000";
+                s.Hoja("Principal").Range["A1"].Value2 = "EXPORTA-1";
+                string zip = Path.Combine(Path.GetTempPath(), "Temporal", "EXPORTA-1.gdpc_xlsx.zip");
+                File.Delete(zip);
+                using (var d = new Dialogos().Con("frmSICOINTipo", f =>
+                {
+                    Campo<RadioButton>(f, "rbIngreso").Checked = true;
+                    Campo<CheckBox>(f, "cbComprimir").Checked = true;
+                    Campo<Button>(f, "btnAceptar").PerformClick();
+                }))
+                {
+                    s.Clic("btnThirtySecondAction");
+                    Assert.Contains(d.Vistos, v => v.Contains("EXPORTA-1.gdpc_xlsx"));
+                }
+                Assert.True(File.Exists(zip));
+            }
+        }
+
+        [Fact]
+        public void ExportarSICOINConErroresNoExporta()
+        {
+            using (var s = new Sesion("SICOIN"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                s.Hoja("Principal").Range["A1"].Value2 = "EXPORTA-2";
+                string archivo = Path.Combine(Path.GetTempPath(), "Temporal", "EXPORTA-2.gdpc_xlsx");
+                File.Delete(archivo);
+                using (new Dialogos().Con("frmSICOINTipo", f => { Campo<RadioButton>(f, "rbIngreso").Checked = true; Campo<Button>(f, "btnAceptar").PerformClick(); }))
+                    s.Clic("btnThirtySecondAction");
+                Assert.False(File.Exists(archivo));
+                Assert.Contains("Ingreso: falta el NIT", Sesion.Errores(s.Control<DataGridView>("ResultsGridFour"), 2));
+            }
+        }
+
+        [Fact]
+        public void ErrorDeCabeceraFDMAbreLaCabecera()
+        {
+            using (var s = new Sesion("FDM"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                s.Clic("btnFifthAction");
+                var grid = s.Control<DataGridView>("GridSalida");
+                bool validar = false;
+                using (new Dialogos().Con("frmFDMCabecera", f => { validar = Campo<bool>(f, "validar"); f.Close(); }))
+                    Sesion.IrA(grid, 0, 3);
+                Assert.True(validar);
+            }
+        }
+    }
+}

@@ -1,0 +1,87 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace GESDES.Tests.Panel
+{
+    // Los botones Validar de los cuatro grupos del panel: cada uno revisa su hoja y llena su lista de errores.
+    [Collection("WinForms")]
+    public class ListasDeErroresTests
+    {
+        [Fact]
+        public void ValidarDAVListaLosBloquesVaciosYSeVaciaAlLlenarlos()
+        {
+            using (var s = new Sesion("DAV"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                s.Clic("btnTenthAction");
+                var grid = s.Control<DataGridView>("DetailGrid");
+                var errores = Sesion.Errores(grid, 4);
+                Assert.Contains("Importador: falta el nombre o razón social", errores);
+                Assert.Contains("Proveedor: falta el número de factura", errores);
+                Assert.Contains("El DAV no tiene ítems", errores);
+                Assert.Equal(305, grid.Rows[0].Cells[0].Value);
+
+                s.Hoja("DValor").Range["B22"].Value2 = "IMPORTADORA ANDINA";
+                s.Hoja("DValor").Range["B20"].Value2 = "1020304";
+                s.Hoja("DFact0_22").Range["B1"].Value2 = "PROVEEDOR SA";
+                s.Hoja("DFact0_22").Range["B12"].Value2 = "F-001";
+                s.Hoja("DVin__23").Range["B1"].Value2 = "NO";
+                s.Hoja("DAV").Range["A16"].Value2 = 1;
+                s.Clic("btnTenthAction");
+                Assert.Empty(Sesion.Errores(grid, 4));
+            }
+        }
+
+        [Fact]
+        public void ValidarFDMListaLaCabeceraIncompleta()
+        {
+            using (var s = new Sesion("FDM"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                s.Hoja("DAts_17").Range["B2"].Value2 = "REF-1";
+                s.Clic("btnFifthAction");
+                var errores = Sesion.Errores(s.Control<DataGridView>("GridSalida"), 1);
+                Assert.Equal(new[] { "Cabecera: Falta el número de documento", "Cabecera: Falta el proveedor", "Cabecera: Falta el número de factura" }, errores);
+            }
+        }
+
+        [Fact]
+        public void ValidarDUIListaCabeceraEItemsSinPartida()
+        {
+            using (var s = new Sesion("DUI"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                var cab = s.Hoja("Cabecera");
+                cab.Cells[9, 5].Value2 = "201";
+                cab.Cells[12, 5].Value2 = "REF-9";
+                cab.Cells[16, 5].Value2 = "123";
+                s.Hoja("Hoja DUI").Range["A16"].Value2 = 1;
+                s.Hoja("Hoja DUI").Range["A17"].Value2 = 2;
+                s.Hoja("Hoja DUI").Range["B17"].Value2 = "8471300000";
+                s.Clic("btnEighteenthAction");
+                var grid = s.Control<DataGridView>("ResultsGridThree");
+                Assert.Equal(new[] { "Prevalidación de la DUI", "2 error(es)", "Cabecera: Falta el importador", "Ítem 1: falta la partida arancelaria" },
+                    Sesion.Errores(grid, 2));
+                Assert.Equal(2, grid.Rows[3].Cells[3].Value);
+            }
+        }
+
+        [Fact]
+        public void ValidarSICOINListaElIngresoIncompletoYLleváALaCelda()
+        {
+            using (var s = new Sesion("SICOIN"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                s.Hoja("FormDUI").Range["B11"].Value2 = "201";
+                s.Hoja("SICOIN").Range["A7"].Value2 = 1;
+                s.Clic("btnThirtyThirdAction");
+                var grid = s.Control<DataGridView>("ResultsGridFour");
+                Assert.Equal(new[] { "Ingreso: falta la aduana", "Ingreso: falta el documento", "Ítem 1: falta la partida arancelaria" }, Sesion.Errores(grid, 2));
+
+                Sesion.IrA(grid, 2, 3);
+                Assert.Equal(6, s.AddIn.Application.ActiveCell.Row);
+                Assert.Equal(2, s.AddIn.Application.ActiveCell.Column);
+            }
+        }
+    }
+}
