@@ -7,7 +7,7 @@ namespace GESDES.Tests.Dui
     public class frmDUICabeceraTests
     {
         // The header as Panel.LoadHeaderFromSheet leaves it (E9..E44 of the header sheet).
-        static frmDUICabecera Cabecera()
+        internal static frmDUICabecera Cabecera()
         {
             HojaDui.Listas();
             var f = new frmDUICabecera();
@@ -52,9 +52,9 @@ namespace GESDES.Tests.Dui
             }
         }
 
-        // Missing and unlisted values, a bad reference and a changed port that SIDUNEA cannot confirm keep it open.
+        // Missing and unlisted values and a bad reference keep it open.
         [Fact]
-        public void RechazaCamposFaltantesYPuertoNoVerificado()
+        public void RechazaCamposFaltantesOFueraDeLista()
         {
             using (var f = Cabecera())
             {
@@ -63,14 +63,13 @@ namespace GESDES.Tests.Dui
                 f.cbPaisProveedor.Text = "XX - NINGUNO";
                 f.txtReferencia.Text = "REF 2024/1";
                 f.txtNomProveedor.Text = " ";
-                f.txtPuertoPais.Text = "IQUIQUE";
                 HojaDui.Clic(f, "btnGuardar");
                 Assert.False(f.guardar);
                 Assert.Equal("Seleccione la aduana de despacho", HojaDui.Error(f, f.cbAduana));
                 Assert.Equal("El valor no está en la lista", HojaDui.Error(f, f.cbPaisProveedor));
                 Assert.Contains("guiones", HojaDui.Error(f, f.txtReferencia));
                 Assert.Equal("Ingrese el nombre del proveedor", HojaDui.Error(f, f.txtNomProveedor));
-                Assert.StartsWith("No se pudo verificar en SIDUNEA", HojaDui.Error(f, f.txtPuertoPais));
+                Assert.Equal("", HojaDui.Error(f, f.txtPuertoPais));
                 Assert.Equal("", HojaDui.Error(f, f.txtLocMercancias));
             }
         }

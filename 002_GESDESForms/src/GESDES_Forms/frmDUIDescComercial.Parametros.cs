@@ -25,7 +25,7 @@ namespace GESDES_Forms
             worksheetTertiary = Hoja("DAV");
             worksheetQuaternary = Hoja("FDM");
 
-            string[] linea = GetSettingValue("DATOS_LINEA").Split('|');
+            string[] linea = Opcion("DATOS_LINEA").Split('|');
             if (linea.Length == 9)
             {
                 ComboBox[] datos = { cbDato1, cbDato2, cbDato3, cbDato4, cbDato5, cbDato6, cbDato7, cbDato8 };
@@ -42,12 +42,17 @@ namespace GESDES_Forms
                 if (int.TryParse(linea[0], out posicion) && posicion >= 0 && posicion < cbPosDescComercial.Items.Count)
                     cbPosDescComercial.SelectedIndex = posicion;
             }
-            descriptionBox.Text = GetSettingValue("MIN_CHARS_X_LINEA_D1");
-            chkSepararInfo.Checked = GetSettingValue("AYUDAS_FORMULACION_D1") == "S";
-            chkConcatenar.Checked = GetSettingValue("ANEXAR_D1_ENC") == "S";
-            txtTerDescComercial.Text = GetSettingValue("TERCERO_D1");
-            txtItem.Text = GetSettingValue("ITEM_D1");
-            txtComienzo.Text = GetSettingValue("COMIENZO_D1");
+            descriptionBox.Text = Opcion("MIN_CHARS_X_LINEA_D1");
+            chkSepararInfo.Checked = Opcion("AYUDAS_FORMULACION_D1") == "S";
+            chkConcatenar.Checked = Opcion("ANEXAR_D1_ENC") == "S";
+            txtTerDescComercial.Text = Opcion("TERCERO_D1");
+            txtItem.Text = Opcion("ITEM_D1");
+            txtComienzo.Text = Opcion("COMIENZO_D1");
+        }
+
+        private static string Opcion(string clave)
+        {
+            return Convert.ToString(GESDES_Forms.Properties.Settings.Default[clave]);
         }
 
         private Excel.Worksheet Hoja(string nombre)

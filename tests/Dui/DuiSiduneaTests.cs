@@ -1,0 +1,94 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using GESDES.Tests.Servicios;
+using GESDES_Forms;
+using Xunit;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace GESDES.Tests.Dui
+{
+    /// <summary>The DUI dialogs' lookups through SiduneaService, against GESDES.Servidor and MariaDB (rows of their own).</summary>
+    [Collection("WinForms")]
+    public class DuiSiduneaTests : IClassFixture<ServidorFixture>
+    {
+        private static readonly string Id = Filas.Id;
+
+        // A port or goods location changed from the sheet's is accepted only if SIDUNEA has it.
+        [Fact]
+        public void CabeceraVerificaPuertoYLocalizacionCambiados()
+        {
+            Filas.Sidunea("REPLACE INTO TblPtoPai (CVEPTOPAI, DESPTOPAI) VALUES (@p0, 'Puerto de prueba')", "P" + Id);
+            using (var f = frmDUICabeceraTests.Cabecera())
+            {
+                f.Show();
+                f.txtPuertoPais.Text = "X" + Id;
+                f.txtLocMercancias.Text = "L" + Id;
+                HojaDui.Clic(f, "btnGuardar");
+                Assert.False(f.guardar);
+                Assert.Equal("El puerto no existe en SIDUNEA", HojaDui.Error(f, f.txtPuertoPais));
+                Assert.Equal("La localización de mercancías no existe en SIDUNEA", HojaDui.Error(f, f.txtLocMercancias));
+
+                Filas.Sidunea("REPLACE INTO TblLocMer (CVELOCMER, DESLOCMER) VALUES (@p0, 'Depósito de prueba')", "L" + Id);
+                f.txtPuertoPais.Text = "P" + Id;
+                HojaDui.Clic(f, "btnGuardar");
+                Assert.True(f.guardar);
+                Assert.Equal("P" + Id, f.puertoEmbarque);
+            }
+        }
+
+        // "Filtrar" of the documents dialog: the document types whose code starts with the text; the chosen code returns.
+        [Fact]
+        public void BuscarDocumentoDevuelveElCodigoElegido()
+        {
+            Filas.Sidunea("REPLACE INTO TblEntDoc (CVEENTDOC, DESENTDOC) VALUES (@p0, 'Factura de prueba'), (@p1, 'Lista de prueba')", "B" + Id + "1", "B" + Id + "2");
+            using (var f = new frmBuscarDocumento())
+            {
+                f.Show();
+                HojaDui.Clic(f, "btnAceptar");
+                Assert.True(f.ValidarDatos());                   // nothing typed: an error, no search
+                TextBox buscar = (TextBox)typeof(frmBuscarDocumento).GetField("txtBuscar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
+                DataGridView grilla = (DataGridView)typeof(frmBuscarDocumento).GetField("dt1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
+                buscar.Text = "B" + Id;
+                HojaDui.Clic(f, "btnAceptar");
+                Assert.Equal(2, grilla.Rows.Count);
+                grilla.Rows[1].Selected = true;
+                grilla.Rows[0].Selected = false;
+                HojaDui.Clic(f, "button2");
+                Assert.True(f.guardar);
+                Assert.Equal("B" + Id + "2", f.codDocumento);
+                Assert.Equal("Lista de prueba", f.descDocumento);
+            }
+        }
+
+        // A SIDUNEA rule keyed by the item's AA/AB data halves the GA base (an mcCalc expression) for that item only:
+        // item 1 GA 10% of 4802.40 / 2 = 240.12, IVA 14.94% of 4802.40 + 240.12 + 41.76 = 759.59; item 2 as without rules.
+        [Fact]
+        public void NotaValorAplicaLaReglaDeLaPartida()
+        {
+            Filas.Sidunea("REPLACE INTO TblRegSid (CVEREGSID, DESREGSID, DEFREGSID) VALUES (@p0, 'mitad de la base', @p1)",
+                "R" + Id, "$U=1;$D=10;$T=$B/2;?#P='R" + Id + "'&:@A(GA)[$T,$U,$D]");
+            Excel.Worksheet ws = HojaDui.Libro("Hoja DUI").Sheets["Hoja DUI"];
+            ws.Range["A16", "S17"].Value2 = new object[,] {
+                { 1, null, null, 600, null, null, null, null, null, null, null, null, null, null, "R" + Id, null, 10, null, "8471300000" },
+                { 1, null, null, 400, null, null, null, null, null, null, null, null, null, null, null, null, 5, null, "6403990000" } };
+            using (var f = new frmDUINotaValor
+            {
+                nrosDUI = new List<int> { 1 },
+                values = ws.Range["A16", "AF17"].Value,
+                tipoDespacho = "IM4",
+                partidasBuscadas = new Dictionary<string, string> {
+                    { "8471300000", "UNI|10|0|0|14.94||||0|" }, { "6403990000", "UNI|5|0.15|2.5|14.94||||0|" } }
+            })
+            {
+                f.txtTasaCambio.Text = "6.96"; f.txtFOBTotal.Text = "1000"; f.txtFletes.Text = "100"; f.txtSeguro.Text = "20";
+                f.txtOtrosGastos.Text = "30"; f.txtOtrasErogaciones.Text = "10"; f.txtDeducciones.Text = "0";
+                f.Show();
+                foreach (var cb in new[] { f.cbMonedaFletes, f.cbMonedaSeguro, f.cbMonedaOtrGastos, f.cbMonedaOtrErogaciones })
+                    cb.SelectedIndex = 0;
+                HojaDui.Clic(f, "button5");
+                Assert.Equal(new object[] { 240.12, 759.59 }, new[] { f.values[1, 28], f.values[1, 29] });
+                Assert.Equal(new object[] { 160.08, 506.39 }, new[] { f.values[2, 28], f.values[2, 29] });
+            }
+        }
+    }
+}
