@@ -36,6 +36,22 @@ namespace GESDES.Tests.Dui
             }
         }
 
+        // A heading that SIDUNEA's tariff does not hold is marked when the item editor leaves the field.
+        [Fact]
+        public void ItemMarcaLaPartidaQueNoEstaEnElArancel()
+        {
+            Filas.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", Id);
+            var ws = frmDUIItemTests.Hoja(Id + "1000");
+            using (var f = frmDUIItemTests.Item(ws))
+            {
+                typeof(frmDUIItem).GetMethod("LookupPartida", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(f, new object[] { f.txtPartida, System.EventArgs.Empty });
+                Assert.True(f.partidasNoEncontradas.ContainsKey(Id + "1000"));
+                Assert.False(f.ValidarDatos());
+                Assert.Equal("La partida no existe en el arancel", HojaDui.Error(f, f.txtPartida));
+            }
+        }
+
         // "Filtrar" of the documents dialog: the document types whose code starts with the text; the chosen code returns.
         [Fact]
         public void BuscarDocumentoDevuelveElCodigoElegido()

@@ -129,7 +129,7 @@ namespace GESDES_Forms
                 foreach (KeyValuePair<string, string> Actual in consulta)
                 {
                     this.partidasBuscadas.Add(Actual.Key, Actual.Value);
-                    if (!(Actual.Value == ""))
+                    if (Actual.Value == "")
                         this.partidasNoEncontradas.Add(Actual.Key, Actual.Value);
                 }
             }
