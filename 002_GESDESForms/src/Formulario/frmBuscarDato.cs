@@ -198,7 +198,7 @@ namespace GESDES_Forms
             {
                 case "mercaderia":
                     cbBuscar.DataSource = Datos.lstDAVMercaderias;
-                    cbBuscar.ValueMember = "cod";
+                    cbBuscar.ValueMember = "id";
                     cbBuscar.DisplayMember = "desc";
                     this.dgvResultado.Columns[1].Width = 360;
                     //llenar auto-completar
@@ -214,7 +214,7 @@ namespace GESDES_Forms
                     break;
                 case "estado":
                     cbBuscar.DataSource = Datos.lstDAVEstado;
-                    cbBuscar.ValueMember = "cod";
+                    cbBuscar.ValueMember = "id";
                     cbBuscar.DisplayMember = "desc";
                     this.dgvResultado.Columns[1].Width = 200;
                     //llenar auto-completar
@@ -230,7 +230,7 @@ namespace GESDES_Forms
                     break;
                 case "pais":
                     cbBuscar.DataSource = Datos.lstPais;
-                    cbBuscar.ValueMember = "cod";
+                    cbBuscar.ValueMember = "id";
                     cbBuscar.DisplayMember = "desc";
                     this.dgvResultado.Columns[1].Width = 500;
                     //llenar auto-completar
@@ -246,7 +246,7 @@ namespace GESDES_Forms
                     break;
                 case "moneda":
                     cbBuscar.DataSource = Datos.lstMoneda;
-                    cbBuscar.ValueMember = "cod";
+                    cbBuscar.ValueMember = "id";
                     cbBuscar.DisplayMember = "desc";
                     this.dgvResultado.Columns[1].Width = 400;
                     //llenar auto-completar
@@ -262,7 +262,7 @@ namespace GESDES_Forms
                     break;
                 case "unidad":    
                     cbBuscar.DataSource = Datos.lstUnidad2;
-                    cbBuscar.ValueMember = "cod";
+                    cbBuscar.ValueMember = "id";
                     cbBuscar.DisplayMember = "desc";
                     this.dgvResultado.Columns[1].Width = 200;
                     //llenar auto-completar
@@ -278,7 +278,7 @@ namespace GESDES_Forms
                     break;
                 case "embalaje":
                     cbBuscar.DataSource = Datos.lstEmbalaje;
-                    cbBuscar.ValueMember = "cod";
+                    cbBuscar.ValueMember = "id";
                     cbBuscar.DisplayMember = "desc";
                     this.dgvResultado.Columns[1].Width = 500;
                     //llenar auto-completar
@@ -294,7 +294,7 @@ namespace GESDES_Forms
                     break;
                 case "regimen":
                     cbBuscar.DataSource = Datos.lstRegimen;
-                    cbBuscar.ValueMember = "cod";
+                    cbBuscar.ValueMember = "id";
                     cbBuscar.DisplayMember = "desc";
                     this.dgvResultado.Columns[1].Width = 500;
                     //llenar auto-completar
@@ -310,7 +310,7 @@ namespace GESDES_Forms
                     break;
                 case "regimenext":
                     cbBuscar.DataSource = Datos.lstRegimenExt;
-                    cbBuscar.ValueMember = "cod";
+                    cbBuscar.ValueMember = "id";
                     cbBuscar.DisplayMember = "desc";
                     this.dgvResultado.Columns[1].Width = 500;
                     //llenar auto-completar
@@ -326,7 +326,7 @@ namespace GESDES_Forms
                     break;
                 case "acuerdo":
                     cbBuscar.DataSource = Datos.lstAcuerdo;
-                    cbBuscar.ValueMember = "cod";
+                    cbBuscar.ValueMember = "id";
                     cbBuscar.DisplayMember = "desc";
                     this.dgvResultado.Columns[1].Width = 500;
                     //llenar auto-completar
@@ -356,7 +356,7 @@ namespace GESDES_Forms
                     break;
                 case "claseSicoin2":
                     cbBuscar.DataSource = Datos.lstClaseSicoin2;
-                    cbBuscar.ValueMember = "cod";
+                    cbBuscar.ValueMember = "id";
                     cbBuscar.DisplayMember = "desc";
                     this.dgvResultado.Columns[1].Width = 300;
                     //llenar auto-completar
@@ -372,7 +372,7 @@ namespace GESDES_Forms
                     break;
                 case "tipoBultoSicoin2":
                     cbBuscar.DataSource = Datos.lstTipoBultoSicoin2;
-                    cbBuscar.ValueMember = "cod";
+                    cbBuscar.ValueMember = "id";
                     cbBuscar.DisplayMember = "desc";
                     this.dgvResultado.Columns[1].Width = 400;
                     //llenar auto-completar
@@ -388,7 +388,7 @@ namespace GESDES_Forms
                     break;
                 case "unidadSicoin2":
                     cbBuscar.DataSource = Datos.lstUnidadSicoin2;
-                    cbBuscar.ValueMember = "cod";
+                    cbBuscar.ValueMember = "id";
                     cbBuscar.DisplayMember = "desc";
                     this.dgvResultado.Columns[1].Width = 350;
                     //llenar auto-completar
@@ -404,7 +404,7 @@ namespace GESDES_Forms
                     break;
                 case "estadoDUI2":
                     cbBuscar.DataSource = Datos.lstDUIEstado;
-                    cbBuscar.ValueMember = "cod";
+                    cbBuscar.ValueMember = "id";
                     cbBuscar.DisplayMember = "desc";
                     this.dgvResultado.Columns[1].Width = 200;
                     //llenar auto-completar
