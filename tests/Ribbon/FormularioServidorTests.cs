@@ -13,9 +13,17 @@ namespace GESDES.Tests.Ribbon
 {
     // Guardar y abrir un formulario con los diálogos de la cinta, contra GESDES.Servidor y MariaDB.
     [Collection("WinForms")]
-    public class FormularioServidorTests : IClassFixture<ServidorFixture>
+    public class FormularioServidorTests : IClassFixture<ServidorFixture>, IDisposable
     {
         private static readonly string Id = Filas.Id;
+
+        // Borra los formularios que guardó la prueba.
+        public void Dispose()
+        {
+            using (var cliente = new GESDESServiceClient())
+                foreach (var f in cliente.ObtenerFormularios().Where(x => x.referencia != null && x.referencia.EndsWith("-" + Id) && x.referencia.StartsWith("RB")))
+                    cliente.EliminarFormulario(f.id);
+        }
 
         // Libro de cinco hojas: referencia en A1, importador en A14, fila SICOIN D4:Q4 (G4 viene de la hoja 4) y un documento en la hoja 3.
         private static Excel.Workbook Libro(string referencia)
