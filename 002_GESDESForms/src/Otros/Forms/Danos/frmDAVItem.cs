@@ -79,8 +79,8 @@ namespace GESDES_Forms
             labelCaptions[13] = etiCampo81101;
 
             cbNombreComercial.DataSource = Datos.lstMercaderias;
-            cbNombreComercial.ValueMember = "CODIGO_PARTIDA";
-            cbNombreComercial.DisplayMember = "ITEM";
+            cbNombreComercial.ValueMember = "id";
+            cbNombreComercial.DisplayMember = "desc";
 
             isLoaded = true;
 
