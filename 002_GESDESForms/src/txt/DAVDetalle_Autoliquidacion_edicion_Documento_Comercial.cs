@@ -13,7 +13,7 @@ namespace GESDES_Forms
 		{
 			string text = "";
 			hasChanges = false;
-			string rangoP = "C" + (totItems + 5);
+			string rangoP = "AJ" + (totItems + 5);
 			Range oXlRange = worksheet.Range["A12", rangoP];
 			cellValues = (object[,])oXlRange.Value;
 			GC.Collect();

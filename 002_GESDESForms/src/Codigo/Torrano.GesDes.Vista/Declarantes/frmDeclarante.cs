@@ -1108,7 +1108,7 @@ namespace GESDES_Forms
             dato = dato == null ? "" : dato.Trim();
             if (dato != "")
             {
-                if (Funciones.esNumeroEntero(dato) == false)
+                if (Support.ValueConverter.IsWholeNumber(dato) == false)
                 {
                     errProviderDeclarante.SetError(txtTelDeclarante, "Telefono del declarante no es numérico.");
                     bErrores = true;

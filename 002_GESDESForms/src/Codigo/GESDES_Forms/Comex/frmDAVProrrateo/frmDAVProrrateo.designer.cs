@@ -13,7 +13,8 @@ namespace GESDES_Forms
 		private GroupBox groupTotals;
 		private Label labelTotalsHeader;
 		private Button FooterButton;
-		private Button ActionButton;
+		private Button cancelButton;
+		private Label arr = new Label();
 		public TextBox txtTotalFactura;
 		private ErrorProvider errorProvider;
 		private Label labelTotalFactura;
