@@ -19,7 +19,7 @@ namespace GESDES_Forms
             string cadena;
             double d;
             int num;
-            bool flag = this.ValidarDatos();
+            bool flag = !this.ValidarDatos();
             if (!flag)
             {
                 return false;
@@ -51,7 +51,7 @@ namespace GESDES_Forms
             d = Math.Round(cadena.ConvertiraDoble(), 2);
             this.excelSheet.Cells[Ifila, "Q"].Value = d.ToString(ValueConverter.Culture);
             num = 0;
-            while (num < 0x19)
+            while (num < this.comboBoxes.Length)
             {
                 cadena = this.comboBoxes[num].Text;
                 this.excelSheet.Cells[Ifila, (num * 2) + 0x15] = (cadena == "") ? "" : cadena.Substring(0, cadena.IndexOf('-'));

@@ -43,7 +43,7 @@ namespace GESDES_Forms
 
         private bool WriteRow(int nroFila)
         {
-            if (ValidarDatos() == false)
+            if (ValidarDatos() == true)
             {
                 return false;
             }
