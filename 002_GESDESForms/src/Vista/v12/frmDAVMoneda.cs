@@ -32,9 +32,9 @@ namespace GESDES_Forms
 
         private void BackClick(object sender, EventArgs e)
         {
-            guardar = true;
-            anterior = true;
-            cerrar = true;
+            guardar = false;
+            anterior = false;
+            cerrar = false;
             if (validar == true)
             {
                 ValidarDatos();
