@@ -10,7 +10,8 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace GESDES.Tests.Fdm
 {
-    // The FDM item sheet as the Panel hands it (Sheets[1]): A1 "FDM", item n on row n + 1, columns A..AQ
+    // The FDM item sheet as the Panel hands it (Sheets[1] of the FDM template): header row 44 with "FDM" over the
+    // item numbers (A44), item n on row n + 44, columns A..AQ
     // (A item, B goods, C other, D heading, E other features, F state, I year, J-L countries, M quantity,
     // N unit, O unit detail, P FOB total, R.. the description fields 7.x / 8.1.x).
     [Collection("WinForms")]
@@ -23,7 +24,7 @@ namespace GESDES.Tests.Fdm
             using (var libro = new XLWorkbook())
             {
                 var h = libro.AddWorksheet("FDM");
-                h.Cell(1, 1).Value = "FDM";
+                h.Cell(44, 1).Value = "FDM";
                 object[][] filas =
                 {
                     new object[] { 1, "PRENDAS DE VESTIR", "", "6109100000", "ALGODON", "1", "", "", "2025", "CN", "CN", "HK", "100", "UNIDAD", "", "1500" },
@@ -31,7 +32,7 @@ namespace GESDES.Tests.Fdm
                 };
                 for (int f = 0; f < filas.Length; f++)
                     for (int c = 0; c < filas[f].Length; c++)
-                        h.Cell(f + 2, c + 1).Value = filas[f][c].ToString();
+                        h.Cell(f + 45, c + 1).Value = filas[f][c].ToString();
                 libro.SaveAs(ruta);
             }
             return ruta;
@@ -48,7 +49,7 @@ namespace GESDES.Tests.Fdm
             Excel.Worksheet ws = new Excel.Application().Workbooks.Open(Libro()).Sheets[1];
             using (var f = new frmFDMItem())
             {
-                f.CargarDatos(ws, 2);
+                f.CargarDatos(ws, 45);
                 f.Show();
                 Assert.Equal("1", f.txtItem.Text);
                 Assert.Equal("PRENDAS DE VESTIR", f.cbNombreComercial.Text);
@@ -60,10 +61,10 @@ namespace GESDES.Tests.Fdm
                 f.txtFOBTotal.Text = "1800";
                 Campo<Button>(f, "confirmButton").PerformClick();   // saves the row and goes on to the next item
 
-                Assert.Equal("120", Celda(ws, 2, 13));
-                Assert.Equal("1800", Celda(ws, 2, 16));
-                Assert.Equal("CN", Celda(ws, 2, 10));
-                Assert.Equal("HK", Celda(ws, 2, 12));
+                Assert.Equal("120", Celda(ws, 45, 13));
+                Assert.Equal("1800", Celda(ws, 45, 16));
+                Assert.Equal("CN", Celda(ws, 45, 10));
+                Assert.Equal("HK", Celda(ws, 45, 12));
                 Assert.Equal("2", f.txtItem.Text);
                 Assert.Equal("CALZADO", f.cbNombreComercial.Text);
 
@@ -78,7 +79,7 @@ namespace GESDES.Tests.Fdm
             Excel.Worksheet ws = new Excel.Application().Workbooks.Open(Libro()).Sheets[1];
             using (var f = new frmFDMItem())
             {
-                f.CargarDatos(ws, 2);
+                f.CargarDatos(ws, 45);
                 f.Show();
                 f.txtCantidad.Text = "muchos";
                 f.txtFOBTotal.Text = "0";
@@ -89,8 +90,8 @@ namespace GESDES.Tests.Fdm
                 Assert.Equal(13, f.columnaError);
 
                 Campo<Button>(f, "confirmButton").PerformClick();
-                Assert.Equal("100", Celda(ws, 2, 13));
-                Assert.Equal("1500", Celda(ws, 2, 16));
+                Assert.Equal("100", Celda(ws, 45, 13));
+                Assert.Equal("1500", Celda(ws, 45, 16));
             }
         }
 
@@ -109,14 +110,14 @@ namespace GESDES.Tests.Fdm
 
                 Assert.True(f.guardar);
                 string pais = f.cbPaisEmbarque.Items[1].ToString().Substring(0, 2);
-                for (int fila = 2; fila <= 3; fila++)
+                for (int fila = 45; fila <= 46; fila++)
                 {
                     Assert.Equal(f.cbEstado.Items[2].ToString(), Celda(ws, fila, 6));
                     Assert.Equal("2023", Celda(ws, fila, 9));
                     Assert.Equal(pais, Celda(ws, fila, 11));
                 }
-                Assert.Equal("CN", Celda(ws, 2, 10));   // what is left at "---" is not copied
-                Assert.Equal("PE", Celda(ws, 3, 12));
+                Assert.Equal("CN", Celda(ws, 45, 10));   // what is left at "---" is not copied
+                Assert.Equal("PE", Celda(ws, 46, 12));
             }
         }
 
@@ -133,7 +134,7 @@ namespace GESDES.Tests.Fdm
 
                 Assert.False(f.guardar);
                 Assert.NotEqual("", Campo<ErrorProvider>(f, "errorProvider").GetError(f.txtAnio));
-                Assert.Equal("2025", Celda(ws, 2, 9));
+                Assert.Equal("2025", Celda(ws, 45, 9));
             }
         }
     }

@@ -99,9 +99,9 @@ public partial class frmFDMItem : Form
             {
             currentIndex = nro;
             ClearErrors();
-            txtItem.Text = ValueConverter.ConvertiraCadena(currentIndex - 1, "");
+            txtItem.Text = ValueConverter.ConvertiraCadena(currentIndex - 44, "");
             string mercaderia = ValueConverter.ConvertiraCadena(worksheet.Cells[currentIndex, 2].Value, "");
-            if (cbNombreComercial.Text == mercaderia) ShowItemAt(nro - 1);
+            if (cbNombreComercial.Text == mercaderia) ShowItemAt(nro - 44);
             else cbNombreComercial.Text = (mercaderia == "") ? "(seleccione)" : mercaderia;
                         
             txtOtroEspecifico.Text = ValueConverter.ConvertiraCadena(worksheet.Cells[currentIndex, 3].Value, "");
@@ -166,7 +166,7 @@ public partial class frmFDMItem : Form
         
         private void ShowItemAt(int nroFila)
             {
-            currentIndex = nroFila + 1;
+            currentIndex = nroFila + 44;
             this.SuspendLayout();
             RefreshDescriptionFields(cbNombreComercial.SelectedValue.ToString());
             this.ResumeLayout();

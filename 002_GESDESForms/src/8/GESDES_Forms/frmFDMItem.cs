@@ -23,7 +23,7 @@ namespace GESDES_Forms
             int nroItemNuevo;
             if (!int.TryParse(itemNumberBox.Text, out nroItemNuevo))
                 return;
-            if (nroItemNuevo + 1 == currentIndex)
+            if (nroItemNuevo + 44 == currentIndex)
                 return;
 
             bool accionar = true;
@@ -38,20 +38,20 @@ namespace GESDES_Forms
             if (accionar == true)
             {
                 cbNombreComercial.Tag = 1; //esto en true
-                LoadItemRow(nroItemNuevo + 1);
+                LoadItemRow(nroItemNuevo + 44);
                 itemNumberBox.Text = "";
             }
         }
 
         private void OnCopyItemClick(object sender, EventArgs e)
         {
-            frmITEMCopiar frmCopiaItm = new frmITEMCopiar(currentIndex - 1);
+            frmITEMCopiar frmCopiaItm = new frmITEMCopiar(currentIndex - 44);
             DialogResult d = frmCopiaItm.ShowDialog();
             if (frmCopiaItm.copiar != true)
                 return;
 
-            if (frmCopiaItm.nroItem + 1 != currentIndex)
-                SetCurrentItem(frmCopiaItm.nroItem + 1, currentIndex);
+            if (frmCopiaItm.nroItem + 44 != currentIndex)
+                SetCurrentItem(frmCopiaItm.nroItem + 44, currentIndex);
         }
 
         private void SetCurrentItem(int origen, int destino)
@@ -59,7 +59,7 @@ namespace GESDES_Forms
             cbNombreComercial.Tag = 1; //esto en true
             LoadItemRow(origen);
             currentIndex = destino;
-            txtItem.Text = Convert.ToString((destino - 1));
+            txtItem.Text = Convert.ToString((destino - 44));
         }
 
         private void CopyWorksheetRow(object sender, EventArgs e)
