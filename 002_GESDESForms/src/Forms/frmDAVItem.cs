@@ -63,7 +63,7 @@ namespace GESDES_Forms {
                             etiCampo72.Text = Datos.DAVReferenciaSegunda + eticampos[i][3];
                             etiCampo72.Visible = true;
                             cbCampo72.Visible = true;
-                            ConfigureItemEditor("eticampo001", currentRow, cbCampo72, txtCampo721, eticampos[i][4], eticampos[i][5]); //campo721
+                            ConfigureItemEditor(Support.EmbeddedResourceStore2.ResolveText(17527), currentRow, cbCampo72, txtCampo721, eticampos[i][4], eticampos[i][5]); //campo721
 
                             break;
                         // 7.3:
@@ -71,7 +71,7 @@ namespace GESDES_Forms {
                             etiCampo73.Text = Datos.DAVReferenciaSegunda + eticampos[i][3];
                             etiCampo73.Visible = true;
                             cbCampo73.Visible = true;
-                            ConfigureItemEditor("eticampo002", currentRow, cbCampo73, txtCampo731, eticampos[i][4], eticampos[i][5]); //campo731
+                            ConfigureItemEditor(Support.EmbeddedResourceStore2.ResolveText(10786), currentRow, cbCampo73, txtCampo731, eticampos[i][4], eticampos[i][5]); //campo731
 
                             break;
                         // 7.4:
@@ -79,84 +79,84 @@ namespace GESDES_Forms {
                             etiCampo74.Text = Datos.DAVReferenciaSegunda + eticampos[i][3];
                             etiCampo74.Visible = true;
                             cbCampo74.Visible = true;
-                            ConfigureItemEditor("eticampo003", currentRow, cbCampo74, txtCampo741, eticampos[i][4], eticampos[i][5]); //campo741
+                            ConfigureItemEditor(Support.EmbeddedResourceStore2.ResolveText(18405), currentRow, cbCampo74, txtCampo741, eticampos[i][4], eticampos[i][5]); //campo741
                             break;
                         // 7.5:
                         case "eticampo004":
                             etiCampo75.Text = Datos.DAVReferenciaSegunda + eticampos[i][3];
                             etiCampo75.Visible = true;
                             cbCampo75.Visible = true;
-                            ConfigureItemEditor("eticampo004", currentRow, cbCampo75, txtCampo751, eticampos[i][4], eticampos[i][5]); //campo751
+                            ConfigureItemEditor(Support.EmbeddedResourceStore2.ResolveText(18408), currentRow, cbCampo75, txtCampo751, eticampos[i][4], eticampos[i][5]); //campo751
                             break;
                         // 8.1.1:
                         case "eticampo005":
                             etiCampo811.Text = Datos.DAVReferencia + eticampos[i][3];
                             etiCampo811.Visible = true;
                             cbCampo811.Visible = true;
-                            ConfigureItemEditor("eticampo005", currentRow, cbCampo811, txtCampo811, eticampos[i][4], eticampos[i][5]); //campo811
+                            ConfigureItemEditor(Support.EmbeddedResourceStore2.ResolveText(18411), currentRow, cbCampo811, txtCampo811, eticampos[i][4], eticampos[i][5]); //campo811
                             break;
                         // 8.1.2:
                         case "eticampo006":
                             etiCampo812.Text = Datos.DAVReferencia + eticampos[i][3];
                             etiCampo812.Visible = true;
                             cbCampo812.Visible = true;
-                            ConfigureItemEditor("eticampo006", currentRow, cbCampo812, txtCampo812, eticampos[i][4], eticampos[i][5]); //campo812
+                            ConfigureItemEditor(Support.EmbeddedResourceStore2.ResolveText(18414), currentRow, cbCampo812, txtCampo812, eticampos[i][4], eticampos[i][5]); //campo812
                             break;
                         // 8.1.3:
                         case "eticampo007":
                             etiCampo813.Text = Datos.DAVReferencia + eticampos[i][3];
                             etiCampo813.Visible = true;
                             cbCampo813.Visible = true;
-                            ConfigureItemEditor("eticampo007", currentRow, cbCampo813, txtCampo813, eticampos[i][4], eticampos[i][5]); //campo813
+                            ConfigureItemEditor(Support.EmbeddedResourceStore2.ResolveText(18417), currentRow, cbCampo813, txtCampo813, eticampos[i][4], eticampos[i][5]); //campo813
                             break;
                         // 8.1.4:
                         case "eticampo008":
                             etiCampo814.Text = Datos.DAVReferencia + eticampos[i][3];
                             etiCampo814.Visible = true;
                             cbCampo814.Visible = true;
-                            ConfigureItemEditor("eticampo008", currentRow, cbCampo814, txtCampo814, eticampos[i][4], eticampos[i][5]); //campo814
+                            ConfigureItemEditor(Support.EmbeddedResourceStore2.ResolveText(18420), currentRow, cbCampo814, txtCampo814, eticampos[i][4], eticampos[i][5]); //campo814
                             break;
                         // 8.1.5:
                         case "eticampo009":
                             etiCampo815.Text = Datos.DAVReferencia + eticampos[i][3];
                             etiCampo815.Visible = true;
                             cbCampo815.Visible = true;
-                            ConfigureItemEditor("eticampo009", currentRow, cbCampo815, txtCampo815, eticampos[i][4], eticampos[i][5]); //campo815
+                            ConfigureItemEditor(Support.EmbeddedResourceStore2.ResolveText(18423), currentRow, cbCampo815, txtCampo815, eticampos[i][4], eticampos[i][5]); //campo815
                             break;
                         // 8.1.6:
                         case "eticampo010":
                             etiCampo816.Text = Datos.DAVReferencia + eticampos[i][3];
                             etiCampo816.Visible = true;
                             cbCampo816.Visible = true;
-                            ConfigureItemEditor("eticampo010", currentRow, cbCampo816, txtCampo816, eticampos[i][4], eticampos[i][5]); //campo816
+                            ConfigureItemEditor(Support.EmbeddedResourceStore2.ResolveText(18426), currentRow, cbCampo816, txtCampo816, eticampos[i][4], eticampos[i][5]); //campo816
                             break;
                         // 8.1.7:
                         case "eticampo011":
                             etiCampo817.Text = Datos.DAVReferencia + eticampos[i][3];
                             etiCampo817.Visible = true;
                             cbCampo817.Visible = true;
-                            ConfigureItemEditor("eticampo011", currentRow, cbCampo817, txtCampo817, eticampos[i][4], eticampos[i][5]); //campo817
+                            ConfigureItemEditor(Support.EmbeddedResourceStore2.ResolveText(18431), currentRow, cbCampo817, txtCampo817, eticampos[i][4], eticampos[i][5]); //campo817
                             break;
                         // 8.1.8:
                         case "eticampo012":
                             etiCampo818.Text = Datos.DAVReferencia + eticampos[i][3];
                             etiCampo818.Visible = true;
                             cbCampo818.Visible = true;
-                            ConfigureItemEditor("eticampo012", currentRow, cbCampo818, txtCampo818, eticampos[i][4], eticampos[i][5]); //campo818
+                            ConfigureItemEditor(Support.EmbeddedResourceStore2.ResolveText(18436), currentRow, cbCampo818, txtCampo818, eticampos[i][4], eticampos[i][5]); //campo818
                             break;
                         // 8.1.9:
                         case "eticampo013":
                             etiCampo819.Text = Datos.DAVReferencia + eticampos[i][3];
                             etiCampo819.Visible = true;
                             cbCampo819.Visible = true;
-                            ConfigureItemEditor("eticampo013", currentRow, cbCampo819, txtCampo819, eticampos[i][4], eticampos[i][5]); //campo819
+                            ConfigureItemEditor(Support.EmbeddedResourceStore2.ResolveText(18441), currentRow, cbCampo819, txtCampo819, eticampos[i][4], eticampos[i][5]); //campo819
                             break;
                         // 8.1.10:
                         case "eticampo014":
                             etiCampo8110.Text = Datos.DAVReferencia + eticampos[i][3];
                             etiCampo8110.Visible = true;
                             cbCampo8110.Visible = true;
-                            ConfigureItemEditor("eticampo014", currentRow, cbCampo8110, txtCampo8110, eticampos[i][4], eticampos[i][5]); //campo8110
+                            ConfigureItemEditor(Support.EmbeddedResourceStore2.ResolveText(18446), currentRow, cbCampo8110, txtCampo8110, eticampos[i][4], eticampos[i][5]); //campo8110
                             break;
                         default: break;
                     }

@@ -117,7 +117,7 @@ namespace GESDES_Forms
 			errorProvider.SetError(cbUnidad, "");
 			errorProvider.SetError(txtEspecUnidad, "");
 			int i = 0;
-			while (i < 32)
+			while (i < textBoxes.Length)
 			{
 				errorProvider.SetError(comboBoxArray[i], "");
 				i++;
