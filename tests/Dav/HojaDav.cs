@@ -32,7 +32,28 @@ namespace GESDES.Tests.Dav
         internal static T Campo<T>(object form, string nombre) =>
             (T)form.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
 
-        internal static void Clic(Form form, string boton) => Campo<Button>(form, boton).PerformClick();
+        // Como el bucle de mensajes del complemento entre dos clics: corre lo que el clic dejó en la cola de la UI
+        // (el cliente WCF de Mono devuelve ahí sus respuestas).
+        internal static void Clic(Form form, string boton)
+        {
+            Campo<Button>(form, boton).PerformClick();
+            System.Windows.Forms.Application.DoEvents();
+        }
+
+        // Responde con `respuesta` los MessageBox que abre la acción; devuelve sus textos.
+        internal static System.Collections.Generic.List<string> Responder(System.Action accion, DialogResult respuesta = DialogResult.OK)
+        {
+            var textos = new System.Collections.Generic.List<string>();
+            var reloj = new Timer { Interval = 100 };
+            reloj.Tick += (s, e) =>
+            {
+                foreach (Form f in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<Form>(System.Windows.Forms.Application.OpenForms)))
+                    if (f.GetType().Name.Contains("MessageBox")) { textos.Add(f.Text); f.DialogResult = respuesta; }
+            };
+            reloj.Start();
+            try { accion(); } finally { reloj.Dispose(); }
+            return textos;
+        }
 
         internal static string Error(Form form, string proveedor, Control control) => Campo<ErrorProvider>(form, proveedor).GetError(control);
 

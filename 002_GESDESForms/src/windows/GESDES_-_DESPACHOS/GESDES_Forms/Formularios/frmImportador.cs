@@ -530,13 +530,13 @@ namespace GESDES_Forms
 
                 foreach (tblentimp importador in this.listaImportadores)
                 {
-                    dgvDatosEntImp.Rows.Add(importador.CVEENTIMP.ToString(), ValueConverter.ReplaceQuotes(importador.TIPDOCIMP.ToString(), false),
-                        importador.NUMDOCIMP.ToString(), importador.PRODOCIMP.ToString(),
-                        importador.NOMENTIMP.ToString(), importador.NIVCOMIMP.ToString(),
-                        importador.OTRNIVCOMIMP.ToString(), importador.DOMENTIMP.ToString(),
-                        importador.CIUENTIMP.ToString(), importador.PAIENTIMP.ToString(),
-                        importador.TELENTIMP.ToString(), importador.FAXENTIMP.ToString(),
-                        importador.EMAENTIMP.ToString());
+                    dgvDatosEntImp.Rows.Add(Convert.ToString(importador.CVEENTIMP), ValueConverter.ReplaceQuotes(Convert.ToString(importador.TIPDOCIMP), false),
+                        Convert.ToString(importador.NUMDOCIMP), Convert.ToString(importador.PRODOCIMP),
+                        Convert.ToString(importador.NOMENTIMP), Convert.ToString(importador.NIVCOMIMP),
+                        Convert.ToString(importador.OTRNIVCOMIMP), Convert.ToString(importador.DOMENTIMP),
+                        Convert.ToString(importador.CIUENTIMP), Convert.ToString(importador.PAIENTIMP),
+                        Convert.ToString(importador.TELENTIMP), Convert.ToString(importador.FAXENTIMP),
+                        Convert.ToString(importador.EMAENTIMP));
                 }
             }
         }

@@ -1,0 +1,98 @@
+using System.Linq;
+using System.Windows.Forms;
+using GESDES.Datos.GesDesPD;
+using GESDES.Tests.Servicios;
+using GESDES_Forms;
+using Xunit;
+using static GESDES.Tests.Dav.HojaDav;
+
+namespace GESDES.Tests.Dav
+{
+    // Directorios de importadores (frmImportador) y declarantes (frmDeclarante) contra MariaDB por GESDESServiceClient,
+    // SiduneaServiceClient y GESDES.Servidor, con filas propias.
+    [Collection("WinForms")]
+    public class DavDirectorioTests : IClassFixture<ServidorFixture>
+    {
+        static tblentimp Importador(string id)
+        {
+            Application.DoEvents();
+            using (var c = new GESDESServiceClient())
+                return c.ObtenerImportadores().FirstOrDefault(i => i.CVEENTIMP == id);
+        }
+
+        static void Llenar(frmImportador f, string id, string nombre)
+        {
+            f.cbTipoDocumento.SelectedIndex = 1;
+            f.txtNumDocumento.Text = id;
+            f.cbLugarDocumento.SelectedIndex = 1;
+            f.txtNomImportador.Text = nombre;
+            f.cbNivComercial.SelectedIndex = 1;
+            f.txtDirImportador.Text = "AV. ARCE 100";
+            f.txtCiuImportador.Text = "LA PAZ";
+            f.cbCodPais.SelectedIndex = 1;
+            f.txtCorImportador.Text = "compras@importadora.bo";
+        }
+
+        [Fact]
+        public void Importador_AgregaModificaYElimina()
+        {
+            string id = "9" + Filas.Id;
+            Listas();
+            using (var f = new frmImportador())
+            {
+                f.Show();
+                Application.DoEvents();
+                Llenar(f, id, "IMPORTADORA DAV " + Filas.Id);
+                Responder(() => Clic(f, "btnModificar"));
+                tblentimp guardado = Importador(id);
+                Assert.NotNull(guardado);
+                Assert.Equal("LA PAZ", guardado.CIUENTIMP);
+
+                // "Actualizar" deja el formulario para editar y habilita el botón que modifica el importador elegido
+                Clic(f, "btnModificar");
+                Llenar(f, id, "IMPORTADORA DAV " + Filas.Id);
+                f.txtCiuImportador.Text = "EL ALTO";
+                Responder(() => Clic(f, "btnAgregar"));
+                Assert.Equal("EL ALTO", Importador(id).CIUENTIMP);
+
+                Responder(() => Clic(f, "btnEliminar"));
+                Assert.Null(Importador(id));
+            }
+        }
+
+        [Fact]
+        public void Importador_SinNombreNoSeGuarda()
+        {
+            string id = "8" + Filas.Id;
+            Listas();
+            using (var f = new frmImportador())
+            {
+                f.Show();
+                Application.DoEvents();
+                Llenar(f, id, "");
+                Responder(() => Clic(f, "btnModificar"));
+                Assert.NotEqual("", Error(f, "errorProvider", f.txtNomImportador));
+                Assert.Null(Importador(id));
+            }
+        }
+
+        [Fact]
+        public void Importador_QueNoEstaSeBuscaEnSidunea()
+        {
+            string nit = "7" + Filas.Id;
+            Filas.Sidunea("REPLACE INTO TblImpDui (NITENTIMP, NOMENTIMP, DI1ENTIMP, DI2ENTIMP, CIUENTIMP) VALUES (@p0, 'IMPORT SIDUNEA', 'CALLE 1', 'OF. 2', 'ORURO')", nit);
+            Listas();
+            using (var f = new frmImportador())
+            {
+                f.Show();
+                Application.DoEvents();
+                f.txtNumDocumento.Text = nit;
+                f.idImportador = nit;
+                Clic(f, "btnBuscar");
+                Assert.Equal("IMPORT SIDUNEA", f.txtNomImportador.Text);
+                Assert.Equal("CALLE 1 OF. 2", f.txtDirImportador.Text);
+                Assert.Equal("ORURO", f.txtCiuImportador.Text);
+            }
+        }
+    }
+}
