@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ClosedXML.Excel;
@@ -70,6 +71,35 @@ namespace GESDES.Tests.Fdm
 
                 Campo<Button>(f, "cancelButton").PerformClick();    // accept: the Panel selects this item's row
                 Assert.Equal(2, f.NroItem);
+            }
+        }
+
+        // Moving to the next item asks to keep the changes only when the form differs from the item's row.
+        [Fact]
+        public void PasaAlSiguienteItemSinPreguntarSiNadaCambio()
+        {
+            Excel.Worksheet ws = new Excel.Application().Workbooks.Open(Libro()).Sheets[1];
+            ws.Cells[45, 6].Value2 = "1 - NUEVO";   // as SaveItemRow writes the state
+            using (var f = new frmFDMItem())
+            {
+                f.CargarDatos(ws, 45);
+                f.Show();
+                int preguntas = 0;
+                var reloj = new Timer { Interval = 100 };
+                reloj.Tick += (s, e) =>
+                {
+                    foreach (Form m in Application.OpenForms.Cast<Form>().ToList())
+                        if (m.GetType().Name.Contains("MessageBox")) { preguntas++; m.DialogResult = DialogResult.Yes; }
+                };
+                reloj.Start();
+                Campo<Button>(f, "nextButton").PerformClick();
+                Assert.Equal(0, preguntas);
+                Assert.Equal("2", f.txtItem.Text);
+
+                f.txtCantidad.Text = "41";
+                Campo<Button>(f, "deleteButton").PerformClick();   // "< Anterior"
+                reloj.Dispose();
+                Assert.Equal(1, preguntas);
             }
         }
 

@@ -60,7 +60,7 @@ namespace GESDES_Forms
                                     else
                                     {
                                         current = cbPaisOrigen.Text;
-                                        current = Operators.CompareString(current, "", false) == 0 ? "" : current.Substring(0x0, 0x3);
+                                        current = Operators.CompareString(current, "", false) == 0 ? "" : current.Substring(0x0, 0x2);
                                         stored = ValueConverter.ConvertiraCadena(NewLateBinding.LateGet(worksheet.Cells[row, StandardInformacionMercancias.PaisOrigen], null, cellValueMember, new object[0], null, null, null), "");
 
                                         if (Operators.CompareString(current, stored, false) != 0)
@@ -68,7 +68,7 @@ namespace GESDES_Forms
                                         else
                                         {
                                             current = cbPaisEmbarque.Text;
-                                            current = Operators.CompareString(current, "", false) == 0 ? "" : current.Substring(0x0, 0x3);
+                                            current = Operators.CompareString(current, "", false) == 0 ? "" : current.Substring(0x0, 0x2);
                                             stored = ValueConverter.ConvertiraCadena(NewLateBinding.LateGet(worksheet.Cells[row, StandardInformacionMercancias.PaisEmbarque], null, cellValueMember, new object[0], null, null, null), "");
 
                                             if (Operators.CompareString(current, stored, false) != 0)
@@ -76,7 +76,7 @@ namespace GESDES_Forms
                                             else
                                             {
                                                 current = cbPaisAdquisicion.Text;
-                                                current = Operators.CompareString(current, "", false) == 0 ? "" : current.Substring(0x0, 0x3);
+                                                current = Operators.CompareString(current, "", false) == 0 ? "" : current.Substring(0x0, 0x2);
                                                 stored = ValueConverter.ConvertiraCadena(NewLateBinding.LateGet(worksheet.Cells[row, StandardInformacionMercancias.PaisAdquisicion], null, cellValueMember, new object[0], null, null, null), "");
 
                                                 if (Operators.CompareString(current, stored, false) != 0)
