@@ -94,5 +94,62 @@ namespace GESDES.Tests.Dav
                 Assert.Equal("ORURO", f.txtCiuImportador.Text);
             }
         }
+        static tblentdec Declarante(string importador, string numDoc)
+        {
+            Application.DoEvents();
+            using (var c = new GESDESServiceClient())
+                return c.ObtenerDeclarantes().FirstOrDefault(d => d.CVEENTIMP == importador && d.NUMDOCDEC == numDoc);
+        }
+
+        static void Llenar(frmDeclarante f, string numDoc, string nombre)
+        {
+            f.cbTipoDocumento.SelectedIndex = 1;
+            f.txtNumDocumento.Text = numDoc;
+            f.cbLugarDocumento.SelectedIndex = 1;
+            f.txtNomDeclarante.Text = nombre;
+            f.txtDirDeclarante.Text = "CALLE COMERCIO 5";
+            f.txtCiuDeclarante.Text = "LA PAZ";
+            f.txtTelDeclarante.Text = "2441122";
+        }
+
+        // Lo que hace frmDAVDeclarante al aceptar: guarda el declarante del importador (alta o modificación por nro. de documento).
+        [Fact]
+        public void Declarante_GuardarDaDeAltaYLuegoModifica()
+        {
+            Listas();
+            string imp = "D" + Filas.Id, doc = "6" + Filas.Id;
+            var f = new frmDeclarante { idImportador = imp };
+            Llenar(f, doc, "DECLARANTE DAV");
+            f.GuardarDeclarante();
+            Assert.Equal("LA PAZ", Declarante(imp, doc).CIUENTDEC);
+
+            f.txtCiuDeclarante.Text = "SUCRE";
+            f.GuardarDeclarante();
+            Assert.Equal("SUCRE", Declarante(imp, doc).CIUENTDEC);
+        }
+
+        // El directorio abre con los declarantes del importador y no da de alta uno sin nombre.
+        [Fact]
+        public void Declarante_DirectorioListaLosDelImportadorYExigeElNombre()
+        {
+            Listas();
+            string imp = "E" + Filas.Id, doc = "5" + Filas.Id;
+            var previo = new frmDeclarante { idImportador = imp };
+            Llenar(previo, doc, "DECLARANTE PREVIO");
+            previo.GuardarDeclarante();
+
+            using (var f = new frmDeclarante { idImportador = imp })
+            {
+                f.Show();
+                Application.DoEvents();
+                Assert.Equal(1, Campo<DataGridView>(f, "tablaDeclarantes").Rows.Count);
+
+                Clic(f, "btnGuardarDeclarante");
+                Llenar(f, "4" + Filas.Id, "");
+                Responder(() => Clic(f, "btnGuardarDeclarante"));
+                Assert.NotEqual("", Error(f, "errProviderDeclarante", f.txtNomDeclarante));
+                Assert.Null(Declarante(imp, "4" + Filas.Id));
+            }
+        }
     }
 }

@@ -837,6 +837,7 @@ namespace GESDES_Forms
 
         private void frmDeclarante_Load(object sender, EventArgs e)
         {
+            CargarListaDeclarantes();
             if (ValidarDatos() == false)
             {
                 guardar = false;
@@ -908,7 +909,7 @@ namespace GESDES_Forms
                 listaDeclarantes = cliente.ObtenerDeclarantes();
                 foreach (var declarante in listaDeclarantes)
                 {
-                    if (declarante.CVEENTIMP.ToString() == this.idImportador)
+                    if (Convert.ToString(declarante.CVEENTIMP) == this.idImportador)
                     {
                         tablaDeclarantes.Rows.Add(
                            declarante.CVEENTDEC.ToString(),
@@ -981,7 +982,7 @@ namespace GESDES_Forms
                     MessageBox.Show("El declarante ya se encuentra registrado en el sistema");
                     txtNumDocumento.Select();
                 }
-                else if (ValidarDatos() == true)
+                else if (ValidarDatos() == false)
                 {
                     entidadDeclarante = new tblentdec();
                     SetearDatosDeclarante(ref entidadDeclarante);
