@@ -111,13 +111,13 @@ namespace GESDES.Tests.Panel
             using (var s = new Sesion("SICOIN"))
             {
                 s.Cinta_Clic("ShowTaskPaneButton");
-                s.Hoja("SICOIN").Range["A8"].Value2 = 2;
-                s.Hoja("SICOIN").Range["B8"].Value2 = "8471300000";
-                s.Hoja("SICOIN").Range["C8"].Select();
-                bool vio = false;
-                using (new Dialogos().Con("frmSICOINItem", f => { vio = true; f.Close(); }))
+                s.Hoja("Items").Range["C3"].Value2 = "MATERIA PRIMA";
+                s.Hoja("Items").Range["D3"].Value2 = "MP-02";
+                s.Hoja("Items").Range["E3"].Select();
+                string codigo = null;
+                using (new Dialogos().Con("frmSICOINItem", f => { codigo = Campo<Control>(f, "txtCodigoMercancia").Text; f.Close(); }))
                     s.Clic("btnThirtyFirstAction");
-                Assert.True(vio);
+                Assert.Equal("MP-02", codigo);
             }
         }
 
@@ -149,8 +149,8 @@ namespace GESDES.Tests.Panel
                 s.Cinta_Clic("ShowTaskPaneButton");
                 var form = s.Hoja("FormDUI");
                 form.Range["B11"].Value2 = "1020"; form.Range["B12"].Value2 = "201"; form.Range["B15"].Value2 = "DOC-1";
-                s.Hoja("SICOIN").Range["A7"].Value2 = 1;
-                s.Hoja("SICOIN").Range["B7"].Value2 = "8471300000";
+                s.Hoja("Items").Range["C2"].Value2 = "MATERIA PRIMA";
+                s.Hoja("Items").Range["L2"].Value2 = "8471300000";
                 s.Hoja("Principal").Range["A1"].Value2 = "EXPORTA-1";
                 string zip = Path.Combine(Path.GetTempPath(), "Temporal", "EXPORTA-1.gdpc_xlsx.zip");
                 File.Delete(zip);

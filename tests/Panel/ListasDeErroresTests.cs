@@ -73,14 +73,14 @@ namespace GESDES.Tests.Panel
             {
                 s.Cinta_Clic("ShowTaskPaneButton");
                 s.Hoja("FormDUI").Range["B11"].Value2 = "201";
-                s.Hoja("SICOIN").Range["A7"].Value2 = 1;
+                s.Hoja("Items").Range["C2"].Value2 = "MATERIA PRIMA";
                 s.Clic("btnThirtyThirdAction");
                 var grid = s.Control<DataGridView>("ResultsGridFour");
                 Assert.Equal(new[] { "Ingreso: falta la aduana", "Ingreso: falta el documento", "Ítem 1: falta la partida arancelaria" }, Sesion.Errores(grid, 2));
 
                 Sesion.IrA(grid, 2, 3);
-                Assert.Equal(6, s.AddIn.Application.ActiveCell.Row);
-                Assert.Equal(2, s.AddIn.Application.ActiveCell.Column);
+                Assert.Equal("Items", ((Microsoft.Office.Interop.Excel.Worksheet)s.AddIn.Application.ActiveSheet).Name);
+                Assert.Equal(12, s.AddIn.Application.ActiveCell.Column);
             }
         }
     }

@@ -204,7 +204,7 @@ namespace GESDES_Forms
 
         #region SICOIN
 
-        // Revisa ingreso (B11-B17) o salida (B19-B26) de la hoja "FormDUI" y los ítems del SICOIN; llena la lista de errores del SICOIN.
+        // Revisa ingreso (B11-B17) o salida (B19-B26) de la hoja "FormDUI" y los ítems del SICOIN (hoja 4, desde la fila 2); llena la lista de errores del SICOIN.
         private bool GetItemsError(bool mostrar, bool esIngreso, ref int nroItems)
         {
             ResultsGridFour.Rows.Clear();
@@ -214,15 +214,15 @@ namespace GESDES_Forms
             for (int i = 0; i < filas.Length; i++)
                 if (form == null || Celda(form, filas[i], 2) == "")
                     ResultsGridFour.Rows.Add(0, 2, (esIngreso ? "Ingreso: " : "Salida: ") + mensajes[i], "Ir", esIngreso);
-            Excel.Worksheet items = Hoja(1);
-            nroItems = ContarFilas(items, 7, 1);
+            Excel.Worksheet items = Hoja(4);
+            nroItems = ContarFilas(items, 2, 3);
             itemErrors = new int[Math.Max(nroItems, 1), 2];
             for (int i = 1; i <= nroItems; i++)
-                if (Celda(items, i + 6, 2) == "")
+                if (Celda(items, i + 1, 12) == "")
                 {
                     itemErrors[i - 1, 0] = i;
-                    itemErrors[i - 1, 1] = 2;
-                    ResultsGridFour.Rows.Add(-1, 2, "Ítem " + i + ": falta la partida arancelaria", "Ir", esIngreso);
+                    itemErrors[i - 1, 1] = 12;
+                    ResultsGridFour.Rows.Add(-1, 12, "Ítem " + i + ": falta la partida arancelaria", "Ir", esIngreso);
                 }
             int errores = ResultsGridFour.Rows.Count;
             MostrarMensaje(mostrar && errores > 0, "Errores en el SICOIN", errores);
@@ -254,7 +254,7 @@ namespace GESDES_Forms
 
         private bool mostrarAvertenciaSICOIN(bool mostrar, bool conItems, ref int nroItems)
         {
-            nroItems = ContarFilas(Hoja(1), 7, 1);
+            nroItems = ContarFilas(Hoja(4), 2, 3);
             return nroItems > 0;
         }
 

@@ -19,15 +19,24 @@ namespace GESDES_Forms
 
         private static readonly string[] valoresError = { "#N/A", "#VALUE!", "#REF!", "#DIV/0!", "#NUM!", "#NAME?", "#NULL!" };
 
-        // Filas y columnas con datos de una hoja, como object[,] de base 1 (null si está vacía).
+        // Las celdas de una hoja desde A1 hasta la última con datos, como object[,] de base 1.
         private static object[,] Valores(Excel.Worksheet ws)
         {
             Excel.Range usado = ws.UsedRange;
             object v = usado.Value2;
-            if (v is object[,] matriz) return matriz;
+            int filas = v is object[,] m ? m.GetLength(0) : 1, columnas = v is object[,] n ? n.GetLength(1) : 1;
+            object todo = ws.Range["A1", Columna(usado.Column + columnas - 1) + (usado.Row + filas - 1)].Value2;
+            if (todo is object[,] matriz) return matriz;
             var una = (object[,])Array.CreateInstance(typeof(object), new[] { 1, 1 }, new[] { 1, 1 });
-            una[1, 1] = v;
+            una[1, 1] = todo;
             return una;
+        }
+
+        private static string Columna(int n)
+        {
+            string letras = "";
+            for (; n > 0; n = (n - 1) / 26) letras = (char)('A' + (n - 1) % 26) + letras;
+            return letras;
         }
 
         // true si la primera hoja del formulario tiene celdas con error de Excel.
@@ -43,13 +52,12 @@ namespace GESDES_Forms
             foreach (Excel.Worksheet ws in libro.Sheets)
             {
                 object[,] v = Valores(ws);
-                Excel.Range usado = ws.UsedRange;
                 var hoja = new XElement("Hoja", new XAttribute("nombre", ws.Name));
                 for (int f = 1; f <= v.GetLength(0); f++)
                     for (int c = 1; c <= v.GetLength(1); c++)
                         if (v[f, c] != null && Convert.ToString(v[f, c]) != "")
-                            hoja.Add(new XElement("Celda", new XAttribute("fila", usado.Row + f - 1),
-                                new XAttribute("columna", usado.Column + c - 1), Convert.ToString(v[f, c], ValueConverter.Culture)));
+                            hoja.Add(new XElement("Celda", new XAttribute("fila", f), new XAttribute("columna", c),
+                                Convert.ToString(v[f, c], ValueConverter.Culture)));
                 raiz.Add(hoja);
             }
             return raiz;
@@ -97,21 +105,21 @@ namespace GESDES_Forms
         internal bool aplicarOperacionesSalidaTXT(Excel.Workbook libro, string ruta, bool soloInsertar, int col) =>
             AplicarOperaciones(libro, "Presentacion", ruta, soloInsertar, col);
 
-        // Importa los ítems (desde la fila 7) del libro de la ruta a la hoja SICOIN; corregir deja fuera los que no tienen
-        // partida. true si todos los ítems importados tienen partida.
+        // Importa los ítems (hoja 4 desde la fila 2; partida en la columna L) del libro de la ruta a los del SICOIN;
+        // corregir deja fuera los que no tienen partida. true si todos los ítems importados tienen partida.
         internal bool ValidarSicoin(Excel.Workbook libro, string ruta, bool corregir, int nroErrores)
         {
             Excel.Application app = AddInInstances.ThisAddIn.Application;
             Excel.Workbook origen = app.Workbooks.Open(ruta);
-            object[,] v = Valores(origen.Sheets[1]);
+            object[,] v = Valores(origen.Sheets[4]);
             libro.Activate();
-            Excel.Worksheet destino = libro.Sheets[1];
+            Excel.Worksheet destino = libro.Sheets[4];
             bool correcto = true;
-            int fila = 7;
-            for (int f = 7; f <= v.GetLength(0); f++)
+            int fila = 2;
+            for (int f = 2; f <= v.GetLength(0); f++)
             {
-                if (v[f, 1] == null) continue;
-                bool sinPartida = v.GetLength(1) < 2 || v[f, 2] == null || Convert.ToString(v[f, 2]).Trim() == "";
+                if (v.GetLength(1) < 3 || v[f, 3] == null) continue;
+                bool sinPartida = v.GetLength(1) < 12 || v[f, 12] == null || Convert.ToString(v[f, 12]).Trim() == "";
                 if (sinPartida) correcto = false;
                 if (sinPartida && corregir) continue;
                 for (int c = 1; c <= v.GetLength(1); c++)
