@@ -151,5 +151,57 @@ namespace GESDES.Tests.Dav
                 Assert.Null(Declarante(imp, "4" + Filas.Id));
             }
         }
+        static frmDAVImportador ImportadorDav(string id)
+        {
+            var f = new frmDAVImportador();
+            f.txtReferencia.Text = "REFERENCIA DAV";
+            f.cbTipoDocumento.SelectedIndex = 1;
+            f.txtNumDocumento.Text = id;
+            f.cbLugarDocumento.SelectedIndex = 1;
+            f.txtNomImportador.Text = "IMPORTADORA DAV " + id;
+            f.cbNivComercial.SelectedIndex = 1;
+            f.txtDirImportador.Text = "AV. ARCE 100";
+            f.txtCiuImportador.Text = "LA PAZ";
+            f.cbCodPais.SelectedIndex = 1;
+            f.txtTelImportador.Text = "2441122";
+            f.txtCorImportador.Text = "COMPRAS@IMPORTADORA.BO";
+            foreach (var cb in new[] { f.cbResolucion1, f.cbResolucion2, f.cbResolucion3, f.cbResolucion4 }) cb.SelectedIndex = 0;
+            return f;
+        }
+
+        // El bloque del importador de la DAV: si el usuario cambió los datos del importador, se guardan en el directorio.
+        [Fact]
+        public void DavImportador_DatosCambiadosSeGuardanEnElDirectorio()
+        {
+            Listas();
+            string id = "3" + Filas.Id;
+            using (var f = ImportadorDav(id))
+            {
+                f.Show();
+                Application.DoEvents();
+                f.txtCiuImportador.Text = "EL ALTO";
+                Clic(f, "Button1");
+                Assert.True(f.guardar || Falla(Errores(f, "ErrorProvider1")));
+                Assert.Equal("EL ALTO", Importador(id).CIUENTIMP);
+            }
+        }
+
+        [Fact]
+        public void DavImportador_SinReferenciaNiNombreNoSeAcepta()
+        {
+            Listas();
+            string id = "2" + Filas.Id;
+            using (var f = ImportadorDav(id))
+            {
+                f.Show();
+                f.txtReferencia.Text = "";
+                f.txtNomImportador.Text = "";
+                Clic(f, "Button1");
+                Assert.False(f.guardar);
+                Assert.NotEqual("", Error(f, "ErrorProvider1", f.txtReferencia));
+                Assert.NotEqual("", Error(f, "ErrorProvider1", f.txtNomImportador));
+                Assert.Null(Importador(id));
+            }
+        }
     }
 }
