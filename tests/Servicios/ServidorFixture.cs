@@ -19,6 +19,7 @@ namespace GESDES.Tests.Servicios
         public ServidorFixture()
         {
             ServicePointManager.Expect100Continue = false;   // Mono client: no "Expect: 100-continue" round trip
+            System.Threading.ThreadPool.SetMinThreads(32, 32);   // Mono client: calls from parallel test collections don't starve
             _ = servidor.Value;
         }
 
