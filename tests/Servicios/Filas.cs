@@ -7,7 +7,10 @@ namespace GESDES.Tests.Servicios
     /// <summary>Rows the service tests put straight into MariaDB, with keys of their own (<see cref="Id"/>).</summary>
     internal static class Filas
     {
-        public static readonly string Id = new Random().Next(10000000, 99999999).ToString();
+        public static readonly string Id = Nuevo();
+
+        /// <summary>Another 8-digit key, for tests whose rows must not meet those of <see cref="Id"/>.</summary>
+        public static string Nuevo() { return new Random(Guid.NewGuid().GetHashCode()).Next(10000000, 99999999).ToString(); }
 
         public static void Sidunea(string sql, params object[] valores) { Ejecutar(Config.GetSiduneaCadenaConexion(), sql, valores); }
 

@@ -13,7 +13,7 @@ namespace GESDES.Tests.Servicios
     [Collection("Servidor")]
     public class GESDESServiceTests
     {
-        private static readonly string Id = Filas.Id;
+        private static readonly string Id = Filas.Nuevo();
 
         private static tblentimp Importador(string clave, string nombre)
         {

@@ -14,7 +14,7 @@ namespace GESDES.Tests.Servicios
     [Collection("Servidor")]
     public class OtrosServiciosTests
     {
-        private static readonly string Id = Filas.Id;
+        private static readonly string Id = Filas.Nuevo();
 
         [Fact]
         public void GetPartidasModelo_PartidaDescripcionYExcepcion_NullSiElModeloNoEsta()
@@ -23,7 +23,6 @@ namespace GESDES.Tests.Servicios
             Filas.GesDes("DELETE FROM TblDetDav WHERE CVEENTDES = @p0", des);
             Filas.GesDes("INSERT INTO TblDetDav (CVEENTDES, CORDETDAV, POSARADAV, MODDETDAV, OBSMERDAV) VALUES " +
                          "(@p0, 1, @p1, @p2, 'con permiso'), (@p0, 2, @p1, @p2, NULL)", des, Id + "9000", "M-" + Id);
-            Filas.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", Id);
             Filas.Sidunea("INSERT INTO TblEntAra (CODPOSARA, CO2POSARA, CO3POSARA, VIGINIARA, DESPOSARA) VALUES (@p0, '90', '00', '2020-01-01', 'Motores')", Id);
             // as frmBuscarPartida opens it: the config's net.tcp binding, the address it builds
             using (var cf = new ChannelFactory<IDatosDAVService>("NetTcpBinding_IDatosDAVService",
@@ -34,6 +33,7 @@ namespace GESDES.Tests.Servicios
                 Assert.Null(cliente.GetPartidasModelo("N-" + Id));
                 ((IClientChannel)cliente).Close();
             }
+            Filas.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", Id);
         }
 
         [Fact]

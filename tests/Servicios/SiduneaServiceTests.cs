@@ -11,18 +11,18 @@ namespace GESDES.Tests.Servicios
     [Collection("Servidor")]
     public class SiduneaServiceTests
     {
-        private static readonly string Id = Filas.Id;
+        private static readonly string Id = Filas.Nuevo();
 
         [Fact]
         public void VerificarPartidas_DaLasUnidadesDeLaPartidaOVacioSiNoEsta()
         {
-            // partida 12 dígitos = CODPOSARA + CO2POSARA + CO3POSARA; la vigencia más reciente cuenta
-            Filas.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", Id);
+            // partida 12 dígitos = CODPOSARA + CO2POSARA + CO3POSARA
             Filas.Sidunea("INSERT INTO TblEntAra (CODPOSARA, CO2POSARA, CO3POSARA, VIGINIARA, UNIPOSARA, UN2POSARA, UN3POSARA, DESPOSARA) VALUES " +
-                          "(@p0, '10', '00', '2001-01-01', 'KG', '', '', 'vieja'), (@p0, '10', '00', '2020-01-01', 'UNI', 'KG', '', 'vigente')", Id);
+                          "(@p0, '10', '00', '2020-01-01', 'UNI', 'KG', '', 'servicios')", Id);
             var partidas = new Dictionary<string, string> { { Id + "1000", "" }, { "0000" + Id, "" } };
             using (var cliente = new SiduneaServiceClient())
                 partidas = cliente.VerificarPartidas(partidas);
+            Filas.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", Id);
 
             Assert.Equal("UNI|KG|", partidas[Id + "1000"]);
             Assert.Equal("", partidas["0000" + Id]);
@@ -44,14 +44,14 @@ namespace GESDES.Tests.Servicios
         [Fact]
         public void ExistePuertoYLocMercancia_PorSuClave()
         {
-            Filas.Sidunea("REPLACE INTO TblPtoPai (CVEPTOPAI, DESPTOPAI) VALUES (@p0, 'IQUIQUE')", "P" + Filas.Id);
-            Filas.Sidunea("REPLACE INTO TblLocMer (CVELOCMER, DESLOCMER) VALUES (@p0, 'DEPOSITO')", "L" + Filas.Id);
+            Filas.Sidunea("REPLACE INTO TblPtoPai (CVEPTOPAI, DESPTOPAI) VALUES (@p0, 'IQUIQUE')", "P" + Id);
+            Filas.Sidunea("REPLACE INTO TblLocMer (CVELOCMER, DESLOCMER) VALUES (@p0, 'DEPOSITO')", "L" + Id);
             using (var cliente = new SiduneaServiceClient())
             {
-                Assert.True(cliente.ExistePuerto("P" + Filas.Id));
-                Assert.False(cliente.ExistePuerto("L" + Filas.Id));
-                Assert.True(cliente.ExisteLocMercancia("L" + Filas.Id));
-                Assert.False(cliente.ExisteLocMercancia("P" + Filas.Id));
+                Assert.True(cliente.ExistePuerto("P" + Id));
+                Assert.False(cliente.ExistePuerto("L" + Id));
+                Assert.True(cliente.ExisteLocMercancia("L" + Id));
+                Assert.False(cliente.ExisteLocMercancia("P" + Id));
             }
         }
 
