@@ -203,5 +203,50 @@ namespace GESDES.Tests.Dav
                 Assert.Null(Importador(id));
             }
         }
+        static frmDAVDeclarante DeclaranteDav(string importador, string doc)
+        {
+            var f = new frmDAVDeclarante { idImportador = importador };
+            foreach (var t in new[] { f.txtGastosTransporte, f.txtGastosTransporte2, f.txtGastosTransporte3, f.txtGastosCarga }) t.Text = "10";
+            f.cbTipoDocumento.SelectedIndex = 1;
+            f.txtNumDocumento.Text = doc;
+            f.cbLugarDocumento.SelectedIndex = 1;
+            f.txtNomDeclarante.Text = "DECLARANTE DAV";
+            f.txtDirDeclarante.Text = "CALLE COMERCIO 5";
+            f.txtCiuDeclarante.Text = "LA PAZ";
+            f.txtTelDeclarante.Text = "2441122";
+            return f;
+        }
+
+        // El declarante de la DAV: al aceptar con datos cambiados se guarda en el directorio del importador.
+        [Fact]
+        public void DavDeclarante_DatosCambiadosSeGuardanParaElImportador()
+        {
+            Listas();
+            string imp = "1" + Filas.Id, doc = "7" + Filas.Id;
+            Filas.GesDes("REPLACE INTO tblentimp (CVEENTIMP, NUMDOCIMP, NOMENTIMP) VALUES (@p0, @p0, 'IMPORTADORA DAV')", imp);
+            using (var f = DeclaranteDav(imp, doc))
+            {
+                f.Show();
+                Application.DoEvents();
+                f.txtCiuDeclarante.Text = "COCHABAMBA";
+                Clic(f, "btnAceptar");
+                Assert.True(f.guardar);
+                Assert.Equal("COCHABAMBA", Declarante(imp, doc).CIUENTDEC);
+            }
+        }
+
+        [Fact]
+        public void DavDeclarante_GastoNoNumericoNoSeAcepta()
+        {
+            Listas();
+            using (var f = DeclaranteDav("0" + Filas.Id, "1"))
+            {
+                f.Show();
+                f.txtGastosCarga.Text = "diez";
+                Clic(f, "btnAceptar");
+                Assert.False(f.guardar);
+                Assert.NotEqual("", Error(f, "epErrorValidacion", f.txtGastosCarga));
+            }
+        }
     }
 }
