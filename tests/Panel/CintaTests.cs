@@ -63,5 +63,42 @@ namespace GESDES.Tests.Panel
                 Assert.False(s.AddIn.taskPanel.Visible);
             }
         }
+    
+        // Arancel y Acerca de abren sus diálogos (tras la licencia).
+        [Fact]
+        public void ArancelYAcercaDeAbrenSusDialogos()
+        {
+            using (var s = new Sesion("DAV"))
+            using (var d = new Dialogos().Con("frmArancel", f => f.Close()).Con("frmAcercaDe", f => f.Close()))
+            {
+                s.Cinta_Clic("TariffButton");
+                s.Cinta_Clic("AboutButton");
+                Assert.Equal(new[] { "frmArancel", "frmAcercaDe" }, d.Vistos);
+            }
+        }
+
+        // Guardar Formulario: la cinta solo guarda los formularios de su listado; una hoja de declaración no lo es.
+        [Fact]
+        public void GuardarFormularioFueraDelListadoLoAvisa()
+        {
+            using (var s = new Sesion("DAV"))
+            using (var d = new Dialogos())
+            {
+                s.Cinta_Clic("SaveFormButton");
+                Assert.Contains("MessageBox: Formulario no pertenece al listado de formularios de calidad de la EMPRESA", d.Vistos);
+            }
+        }
+
+        // Abrir Libro: avisa los accesos directos y que el libro predefinido no existe en este disco.
+        [Fact]
+        public void AbrirLibroAvisaQueElLibroNoExiste()
+        {
+            using (var s = new Sesion("DAV"))
+            using (var d = new Dialogos())
+            {
+                s.Cinta_Clic("OpenWorkbookButton");
+                Assert.Contains("MessageBox: El archivo al que se le quiere acceder no existe en el directorio del disco", d.Vistos);
+            }
+        }
     }
 }

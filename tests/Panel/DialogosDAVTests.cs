@@ -118,5 +118,29 @@ namespace GESDES.Tests.Panel
                 Assert.True(File.Exists(xml));
             }
         }
+    
+        // Ítems: el ítem de la fila activa, luego sus adiciones/deducciones y su moneda, hasta que se cierra la moneda.
+        [Fact]
+        public void ItemDelDAVSigueConAdicionesYMoneda()
+        {
+            using (var s = new Sesion("DAV"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                var dav = s.Hoja("DAV");
+                dav.Cells[16, 14] = "1500";   // la fila de ítem como la leen los diálogos de moneda y adiciones
+                foreach (int c in new[] { 179, 186, 193, 200, 207, 214 }) dav.Cells[16, c] = "0";
+                for (int c = 258; c <= 404; c += 7) dav.Cells[16, c] = "0";
+                dav.Cells[16, 252] = "1"; dav.Cells[16, 229] = "10";
+                dav.Range["C16"].Select();
+                using (var d = new Dialogos()
+                    .Con("frmDAVItem", f => f.Close())
+                    .Con("frmDAVAdicionDeduccion", f => f.Close())
+                    .Con("frmDAVMoneda", f => { f.GetType().GetField("cerrar").SetValue(f, true); f.Close(); }))
+                {
+                    s.Clic("btnEighthAction");
+                    Assert.Equal(new[] { "frmDAVItem", "frmDAVAdicionDeduccion", "frmDAVMoneda" }, d.Vistos);
+                }
+            }
+        }
     }
 }
