@@ -123,6 +123,14 @@ namespace GESDES.Tests.Panel
             return this;
         }
 
+        // El selector de archivos (el DialogForm de Mono): escribe la ruta y pulsa Abrir.
+        internal Dialogos Archivo(string ruta) => Con("DialogForm", f =>
+        {
+            var dialogo = (FileDialog)f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialogo)).Text = ruta;
+            typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialogo, new object[] { null, EventArgs.Empty });
+        });
+
         public void Dispose() { timer.Stop(); timer.Dispose(); }
     }
 }

@@ -76,34 +76,32 @@ namespace GESDES_Forms
             Xml(libro).Save(Path.Combine(carpeta, Path.GetFileNameWithoutExtension(libro.Name) + ".xml"));
         }
 
-        // Copia las filas de datos (desde la fila 2) del libro de la ruta a la hoja destino, desde la columna col:
-        // al final de lo que ya tiene (soloInsertar) o sobre ella. true si alguna fila no tiene código (columna A).
-        private static bool AplicarOperaciones(Excel.Workbook libro, string hojaDestino, string ruta, bool soloInsertar, int col)
+        // Copia las filas de datos (desde la fila 2, código en la columna A) de la primera hoja del libro de la ruta a la
+        // hoja "Presentacion" bajo su título (fila 1): tras las que ya tiene (soloInsertar) o sobre ellas.
+        // true si alguna fila no tiene código.
+        private static bool AplicarOperaciones(Excel.Workbook libro, string ruta, bool soloInsertar, int existentes)
         {
             Excel.Application app = AddInInstances.ThisAddIn.Application;
-            Excel.Workbook activo = app.ActiveWorkbook;
             Excel.Workbook origen = app.Workbooks.Open(ruta);
             object[,] v = Valores(origen.Sheets[1]);
-            activo.Activate();
-            Excel.Worksheet destino = libro.Sheets[hojaDestino];
-            int fila = 2;
-            if (soloInsertar)
-                while (Convert.ToString(destino.Cells[fila, col].Value2) is string s && s != "") fila++;
+            libro.Activate();
+            Excel.Worksheet destino = libro.Sheets["Presentacion"];
+            int fila = 2 + (soloInsertar ? Math.Max(existentes, 0) : 0);
             bool incompletas = false;
             for (int f = 2; f <= v.GetLength(0); f++, fila++)
             {
                 if (v[f, 1] == null || Convert.ToString(v[f, 1]).Trim() == "") incompletas = true;
                 for (int c = 1; c <= v.GetLength(1); c++)
-                    destino.Cells[fila, col + c - 1].Value2 = v[f, c];
+                    destino.Cells[fila, c].Value2 = v[f, c];
             }
             return incompletas;
         }
 
-        internal bool aplicarOperacionesTXT(Excel.Workbook libro, string ruta, bool soloInsertar, int col) =>
-            AplicarOperaciones(libro, "Presentacion", ruta, soloInsertar, col);
+        internal bool aplicarOperacionesTXT(Excel.Workbook libro, string ruta, bool soloInsertar, int existentes) =>
+            AplicarOperaciones(libro, ruta, soloInsertar, existentes);
 
-        internal bool aplicarOperacionesSalidaTXT(Excel.Workbook libro, string ruta, bool soloInsertar, int col) =>
-            AplicarOperaciones(libro, "Presentacion", ruta, soloInsertar, col);
+        internal bool aplicarOperacionesSalidaTXT(Excel.Workbook libro, string ruta, bool soloInsertar, int existentes) =>
+            AplicarOperaciones(libro, ruta, soloInsertar, existentes);
 
         // Importa los ítems (hoja 4 desde la fila 2; partida en la columna L) del libro de la ruta a los del SICOIN;
         // corregir deja fuera los que no tienen partida. true si todos los ítems importados tienen partida.
