@@ -17,22 +17,22 @@ namespace GESDES.Tests.Dui
         [Fact]
         public void CabeceraVerificaPuertoYLocalizacionCambiados()
         {
-            Filas.Sidunea("REPLACE INTO TblPtoPai (CVEPTOPAI, DESPTOPAI) VALUES (@p0, 'Puerto de prueba')", "P" + Id);
+            HojaDui.Sidunea("REPLACE INTO TblPtoPai (CVEPTOPAI, DESPTOPAI) VALUES (@p0, 'Puerto de prueba')", "UP" + Id);
             using (var f = frmDUICabeceraTests.Cabecera())
             {
                 f.Show();
-                f.txtPuertoPais.Text = "X" + Id;
-                f.txtLocMercancias.Text = "L" + Id;
+                f.txtPuertoPais.Text = "UX" + Id;
+                f.txtLocMercancias.Text = "UL" + Id;
                 HojaDui.Clic(f, "btnGuardar");
                 Assert.False(f.guardar);
                 Assert.Equal("El puerto no existe en SIDUNEA", HojaDui.Error(f, f.txtPuertoPais));
                 Assert.Equal("La localización de mercancías no existe en SIDUNEA", HojaDui.Error(f, f.txtLocMercancias));
 
-                Filas.Sidunea("REPLACE INTO TblLocMer (CVELOCMER, DESLOCMER) VALUES (@p0, 'Depósito de prueba')", "L" + Id);
-                f.txtPuertoPais.Text = "P" + Id;
+                HojaDui.Sidunea("REPLACE INTO TblLocMer (CVELOCMER, DESLOCMER) VALUES (@p0, 'Depósito de prueba')", "UL" + Id);
+                f.txtPuertoPais.Text = "UP" + Id;
                 HojaDui.Clic(f, "btnGuardar");
                 Assert.True(f.guardar);
-                Assert.Equal("P" + Id, f.puertoEmbarque);
+                Assert.Equal("UP" + Id, f.puertoEmbarque);
             }
         }
 
@@ -40,13 +40,12 @@ namespace GESDES.Tests.Dui
         [Fact]
         public void ItemMarcaLaPartidaQueNoEstaEnElArancel()
         {
-            Filas.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", Id);
-            var ws = frmDUIItemTests.Hoja(Id + "1000");
+            var ws = frmDUIItemTests.Hoja("99" + Id + "99");
             using (var f = frmDUIItemTests.Item(ws))
             {
                 typeof(frmDUIItem).GetMethod("LookupPartida", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                     .Invoke(f, new object[] { f.txtPartida, System.EventArgs.Empty });
-                Assert.True(f.partidasNoEncontradas.ContainsKey(Id + "1000"));
+                Assert.True(f.partidasNoEncontradas.ContainsKey("99" + Id + "99"));
                 Assert.False(f.ValidarDatos());
                 Assert.Equal("La partida no existe en el arancel", HojaDui.Error(f, f.txtPartida));
             }
@@ -56,7 +55,7 @@ namespace GESDES.Tests.Dui
         [Fact]
         public void BuscarDocumentoDevuelveElCodigoElegido()
         {
-            Filas.Sidunea("REPLACE INTO TblEntDoc (CVEENTDOC, DESENTDOC) VALUES (@p0, 'Factura de prueba'), (@p1, 'Lista de prueba')", "B" + Id + "1", "B" + Id + "2");
+            HojaDui.Sidunea("REPLACE INTO TblEntDoc (CVEENTDOC, DESENTDOC) VALUES (@p0, 'Factura de prueba'), (@p1, 'Lista de prueba')", "UB" + Id + "1", "UB" + Id + "2");
             using (var f = new frmBuscarDocumento())
             {
                 f.Show();
@@ -64,14 +63,14 @@ namespace GESDES.Tests.Dui
                 Assert.True(f.ValidarDatos());                   // nothing typed: an error, no search
                 TextBox buscar = (TextBox)typeof(frmBuscarDocumento).GetField("txtBuscar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
                 DataGridView grilla = (DataGridView)typeof(frmBuscarDocumento).GetField("dt1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
-                buscar.Text = "B" + Id;
+                buscar.Text = "UB" + Id;
                 HojaDui.Clic(f, "btnAceptar");
                 Assert.Equal(2, grilla.Rows.Count);
                 grilla.Rows[1].Selected = true;
                 grilla.Rows[0].Selected = false;
                 HojaDui.Clic(f, "button2");
                 Assert.True(f.guardar);
-                Assert.Equal("B" + Id + "2", f.codDocumento);
+                Assert.Equal("UB" + Id + "2", f.codDocumento);
                 Assert.Equal("Lista de prueba", f.descDocumento);
             }
         }
@@ -81,11 +80,11 @@ namespace GESDES.Tests.Dui
         [Fact]
         public void NotaValorAplicaLaReglaDeLaPartida()
         {
-            Filas.Sidunea("REPLACE INTO TblRegSid (CVEREGSID, DESREGSID, DEFREGSID) VALUES (@p0, 'mitad de la base', @p1)",
-                "R" + Id, "$U=1;$D=10;$T=$B/2;?#P='R" + Id + "'&:@A(GA)[$T,$U,$D]");
+            HojaDui.Sidunea("REPLACE INTO TblRegSid (CVEREGSID, DESREGSID, DEFREGSID) VALUES (@p0, 'mitad de la base', @p1)",
+                "UR" + Id, "$U=1;$D=10;$T=$B/2;?#P='UR" + Id + "'&:@A(GA)[$T,$U,$D]");
             Excel.Worksheet ws = HojaDui.Libro("Hoja DUI").Sheets["Hoja DUI"];
             ws.Range["A16", "S17"].Value2 = new object[,] {
-                { 1, null, null, 600, null, null, null, null, null, null, null, null, null, null, "R" + Id, null, 10, null, "8471300000" },
+                { 1, null, null, 600, null, null, null, null, null, null, null, null, null, null, "UR" + Id, null, 10, null, "8471300000" },
                 { 1, null, null, 400, null, null, null, null, null, null, null, null, null, null, null, null, 5, null, "6403990000" } };
             using (var f = new frmDUINotaValor
             {

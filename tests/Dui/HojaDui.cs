@@ -35,6 +35,17 @@ namespace GESDES.Tests.Dui
             if (GESDES_Forms.Datos.codDocumento == null) GESDES_Forms.Datos.CargarListas();
         }
 
+        // Rows of the test's own in SIDUNEA's database, written from a fresh thread: a thread of the test runner may keep
+        // a completed ambient TransactionScope left by an earlier WCF call, and MySqlConnection.Open refuses it.
+        public static void Sidunea(string sql, params object[] valores)
+        {
+            System.Exception error = null;
+            var hilo = new System.Threading.Thread(() => { try { GESDES.Tests.Servicios.Filas.Sidunea(sql, valores); } catch (System.Exception e) { error = e; } });
+            hilo.Start();
+            hilo.Join();
+            if (error != null) throw error;
+        }
+
         // The text an ErrorProvider shows beside a control (the dialogs keep it private).
         public static string Error(Form form, Control control)
         {
