@@ -9,8 +9,11 @@ namespace GESDES.Tests.Dav
     // Diálogos de la cabecera de la DAV que el Panel llena desde las hojas "DFact0_22"/"DVin__23" y vuelve a escribir
     // cuando guardar; y el prorrateo que el Panel abre sobre Sheets[1] con CargarDatos.
     [Collection("WinForms")]
-    public class DavCabeceraTests
+    public class DavCabeceraTests : System.IDisposable
     {
+        // Las listas de Datos son estáticas: después de cada prueba vuelven a ser las del complemento (Listas.txt).
+        public void Dispose() => GESDES_Forms.Datos.CargarListas();
+
         // Hoja "DFact0_22" B1..B24 como la lee FillSupplierFromSheet.
         static Worksheet HojaProveedor()
         {

@@ -11,8 +11,11 @@ namespace GESDES.Tests.Dav
     // frmDAVCopiarDatos toma la hoja 2 del libro activo del complemento y copia los datos comunes a cada fila de ítem
     // (bloque A..AC bajo el encabezado "DAV").
     [Collection("WinForms")]
-    public class DavCopiarDatosTests
+    public class DavCopiarDatosTests : System.IDisposable
     {
+        // Las listas de Datos son estáticas: después de cada prueba vuelven a ser las del complemento (Listas.txt).
+        public void Dispose() => GESDES_Forms.Datos.CargarListas();
+
         static Excel.Worksheet LibroActivo()
         {
             string ruta = Path.Combine(Path.GetTempPath(), "copiar-dav-" + System.Guid.NewGuid().ToString("N") + ".xlsx");

@@ -11,8 +11,11 @@ namespace GESDES.Tests.Dav
     // Directorios de importadores (frmImportador) y declarantes (frmDeclarante) contra MariaDB por GESDESServiceClient,
     // SiduneaServiceClient y GESDES.Servidor, con filas propias.
     [Collection("WinForms")]
-    public class DavDirectorioTests : IClassFixture<ServidorFixture>
+    public class DavDirectorioTests : IClassFixture<ServidorFixture>, System.IDisposable
     {
+        // Las listas de Datos son estáticas: después de cada prueba vuelven a ser las del complemento (Listas.txt).
+        public void Dispose() => GESDES_Forms.Datos.CargarListas();
+
         static tblentimp Importador(string id)
         {
             Application.DoEvents();
@@ -126,6 +129,7 @@ namespace GESDES.Tests.Dav
             f.txtCiuDeclarante.Text = "SUCRE";
             f.GuardarDeclarante();
             Assert.Equal("SUCRE", Declarante(imp, doc).CIUENTDEC);
+            Filas.GesDes("DELETE FROM tblentdec WHERE CVEENTIMP = @p0", imp);
         }
 
         // El directorio abre con los declarantes del importador y no da de alta uno sin nombre.
@@ -150,6 +154,7 @@ namespace GESDES.Tests.Dav
                 Assert.NotEqual("", Error(f, "errProviderDeclarante", f.txtNomDeclarante));
                 Assert.Null(Declarante(imp, "4" + Filas.Id));
             }
+            Filas.GesDes("DELETE FROM tblentdec WHERE CVEENTIMP = @p0", imp);
         }
         static frmDAVImportador ImportadorDav(string id)
         {
@@ -184,6 +189,7 @@ namespace GESDES.Tests.Dav
                 Assert.True(f.guardar || Falla(Errores(f, "ErrorProvider1")));
                 Assert.Equal("EL ALTO", Importador(id).CIUENTIMP);
             }
+            Filas.GesDes("DELETE FROM tblentimp WHERE CVEENTIMP = @p0", id);
         }
 
         [Fact]
@@ -233,6 +239,8 @@ namespace GESDES.Tests.Dav
                 Assert.True(f.guardar);
                 Assert.Equal("COCHABAMBA", Declarante(imp, doc).CIUENTDEC);
             }
+            Filas.GesDes("DELETE FROM tblentdec WHERE CVEENTIMP = @p0", imp);
+            Filas.GesDes("DELETE FROM tblentimp WHERE CVEENTIMP = @p0", imp);
         }
 
         [Fact]

@@ -8,8 +8,11 @@ namespace GESDES.Tests.Dav
 {
     // Diálogos de una fila de ítem de la hoja DAV (Sheets[1]) que el Panel abre desde la celda activa.
     [Collection("WinForms")]
-    public class DavFilaItemTests
+    public class DavFilaItemTests : System.IDisposable
     {
+        // Las listas de Datos son estáticas: después de cada prueba vuelven a ser las del complemento (Listas.txt).
+        public void Dispose() => GESDES_Forms.Datos.CargarListas();
+
         const int Fila = 40;
 
         // Fila de ítem: moneda (14-29), valor en aduana (179.., 229, 252) y valores del ítem (7, 11, 17, 29, 38-42).

@@ -78,12 +78,12 @@ namespace GESDES_Forms
             btnEliminar.Enabled = false;
             row = dgvDatosEntImp.Rows[indice];
 
-            this.idImportador = row.Cells["colCVEENTIMP"].Value.ToString();
+            this.idImportador = Convert.ToString(row.Cells["colCVEENTIMP"].Value);
 
-            cbTipoDocumento.Text = ValueConverter.ReplaceQuotes(row.Cells["colTIPDOCIMP"].Value.ToString(), false);
-            txtNumDocumento.Text = row.Cells["colNUMDOCIMP"].Value.ToString();
+            cbTipoDocumento.Text = ValueConverter.ReplaceQuotes(Convert.ToString(row.Cells["colTIPDOCIMP"].Value), false);
+            txtNumDocumento.Text = Convert.ToString(row.Cells["colNUMDOCIMP"].Value);
 
-            filter = Array.FindAll(Datos.procedencia, delegate(string s) { return s.Trim().StartsWith(row.Cells["colPRODOCIMP"].Value.ToString()); });
+            filter = Array.FindAll(Datos.procedencia, delegate(string s) { return s.Trim().StartsWith(Convert.ToString(row.Cells["colPRODOCIMP"].Value)); });
 
             if (filter.Length > 0)
                 cbLugarDocumento.Text = filter[0];
@@ -91,29 +91,29 @@ namespace GESDES_Forms
                 cbLugarDocumento.Text = "";
 
 
-            txtNomImportador.Text = row.Cells["colNOMENTIMP"].Value.ToString();
+            txtNomImportador.Text = Convert.ToString(row.Cells["colNOMENTIMP"].Value);
 
-            filter = Array.FindAll(Datos.nivComercial, delegate(string s) { return s.Trim().StartsWith(row.Cells["colNIVCOMIMP"].Value.ToString()); });
+            filter = Array.FindAll(Datos.nivComercial, delegate(string s) { return s.Trim().StartsWith(Convert.ToString(row.Cells["colNIVCOMIMP"].Value)); });
 
             if (filter.Length > 0)
                 cbNivComercial.Text = filter[0];
             else
                 cbNivComercial.Text = "";
 
-            txtEspecNivComercial.Text = row.Cells["colOTRNIVCOMIMP"].Value.ToString();
+            txtEspecNivComercial.Text = Convert.ToString(row.Cells["colOTRNIVCOMIMP"].Value);
 
-            txtDirImportador.Text = row.Cells["colDOMENTIMP"].Value.ToString();
-            txtCiuImportador.Text = row.Cells["colCIUENTIMP"].Value.ToString();
+            txtDirImportador.Text = Convert.ToString(row.Cells["colDOMENTIMP"].Value);
+            txtCiuImportador.Text = Convert.ToString(row.Cells["colCIUENTIMP"].Value);
 
-            filter = Array.FindAll(Datos.pais, delegate(string s) { return s.Trim().Contains(row.Cells["colPAIENTIMP"].Value.ToString()); });
+            filter = Array.FindAll(Datos.pais, delegate(string s) { return s.Trim().Contains(Convert.ToString(row.Cells["colPAIENTIMP"].Value)); });
             if (filter.Length > 0)
                 cbCodPais.Text = filter[0];
             else
                 cbCodPais.Text = "";
 
-            txtTelImportador.Text = row.Cells["colTELENTIMP"].Value.ToString();
-            txtFaxImportador.Text = row.Cells["colFAXENTIMP"].Value.ToString();
-            txtCorImportador.Text = row.Cells["colEMAENTIMP"].Value.ToString();
+            txtTelImportador.Text = Convert.ToString(row.Cells["colTELENTIMP"].Value);
+            txtFaxImportador.Text = Convert.ToString(row.Cells["colFAXENTIMP"].Value);
+            txtCorImportador.Text = Convert.ToString(row.Cells["colEMAENTIMP"].Value);
         }
 
         private void btnAgregar_Click(object sender, EventArgs e)
