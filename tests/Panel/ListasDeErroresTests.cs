@@ -83,5 +83,21 @@ namespace GESDES.Tests.Panel
                 Assert.Equal(12, s.AddIn.Application.ActiveCell.Column);
             }
         }
+    
+        // En la lista de la DUI, un error de celda lleva a esa celda de la hoja Revision.
+        [Fact]
+        public void ErrorDeCeldaDeLaDUILlevaALaRevision()
+        {
+            using (var s = new Sesion("DUI"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                s.Clic("btnEighteenthAction");
+                var grid = s.Control<DataGridView>("ResultsGridThree");
+                Assert.Equal(-1, grid.Rows[2].Cells[3].Value);
+                Sesion.IrA(grid, 2, 2);
+                Assert.Equal("Revision", ((Microsoft.Office.Interop.Excel.Worksheet)s.AddIn.Application.ActiveSheet).Name);
+                Assert.Equal(5, s.AddIn.Application.ActiveCell.Column);
+            }
+        }
     }
 }
