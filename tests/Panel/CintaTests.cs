@@ -89,14 +89,14 @@ namespace GESDES.Tests.Panel
             }
         }
 
-        // Abrir Libro: avisa los accesos directos y que el libro predefinido no existe en este disco.
+        // Abrir Formulario en una hoja que no es de su listado: abre el libro predefinido (que aquí no existe) y termina.
         [Fact]
-        public void AbrirLibroAvisaQueElLibroNoExiste()
+        public void AbrirFormularioFueraDelListadoAbreElLibroPredefinido()
         {
-            using (var s = new Sesion("DAV"))
+            using (var s = new Sesion("SICOIN"))
             using (var d = new Dialogos())
             {
-                s.Cinta_Clic("OpenWorkbookButton");
+                s.Cinta_Clic("OpenFormButton");
                 Assert.Contains("MessageBox: El archivo al que se le quiere acceder no existe en el directorio del disco", d.Vistos);
             }
         }

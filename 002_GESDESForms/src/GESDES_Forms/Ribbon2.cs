@@ -147,7 +147,6 @@ namespace GESDES_Forms
                     else
                     {
                         this.OpenWorkbookButton_Click((object)this, e);
-                        this.OpenFormButton_Click((object)this, e);
                     }
                 }
                 catch (Exception ex)
