@@ -9,6 +9,7 @@ namespace GDESPACHO.Servidor
     /// <summary>
     /// ADO.NET sobre MySql.Data para las entidades simples de los contratos (tblentimp, tblentprv, tblentdec, formulario):
     /// las columnas de la tabla que tienen una propiedad del mismo nombre (sin distinguir mayúsculas) se leen y se escriben.
+    /// Un texto NULL se lee como "": los diálogos llaman ToString() a cada campo de las filas que reciben.
     /// </summary>
     internal static class Tablas
     {
@@ -31,6 +32,8 @@ namespace GDESPACHO.Servidor
                         for (int i = 0; i < dr.FieldCount; i++)
                             if (props[i] != null && !dr.IsDBNull(i))
                                 props[i].SetValue(item, Convertir(dr.GetValue(i), props[i].PropertyType));
+                            else if (props[i] != null && props[i].PropertyType == typeof(string))
+                                props[i].SetValue(item, "");
                         lista.Add(item);
                     }
                 }

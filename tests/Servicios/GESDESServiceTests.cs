@@ -56,6 +56,21 @@ namespace GESDES.Tests.Servicios
             }
         }
 
+        // frmImportador calls ToString() on every text of every importer it lists
+        [Fact]
+        public void ObtenerImportadores_TextoNuloLlegaVacio()
+        {
+            string clave = "K" + Id;
+            Filas.GesDes("INSERT INTO TblEntImp (CVEENTIMP, NOMENTIMP) VALUES (@p0, 'solo nombre')", clave);
+            using (var cliente = new GESDESServiceClient())
+            {
+                var leido = cliente.ObtenerImportadores().Single(i => i.CVEENTIMP == clave);
+                cliente.EliminarImportador(clave);
+                Assert.Equal(("", ""), (leido.TIPDOCIMP, leido.OTRNIVCOMIMP));
+                Assert.Null(leido.NITCIENTIMP);
+            }
+        }
+
         [Fact]
         public void Formularios_GuardarListarBuscarRecuperarYEliminar_ConSusHojas()
         {
