@@ -11,8 +11,11 @@ namespace GESDES.Tests.Dav
     // Directorios de importadores (frmImportador) y declarantes (frmDeclarante) contra MariaDB por GESDESServiceClient,
     // SiduneaServiceClient y GESDES.Servidor, con filas propias.
     [Collection("WinForms")]
-    public class DavDirectorioTests : IClassFixture<ServidorFixture>
+    public class DavDirectorioTests : IClassFixture<ServidorFixture>, System.IDisposable
     {
+        // Las listas de Datos son estáticas: después de cada prueba vuelven a ser las del complemento (Listas.txt).
+        public void Dispose() => GESDES_Forms.Datos.CargarListas();
+
         static tblentimp Importador(string id)
         {
             Application.DoEvents();
@@ -126,6 +129,7 @@ namespace GESDES.Tests.Dav
             f.txtCiuDeclarante.Text = "SUCRE";
             f.GuardarDeclarante();
             Assert.Equal("SUCRE", Declarante(imp, doc).CIUENTDEC);
+            Filas.GesDes("DELETE FROM tblentdec WHERE CVEENTIMP = @p0", imp);
         }
 
         // El directorio abre con los declarantes del importador y no da de alta uno sin nombre.
@@ -149,6 +153,107 @@ namespace GESDES.Tests.Dav
                 Responder(() => Clic(f, "btnGuardarDeclarante"));
                 Assert.NotEqual("", Error(f, "errProviderDeclarante", f.txtNomDeclarante));
                 Assert.Null(Declarante(imp, "4" + Filas.Id));
+            }
+            Filas.GesDes("DELETE FROM tblentdec WHERE CVEENTIMP = @p0", imp);
+        }
+        static frmDAVImportador ImportadorDav(string id)
+        {
+            var f = new frmDAVImportador();
+            f.txtReferencia.Text = "REFERENCIA DAV";
+            f.cbTipoDocumento.SelectedIndex = 1;
+            f.txtNumDocumento.Text = id;
+            f.cbLugarDocumento.SelectedIndex = 1;
+            f.txtNomImportador.Text = "IMPORTADORA DAV " + id;
+            f.cbNivComercial.SelectedIndex = 1;
+            f.txtDirImportador.Text = "AV. ARCE 100";
+            f.txtCiuImportador.Text = "LA PAZ";
+            f.cbCodPais.SelectedIndex = 1;
+            f.txtTelImportador.Text = "2441122";
+            f.txtCorImportador.Text = "COMPRAS@IMPORTADORA.BO";
+            foreach (var cb in new[] { f.cbResolucion1, f.cbResolucion2, f.cbResolucion3, f.cbResolucion4 }) cb.SelectedIndex = 0;
+            return f;
+        }
+
+        // El bloque del importador de la DAV: si el usuario cambió los datos del importador, se guardan en el directorio.
+        [Fact]
+        public void DavImportador_DatosCambiadosSeGuardanEnElDirectorio()
+        {
+            Listas();
+            string id = "3" + Filas.Id;
+            using (var f = ImportadorDav(id))
+            {
+                f.Show();
+                Application.DoEvents();
+                f.txtCiuImportador.Text = "EL ALTO";
+                Clic(f, "Button1");
+                Assert.True(f.guardar || Falla(Errores(f, "ErrorProvider1")));
+                Assert.Equal("EL ALTO", Importador(id).CIUENTIMP);
+            }
+            Filas.GesDes("DELETE FROM tblentimp WHERE CVEENTIMP = @p0", id);
+        }
+
+        [Fact]
+        public void DavImportador_SinReferenciaNiNombreNoSeAcepta()
+        {
+            Listas();
+            string id = "2" + Filas.Id;
+            using (var f = ImportadorDav(id))
+            {
+                f.Show();
+                f.txtReferencia.Text = "";
+                f.txtNomImportador.Text = "";
+                Clic(f, "Button1");
+                Assert.False(f.guardar);
+                Assert.NotEqual("", Error(f, "ErrorProvider1", f.txtReferencia));
+                Assert.NotEqual("", Error(f, "ErrorProvider1", f.txtNomImportador));
+                Assert.Null(Importador(id));
+            }
+        }
+        static frmDAVDeclarante DeclaranteDav(string importador, string doc)
+        {
+            var f = new frmDAVDeclarante { idImportador = importador };
+            foreach (var t in new[] { f.txtGastosTransporte, f.txtGastosTransporte2, f.txtGastosTransporte3, f.txtGastosCarga }) t.Text = "10";
+            f.cbTipoDocumento.SelectedIndex = 1;
+            f.txtNumDocumento.Text = doc;
+            f.cbLugarDocumento.SelectedIndex = 1;
+            f.txtNomDeclarante.Text = "DECLARANTE DAV";
+            f.txtDirDeclarante.Text = "CALLE COMERCIO 5";
+            f.txtCiuDeclarante.Text = "LA PAZ";
+            f.txtTelDeclarante.Text = "2441122";
+            return f;
+        }
+
+        // El declarante de la DAV: al aceptar con datos cambiados se guarda en el directorio del importador.
+        [Fact]
+        public void DavDeclarante_DatosCambiadosSeGuardanParaElImportador()
+        {
+            Listas();
+            string imp = "1" + Filas.Id, doc = "7" + Filas.Id;
+            Filas.GesDes("REPLACE INTO tblentimp (CVEENTIMP, NUMDOCIMP, NOMENTIMP) VALUES (@p0, @p0, 'IMPORTADORA DAV')", imp);
+            using (var f = DeclaranteDav(imp, doc))
+            {
+                f.Show();
+                Application.DoEvents();
+                f.txtCiuDeclarante.Text = "COCHABAMBA";
+                Clic(f, "btnAceptar");
+                Assert.True(f.guardar);
+                Assert.Equal("COCHABAMBA", Declarante(imp, doc).CIUENTDEC);
+            }
+            Filas.GesDes("DELETE FROM tblentdec WHERE CVEENTIMP = @p0", imp);
+            Filas.GesDes("DELETE FROM tblentimp WHERE CVEENTIMP = @p0", imp);
+        }
+
+        [Fact]
+        public void DavDeclarante_GastoNoNumericoNoSeAcepta()
+        {
+            Listas();
+            using (var f = DeclaranteDav("0" + Filas.Id, "1"))
+            {
+                f.Show();
+                f.txtGastosCarga.Text = "diez";
+                Clic(f, "btnAceptar");
+                Assert.False(f.guardar);
+                Assert.NotEqual("", Error(f, "epErrorValidacion", f.txtGastosCarga));
             }
         }
     }
