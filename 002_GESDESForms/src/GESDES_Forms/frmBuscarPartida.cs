@@ -24,7 +24,7 @@ namespace GESDES_Forms
         private void btnBuscarPartida_Click(object sender, EventArgs e)
         {
             if (dirIP == "")
-                dirIP = "192.168.110.7";
+                dirIP = Properties.Settings.Default.ServidorDatosDAV;
 
             dgvPartidas.Rows.Clear();
 
