@@ -97,6 +97,9 @@ namespace GESDES.Tests.Ribbon
         public void SinLaHojaDestinoAvisaYNoCopia()
         {
             Excel.Workbook wb = Ventanas.Libro("FDM");
+            // La hoja se busca también en los otros libros abiertos (los de otras pruebas): que ninguno la tenga.
+            foreach (Excel.Workbook otro in AddInInstances.ThisAddIn.Application.Workbooks)
+                foreach (Excel.Worksheet hoja in otro.Sheets) if (hoja.Name == "SICOIN") hoja.Name = "SICOIN-";
             Excel.Worksheet fdm = wb.Sheets["FDM"];
             fdm.Cells[39, 4].Value2 = "8471300000";
             using (var m = new Mensajes())

@@ -80,6 +80,11 @@ namespace Support
         {
             foreach (Excel.Worksheet hoja in workbook.Sheets)
                 if (hoja.Name == nombre) return hoja;
+            // La otra declaración puede estar abierta en su propio libro (el último abierto primero).
+            Excel.Workbooks libros = AddInInstances.ThisAddIn.Application.Workbooks;
+            for (int i = libros.Count; i >= 1; i--)
+                foreach (Excel.Worksheet hoja in libros[i].Sheets)
+                    if (hoja.Name == nombre) return hoja;
             return null;
         }
 

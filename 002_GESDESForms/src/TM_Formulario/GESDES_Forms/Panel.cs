@@ -66,6 +66,9 @@ namespace GESDES_Forms
 
             if (!copiarDatos.cancelar)
             {
+                // frmCopiarDatos devuelve el título del botón elegido: el formulario es el que da IdentificarFormulario.
+                int destino = Array.IndexOf(new[] { "DAV", "FDM", "DUI", "SICOIN" }, copiarDatos.formulario);
+                if (destino >= 0) copiarDatos.formulario = new[] { NOMBRE_HOJA2, NOMBRE_HOJA3, NOMBRE_HOJA4, NOMBRE_HOJA5 }[destino];
                 switch (copiarDatos.formulario)
                 {
                     case NOMBRE_HOJA2:
