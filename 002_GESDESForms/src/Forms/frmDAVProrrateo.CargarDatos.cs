@@ -29,12 +29,12 @@ namespace GESDES_Forms
 
             txtTotalFactura.Text = ValueConverter.ConvertiraCadena(worksheet.Cells[17, 9].Value, "0");
             txtTotalFOB.Text = ValueConverter.ConvertiraCadena(worksheet.Cells[24, 9].Value, "0");
-            txtAdiDeducciones.Text = ValueConverter.ConvertiraCadena(worksheet.Cells[24, 8].Value, "0");
-            txtPagosIndirectos.Text = ValueConverter.ConvertiraCadena(worksheet.Cells[29, 5].Value, "0");
-            txtDescuentos.Text = ValueConverter.ConvertiraCadena(worksheet.Cells[27, 5].Value, "0");
-            txtOtrosPagos.Text = ValueConverter.ConvertiraCadena(worksheet.Cells[23, 9].Value, "0");
-            txtTransporte.Text = ValueConverter.ConvertiraCadena(worksheet.Cells[21, 9].Value, "0");
-            txtSeguro.Text = ValueConverter.ConvertiraCadena(worksheet.Cells[20, 9].Value, "0");
+            txtAdiDeducciones.Text = ValueConverter.ConvertiraCadena(worksheet.Cells[24, 8].Value, "");
+            txtPagosIndirectos.Text = ValueConverter.ConvertiraCadena(worksheet.Cells[29, 5].Value, "");
+            txtDescuentos.Text = ValueConverter.ConvertiraCadena(worksheet.Cells[27, 5].Value, "");
+            txtOtrosPagos.Text = ValueConverter.ConvertiraCadena(worksheet.Cells[23, 9].Value, "");
+            txtTransporte.Text = ValueConverter.ConvertiraCadena(worksheet.Cells[21, 9].Value, "");
+            txtSeguro.Text = ValueConverter.ConvertiraCadena(worksheet.Cells[20, 9].Value, "");
 
             foreach (ComboBox prorratear in new[] { cbTotalFactura, cbTotalFOB, cbAdiDeducciones, cbPagosIndirectos, cbDescuentos,
                 cbOtrosPagos, cbTransporte, cbSeguro, cbOtraAdicion1, cbOtraAdicion2, cbOtraAdicion3, cbOtraAdicion4, cbOtraAdicion5,

@@ -15,7 +15,7 @@ namespace GESDES_Forms
     {
         private void ProrateAmount(double amount, int column)
         {
-            int index = 0;
+            int index = 1;
             var text = "";
             var valueText = "";
             double share = default(double);

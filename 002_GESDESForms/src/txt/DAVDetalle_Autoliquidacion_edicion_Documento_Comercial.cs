@@ -13,8 +13,8 @@ namespace GESDES_Forms
 		{
 			string text = "";
 			hasChanges = false;
-			string rangoP = "AJ" + (totItems + 5);
-			Range oXlRange = worksheet.Range["A12", rangoP];
+			string rangoP = "AJ" + (totItems + 15);
+			Range oXlRange = worksheet.Range["A16", rangoP];
 			cellValues = (object[,])oXlRange.Value;
 			GC.Collect();
 			GC.WaitForPendingFinalizers();
@@ -178,7 +178,7 @@ namespace GESDES_Forms
 		{
 			checked
 			{
-				int separador = 37;
+				int separador = 1;
 				string num = null;
 				string text = null;
 				double num2 = 0.0;
@@ -228,7 +228,7 @@ namespace GESDES_Forms
 				}
 				bool flag;
 				double num6 = Math.Round(num5, decimalPlaces);
-				separador = 37;
+				separador = 1;
 				double num7 = 0.0;
 				while (true)
 				{
@@ -261,7 +261,7 @@ namespace GESDES_Forms
 				num7 = Math.Round(num7, decimalPlaces);
 				while (num7 != pAdicionDeduccion)
 				{
-					separador = 37;
+					separador = 1;
 					while (true)
 					{
 						num = Convert.ToString(cellValues[separador, 2]);
