@@ -23,17 +23,17 @@ namespace GESDES.Tests.Panel
                 Excel.Workbook fdmLibro = s.AddIn.Application.ActiveWorkbook;
                 fdmLibro.Sheets["DAts_17"].Range["B2"].Value2 = "REF-1";
                 Excel.Worksheet fdm = fdmLibro.Sheets["FDM"];
-                fdm.Cells[39, 2].Value2 = "COMPUTADORA"; fdm.Cells[39, 4].Value2 = "8471300000"; fdm.Cells[39, 13].Value2 = "4";
-                fdm.Cells[40, 2].Value2 = "TELEVISOR"; fdm.Cells[40, 4].Value2 = "8528720000";
+                fdm.Cells[45, 2].Value2 = "COMPUTADORA"; fdm.Cells[45, 4].Value2 = "8471300000"; fdm.Cells[45, 13].Value2 = "4";
+                fdm.Cells[46, 2].Value2 = "TELEVISOR"; fdm.Cells[46, 4].Value2 = "8528720000";
                 s.Cinta_Clic("ShowTaskPaneButton");
                 using (new Dialogos().Con("frmCopiarDatos", f =>
                     f.Controls.OfType<Button>().First(b => b.Text == "DAV").PerformClick()))
                     s.Clic("btnThirtySeventhAction");
                 Excel.Worksheet dav = s.Libro.Sheets["DAV"];
-                Assert.Equal("8471300000", Convert.ToString(dav.Cells[39, 3].Value2));
-                Assert.Equal("COMPUTADORA", Convert.ToString(dav.Cells[39, 9].Value2));
-                Assert.Equal("4", Convert.ToString(dav.Cells[39, 19].Value2));
-                Assert.Equal("TELEVISOR", Convert.ToString(dav.Cells[40, 9].Value2));
+                Assert.Equal("8471300000", Convert.ToString(dav.Cells[16, 3].Value2));
+                Assert.Equal("COMPUTADORA", Convert.ToString(dav.Cells[16, 9].Value2));
+                Assert.Equal("4", Convert.ToString(dav.Cells[16, 19].Value2));
+                Assert.Equal("TELEVISOR", Convert.ToString(dav.Cells[17, 9].Value2));
             }
         }
     }

@@ -39,49 +39,49 @@ namespace GESDES.Tests.Ribbon
         {
             Excel.Workbook wb = Ventanas.Libro("DAV", "FDM");
             Excel.Worksheet dav = wb.Sheets["DAV"], fdm = wb.Sheets["FDM"];
-            dav.Cells[39, 3].Value2 = "8471300000"; dav.Cells[39, 9].Value2 = "COMPUTADORA"; dav.Cells[39, 19].Value2 = "4"; dav.Cells[39, 16].Value2 = "U"; dav.Cells[39, 7].Value2 = "2024";
-            dav.Cells[40, 3].Value2 = "8528720000"; dav.Cells[40, 9].Value2 = "TELEVISOR"; dav.Cells[40, 19].Value2 = "2";
-            dav.Cells[42, 3].Value2 = "9999999999";
+            dav.Cells[16, 3].Value2 = "8471300000"; dav.Cells[16, 9].Value2 = "COMPUTADORA"; dav.Cells[16, 19].Value2 = "4"; dav.Cells[16, 16].Value2 = "U"; dav.Cells[16, 7].Value2 = "2024";
+            dav.Cells[17, 3].Value2 = "8528720000"; dav.Cells[17, 9].Value2 = "TELEVISOR"; dav.Cells[17, 19].Value2 = "2";
+            dav.Cells[19, 3].Value2 = "9999999999";
 
             new ExcelWorkbookData().CopiarDatosDAV_HojaFDM();
 
-            Assert.Equal("8471300000", Ventanas.Celda(fdm, 39, 4));
-            Assert.Equal("COMPUTADORA", Ventanas.Celda(fdm, 39, 2));
-            Assert.Equal("4", Ventanas.Celda(fdm, 39, 13));
-            Assert.Equal("U", Ventanas.Celda(fdm, 39, 14));
-            Assert.Equal("2024", Ventanas.Celda(fdm, 39, 9));
-            Assert.Equal("TELEVISOR", Ventanas.Celda(fdm, 40, 2));
-            Assert.Null(Ventanas.Celda(fdm, 42, 4));
+            Assert.Equal("8471300000", Ventanas.Celda(fdm, 45, 4));
+            Assert.Equal("COMPUTADORA", Ventanas.Celda(fdm, 45, 2));
+            Assert.Equal("4", Ventanas.Celda(fdm, 45, 13));
+            Assert.Equal("U", Ventanas.Celda(fdm, 45, 14));
+            Assert.Equal("2024", Ventanas.Celda(fdm, 45, 9));
+            Assert.Equal("TELEVISOR", Ventanas.Celda(fdm, 46, 2));
+            Assert.Null(Ventanas.Celda(fdm, 48, 4));
         }
 
         [Fact]
         public void DelSicoinAlDuiNumeraLosItemsYPasaPaisMarcaYModelo()
         {
-            Excel.Workbook wb = Ventanas.Libro("SICOIN", "DUI");
-            Excel.Worksheet sic = wb.Sheets["SICOIN"], dui = wb.Sheets["DUI"];
+            Excel.Workbook wb = Ventanas.Libro("Items", "Hoja DUI");
+            Excel.Worksheet sic = wb.Sheets["Items"], dui = wb.Sheets["Hoja DUI"];
             for (int f = 2; f <= 3; f++)
             {
-                sic.Cells[f, 4].Value2 = "870" + f; sic.Cells[f, 5].Value2 = "AUTO " + f; sic.Cells[f, 6].Value2 = "MARCA";
+                sic.Cells[f, 12].Value2 = "870" + f; sic.Cells[f, 5].Value2 = "AUTO " + f; sic.Cells[f, 6].Value2 = "MARCA";
                 sic.Cells[f, 7].Value2 = "M" + f; sic.Cells[f, 8].Value2 = "JP"; sic.Cells[f, 10].Value2 = "1";
             }
 
             new ExcelWorkbookData().CopiarDatosSICOIN_HojaDUI();
 
-            Assert.Equal("2", Ventanas.Celda(dui, 3, 1));
-            Assert.Equal("8703", Ventanas.Celda(dui, 3, 2));
-            Assert.Equal("AUTO 3", Ventanas.Celda(dui, 3, 3));
-            Assert.Equal("MARCA", Ventanas.Celda(dui, 3, 6));
-            Assert.Equal("M3", Ventanas.Celda(dui, 3, 9));
-            Assert.Equal("JP", Ventanas.Celda(dui, 3, 14));
+            Assert.Equal("2", Ventanas.Celda(dui, 17, 1));
+            Assert.Equal("8703", Ventanas.Celda(dui, 17, 2));
+            Assert.Equal("AUTO 3", Ventanas.Celda(dui, 17, 3));
+            Assert.Equal("MARCA", Ventanas.Celda(dui, 17, 6));
+            Assert.Equal("M3", Ventanas.Celda(dui, 17, 9));
+            Assert.Equal("JP", Ventanas.Celda(dui, 17, 14));
         }
 
         [Fact]
         public void DelDavAlSicoinLaUnidadEsLaDelArancelDeLaPartida()
         {
-            Excel.Workbook wb = Ventanas.Libro("DAV", "SICOIN");
-            Excel.Worksheet dav = wb.Sheets["DAV"], sic = wb.Sheets["SICOIN"];
-            dav.Cells[39, 3].Value2 = "8471300000"; dav.Cells[39, 16].Value2 = "U";
-            dav.Cells[40, 3].Value2 = "1111111111"; dav.Cells[40, 16].Value2 = "KG";
+            Excel.Workbook wb = Ventanas.Libro("DAV", "Items");
+            Excel.Worksheet dav = wb.Sheets["DAV"], sic = wb.Sheets["Items"];
+            dav.Cells[16, 3].Value2 = "8471300000"; dav.Cells[16, 16].Value2 = "U";
+            dav.Cells[17, 3].Value2 = "1111111111"; dav.Cells[17, 16].Value2 = "KG";
 
             var datos = new ExcelWorkbookData();
             datos.TargetValues = new Dictionary<string, string> { { "8471300000", "NUEVO|PZA|" }, { "1111111111", "" } };
@@ -90,7 +90,7 @@ namespace GESDES.Tests.Ribbon
 
             Assert.Equal("PZA", Ventanas.Celda(sic, 2, 11));
             Assert.Equal("KG", Ventanas.Celda(sic, 3, 11));
-            Assert.Equal("1111111111", Ventanas.Celda(sic, 3, 4));
+            Assert.Equal("1111111111", Ventanas.Celda(sic, 3, 12));
         }
 
         [Fact]
@@ -99,13 +99,13 @@ namespace GESDES.Tests.Ribbon
             Excel.Workbook wb = Ventanas.Libro("FDM");
             // La hoja se busca también en los otros libros abiertos (los de otras pruebas): que ninguno la tenga.
             foreach (Excel.Workbook otro in AddInInstances.ThisAddIn.Application.Workbooks)
-                foreach (Excel.Worksheet hoja in otro.Sheets) if (hoja.Name == "SICOIN") hoja.Name = "SICOIN-";
+                foreach (Excel.Worksheet hoja in otro.Sheets) if (hoja.Name == "Items") hoja.Name = "Items-";
             Excel.Worksheet fdm = wb.Sheets["FDM"];
-            fdm.Cells[39, 4].Value2 = "8471300000";
+            fdm.Cells[45, 4].Value2 = "8471300000";
             using (var m = new Mensajes())
             {
                 new ExcelWorkbookData().CopiarDatosFDM_HojaSICOIN();
-                Assert.Equal(new[] { "El libro no tiene la hoja SICOIN" }, m.Textos);
+                Assert.Equal(new[] { "El libro no tiene la hoja Items" }, m.Textos);
             }
         }
     }

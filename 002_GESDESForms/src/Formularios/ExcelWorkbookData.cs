@@ -7,8 +7,9 @@ namespace Support
 {
     /// <summary>
     /// Copia las filas de ítems de una declaración a otra del mismo libro (botón Copiar del panel).
-    /// Cada declaración está en la hoja de su nombre (DAV, FDM, DUI, SICOIN); sus ítems empiezan en una fila fija
-    /// y cada dato común está en la columna donde lo escribe el diálogo de ítem de esa declaración.
+    /// Cada declaración tiene sus ítems en la hoja y desde la fila donde el panel los cuenta y se los pasa a su diálogo
+    /// de ítem (DAV y "Hoja DUI" desde la 16, FDM desde la 45, "Items" del SICOIN desde la 2); cada dato común está en
+    /// la columna donde lo escribe ese diálogo.
     /// </summary>
     internal sealed partial class ExcelWorkbookData
     {
@@ -22,14 +23,14 @@ namespace Support
         // Columnas por dato, según frmDAVItem, frmFDMItem, frmDUIItem y frmSICOINItem.
         private static readonly Dictionary<string, Formato> formatos = new Dictionary<string, Formato>
         {
-            { "DAV", new Formato { Hoja = "DAV", PrimeraFila = 39, Columnas = new Dictionary<string, int> {
+            { "DAV", new Formato { Hoja = "DAV", PrimeraFila = 16, Columnas = new Dictionary<string, int> {
                 { "partida", 3 }, { "anio", 7 }, { "mercaderia", 9 }, { "descripcion", 10 }, { "unidad", 16 }, { "cantidad", 19 } } } },
-            { "FDM", new Formato { Hoja = "FDM", PrimeraFila = 39, Columnas = new Dictionary<string, int> {
+            { "FDM", new Formato { Hoja = "FDM", PrimeraFila = 45, Columnas = new Dictionary<string, int> {
                 { "mercaderia", 2 }, { "partida", 4 }, { "estado", 6 }, { "anio", 9 }, { "pais", 10 }, { "cantidad", 13 }, { "unidad", 14 }, { "valor", 16 } } } },
-            { "DUI", new Formato { Hoja = "DUI", PrimeraFila = 2, Columnas = new Dictionary<string, int> {
+            { "DUI", new Formato { Hoja = "Hoja DUI", PrimeraFila = 16, Columnas = new Dictionary<string, int> {
                 { "item", 1 }, { "partida", 2 }, { "descripcion", 3 }, { "mercaderia", 5 }, { "marca", 6 }, { "modelo", 9 }, { "estado", 13 }, { "pais", 14 }, { "cantidad", 15 }, { "unidad", 16 } } } },
-            { "SICOIN", new Formato { Hoja = "SICOIN", PrimeraFila = 2, Columnas = new Dictionary<string, int> {
-                { "partida", 4 }, { "descripcion", 5 }, { "marca", 6 }, { "modelo", 7 }, { "pais", 8 }, { "estado", 9 }, { "cantidad", 10 }, { "unidad", 11 }, { "valor", 17 } } } },
+            { "SICOIN", new Formato { Hoja = "Items", PrimeraFila = 2, Columnas = new Dictionary<string, int> {
+                { "partida", 12 }, { "descripcion", 5 }, { "marca", 6 }, { "modelo", 7 }, { "pais", 8 }, { "estado", 9 }, { "cantidad", 10 }, { "unidad", 11 }, { "valor", 17 } } } },
         };
 
         public void CopiarDatosSICOIN_HojaDAV() { Copiar("SICOIN", "DAV"); }
@@ -55,7 +56,7 @@ namespace Support
             worksheet2 = BuscarHoja(formatos[destino].Hoja);
             if (worksheet1 == null || worksheet2 == null)
             {
-                MessageBox.Show("El libro no tiene la hoja " + (worksheet1 == null ? origen : destino), "Copiar datos");
+                MessageBox.Show("El libro no tiene la hoja " + formatos[worksheet1 == null ? origen : destino].Hoja, "Copiar datos");
                 return;
             }
             Formato de = formatos[origen], a = formatos[destino];

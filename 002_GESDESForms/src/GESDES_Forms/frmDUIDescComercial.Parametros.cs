@@ -7,8 +7,8 @@ namespace GESDES_Forms
 {
     public partial class frmDUIDescComercial : Form
     {
-        // Filas de ítems de la hoja DAV/FDM de donde se copian los datos y ancho del bloque (A..AG).
-        private const int filaItems = 45, columnasItems = 33;
+        // Primera fila de ítems de la hoja DAV y de la FDM de donde se copian los datos y ancho del bloque (A..AG).
+        private const int filaItemsDAV = 16, filaItemsFDM = 45, columnasItems = 33;
 
         /// <summary>
         /// Al abrir: toma las hojas del libro activo y restablece las opciones que ExportDataToSpreadsheet guardó.
@@ -84,6 +84,7 @@ namespace GESDES_Forms
         private void armarDescComercial()
         {
             Excel.Worksheet origen = copiarDatosDAV ? worksheetTertiary : worksheetQuaternary;
+            int filaItems = copiarDatosDAV ? filaItemsDAV : filaItemsFDM;
             object[,] bloque = origen.get_Range("A" + filaItems, "AG" + (filaItems + totItems - 1)).Value;
             conditionalValues = new object[totItems + 1, columnasItems];
             plainValues = new object[totItems + 1, columnasItems];
