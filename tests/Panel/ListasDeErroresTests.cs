@@ -62,7 +62,12 @@ namespace GESDES.Tests.Panel
                 var grid = s.Control<DataGridView>("ResultsGridThree");
                 Assert.Equal(new[] { "Prevalidación de la DUI", "2 error(es)", "Cabecera: Falta el importador", "Ítem 1: falta la partida arancelaria" },
                     Sesion.Errores(grid, 2));
-                Assert.Equal(2, grid.Rows[3].Cells[3].Value);
+                // Elegir el error del ítem 1 abre el diálogo de ítem en su fila (la 16).
+                s.Hoja("Hoja DUI").Range["C16"].Value2 = "TORNILLOS";
+                string descripcion = null;
+                using (new Dialogos().Con("frmDUIItem", f => { descripcion = f.Controls.Find("txtDescComercial", true)[0].Text; f.Close(); }))
+                    Sesion.IrA(grid, 3, 2);
+                Assert.Equal("TORNILLOS", descripcion);
             }
         }
 

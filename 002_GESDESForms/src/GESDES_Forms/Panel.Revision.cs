@@ -153,7 +153,8 @@ namespace GESDES_Forms
             if (conItems)
                 for (int i = 1; i <= nroItems; i++)
                     if (Celda(datos, i + delta2, 2) == "")
-                        ResultsGridThree.Rows.Add("", 2, "Ítem " + i + ": falta la partida arancelaria", i + 1);
+                        // El registro es la fila del ítem menos 1: al elegirlo, el panel abre el ítem de la fila registro + 1.
+                        ResultsGridThree.Rows.Add("", 2, "Ítem " + i + ": falta la partida arancelaria", i + delta2 - 1);
             int errores = ResultsGridThree.Rows.Count - 2;
             ResultsGridThree.Rows[1].Cells[2].Value = errores + " error(es)";
             MostrarMensaje(mostrar && errores > 0, "Errores en la DUI", errores);
