@@ -2,8 +2,8 @@
 // database-first models. It registers MySql.Data's factory and the stand-in provider for "MySql.Data.MySqlClient".
 // The models (.edmx embedded in the context's assembly as "<context type's full name>.edmx") are read by EF's own
 // EdmxReader, whose CSDL names each entity's CLR type: EF's database-first loading (metadata=res://...) matches CLR
-// types by simple name only, and GESDES.Datos holds same-named entities of several contexts (tblentpfa, tbldetfac,
-// tblentimp...). Database-first contexts never create nor check the database: no initializer.
+// types by simple name only, and GESDES.Datos holds same-named entities of several contexts
+// (tblentimp...). Database-first contexts never create nor check the database: no initializer.
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

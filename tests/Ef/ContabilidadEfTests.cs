@@ -7,6 +7,9 @@ using GESDES.Tests.Datos;
 using GESDES.Utils;
 using Xunit;
 using PlanillaFacturaDAL = Torrano.GESDES.DataAcces.GesDesDAL.PlanillaFacturaDAL;
+using tbldetfac = Torrano.GESDES.DataAcces.GesDesDAL.tbldetfac;
+using tbldetnco = Torrano.GESDES.DataAcces.GesDesDAL.tbldetnco;
+using tblentpfa = Torrano.GESDES.DataAcces.GesDesDAL.tblentpfa;
 
 namespace GESDES.Tests.Ef
 {

@@ -81,5 +81,7 @@ namespace Torrano.GESDES.DataAcces.GesDesDAL
         public string CODCTRPFA { get { return _CODCTRPFA; } set { _CODCTRPFA = value; } }
         public Nullable<DateTime> FLIDOSFAC { get { return _FLIDOSFAC; } set { _FLIDOSFAC = value; } }
         public string LLADOSFAC { get { return _LLADOSFAC; } set { _LLADOSFAC = value; } }
+        public Nullable<int> NUMFACPFA { get; set; }
+        public string DAD005PFA { get; set; }
     }
 }

@@ -2,6 +2,7 @@ namespace Torrano.GESDES.DataAcces.GesDesDAL
 {
     using System.Data.Entity;
     using System.Data.Entity.Infrastructure;
+    using tbldetpla = global::GESDES.Datos.SisContablePD.tbldetpla;
     
     public partial class bdagesdesEntities : DbContext
     {

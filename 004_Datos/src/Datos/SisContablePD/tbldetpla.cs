@@ -1,5 +1,6 @@
 using System.Data.EntityClient;
 using System.Xml.Serialization;
+using tblentpfa = Torrano.GESDES.DataAcces.GesDesDAL.tblentpfa;
 
 namespace GESDES.Datos.SisContablePD
 {

@@ -3,6 +3,7 @@ using System.Linq;
 using GESDES.AccesoDatos;
 using GESDES.Utils;
 using System.Collections.Generic;
+using tbldetfac = Torrano.GESDES.DataAcces.GesDesDAL.tbldetfac;
 namespace GESDES.Datos.SisContablePD
 {
     public class FacDetalleDAL

@@ -2,6 +2,9 @@ namespace GESDES.Datos.SisContablePD
 {
     using System.Data.Entity;
     using System.Data.Entity.Infrastructure;
+    using tblentpfa = Torrano.GESDES.DataAcces.GesDesDAL.tblentpfa;
+    using tbldetfac = Torrano.GESDES.DataAcces.GesDesDAL.tbldetfac;
+    using tbldetnco = Torrano.GESDES.DataAcces.GesDesDAL.tbldetnco;
     
     public class bdagesdesEntities : DbContext
     {

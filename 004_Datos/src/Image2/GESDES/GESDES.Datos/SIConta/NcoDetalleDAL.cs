@@ -5,6 +5,7 @@ namespace GESDES.Datos.SisContablePD
     using System.Collections.Generic;
     using System.Data.Entity.Infrastructure;
     using System.Linq;
+    using tbldetnco = Torrano.GESDES.DataAcces.GesDesDAL.tbldetnco;
 
     internal class NcoDetalleDAL
     {

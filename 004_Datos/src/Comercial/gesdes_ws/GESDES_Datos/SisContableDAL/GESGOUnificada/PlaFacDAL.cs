@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Data;
+using tblentpfa = Torrano.GESDES.DataAcces.GesDesDAL.tblentpfa;
 
 namespace GESDES.Datos.SisContablePD
 {
