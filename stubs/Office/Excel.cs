@@ -53,7 +53,9 @@ namespace Microsoft.Office.Interop.Excel
             object Local = null, object CorruptLoad = null)
         {
             var ruta = System.IO.Path.GetFullPath(Filename);
-            return Alta(new Workbook(app, new XLWorkbook(ruta), System.IO.Path.GetFileName(ruta)) { FullName = ruta });
+            // Like Excel, by its content whatever the extension (ClosedXML refuses a path by its extension).
+            var libro = new XLWorkbook(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(ruta)));
+            return Alta(new Workbook(app, libro, System.IO.Path.GetFileName(ruta)) { FullName = ruta });
         }
 
         private Workbook Alta(Workbook wb)
@@ -83,6 +85,10 @@ namespace Microsoft.Office.Interop.Excel
         public Sheets Sheets { get; }
         public dynamic ActiveSheet { get; internal set; }
         public void Activate() => Application.ActiveWorkbook = this;
+        public void SaveCopyAs(object Filename)
+        {
+            using (var archivo = System.IO.File.Create(Convert.ToString(Filename))) Libro.SaveAs(archivo);
+        }
     }
 
     public class Sheets : IEnumerable

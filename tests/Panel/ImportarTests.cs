@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using ClosedXML.Excel;
 using Xunit;
 
@@ -9,6 +11,8 @@ namespace GESDES.Tests.Panel
     [Collection("WinForms")]
     public class ImportarTests
     {
+        private static T Campo<T>(object o, string nombre) => (T)Sesion.Campo(o, nombre);
+
         private static string Libro(Action<XLWorkbook> llenar)
         {
             string ruta = Path.Combine(Path.GetTempPath(), "importar-" + Guid.NewGuid().ToString("N") + ".xlsx");
@@ -20,29 +24,44 @@ namespace GESDES.Tests.Panel
             return ruta;
         }
 
-        // SICOIN: los ítems del libro elegido (hoja 4) se copian a los del SICOIN; uno sin partida lo avisa.
+        // SICOIN: Exportar escribe <Principal!A1>.gdpc_xlsx; Importar de ese archivo devuelve los ítems borrados.
+        // Antes, elegir un archivo que no es un libro se rechaza sin tocar la hoja.
         [Fact]
-        public void ImportarItemsDelSICOIN()
+        public void ExportarEImportarElSICOIN()
         {
-            string ruta = Libro(l =>
-            {
-                l.AddWorksheet("SICOIN"); l.AddWorksheet("FormDUI"); l.AddWorksheet("Principal");
-                var items = l.AddWorksheet("Items");
-                items.Cell(1, 3).Value = "Clase";
-                items.Cell(2, 3).Value = "MATERIA PRIMA"; items.Cell(2, 4).Value = "MP-01"; items.Cell(2, 12).Value = "5208110000";
-                items.Cell(3, 3).Value = "INSUMO"; items.Cell(3, 4).Value = "IN-07";
-            });
             using (var s = new Sesion("SICOIN"))
             {
                 s.Cinta_Clic("ShowTaskPaneButton");
-                using (var d = new Dialogos().Archivo(ruta))
+                var form = s.Hoja("FormDUI");
+                form.Range["B11"].Value2 = "1020"; form.Range["B12"].Value2 = "201"; form.Range["B15"].Value2 = "DOC-1";
+                string nombre = "IDA-" + Guid.NewGuid().ToString("N");
+                s.Hoja("Principal").Range["A1"].Value2 = nombre;
+                var items = s.Hoja("Items");
+                object[,] valores = { { "MATERIA PRIMA", "MP-01", "TELA" }, { "INSUMO", "IN-07", "HILO" } };
+                items.Range["C2:E3"].Value2 = valores;
+                items.Range["L2:L3"].Value2 = new object[,] { { "5208110000" }, { "5205110000" } };
+                using (new Dialogos().Con("frmSICOINTipo", f => { Campo<RadioButton>(f, "rbIngreso").Checked = true; Campo<Button>(f, "btnAceptar").PerformClick(); }))
+                    s.Clic("btnThirtySecondAction");
+                string archivo = Path.Combine(Path.GetTempPath(), "Temporal", nombre + ".gdpc_xlsx");
+                Assert.True(File.Exists(archivo));
+                items.Range["C2:L3"].Value2 = null;
+
+                string texto = Path.Combine(Path.GetTempPath(), nombre + ".txt");
+                File.WriteAllText(texto, "no es un libro");
+                using (var d = new Dialogos().Archivo(texto))
                 {
                     s.Clic("btnThirtyFifthAction");
-                    Assert.Contains("MessageBox: El libro importado tiene errores: revise la lista de errores del panel.", d.Vistos);
+                    Assert.Contains(d.Vistos, v => v.StartsWith("MessageBox: ") && !v.Contains("correctamente"));
                 }
-                var destino = s.Hoja("Items");
-                Assert.Equal("MP-01", destino.Range["D2"].Value2);
-                Assert.Equal("IN-07", destino.Range["D3"].Value2);
+                Assert.Null(items.Range["D2"].Value2);
+                using (var d = new Dialogos().Archivo(archivo))
+                {
+                    s.Clic("btnThirtyFifthAction");
+                    Assert.Contains("MessageBox: El libro se importó correctamente.", d.Vistos);
+                }
+                Assert.Equal(valores.Cast<object>(), ((object[,])items.Range["C2:E3"].Value2).Cast<object>());
+                Assert.Equal(5205110000.0, items.Range["L3"].Value2);
+                File.Delete(texto); File.Delete(archivo);
             }
         }
 

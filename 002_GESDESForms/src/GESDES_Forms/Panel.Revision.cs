@@ -27,7 +27,7 @@ namespace GESDES_Forms
         private int columnaValor = 5;
 
         // Mensajes de ImportFile (SICOIN).
-        private const string NOMBRE_ARCHIVO = "Libro SICOIN (*.xlsx)|*.xlsx";
+        private const string NOMBRE_ARCHIVO = "Libro SICOIN (*.gdpc_xlsx, *.gdsc_xlsx, *.xlsx)|*.gdpc_xlsx;*.gdsc_xlsx;*.xlsx";
         private const string NOMBRE_RNG_ERRORES = "K11";
         private const string MSJ_ERRORES_ENCONTRADOS = "La hoja SICOIN tiene errores. ¿Desea corregirlos al importar el libro?";
         private const string TITULO_ERRORES_ENCONTRADOS = "Errores encontrados";

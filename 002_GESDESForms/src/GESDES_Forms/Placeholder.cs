@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
-using System.Text;
 using System.Xml.Linq;
 using Support;
 using Excel = Microsoft.Office.Interop.Excel;
@@ -132,15 +131,7 @@ namespace GESDES_Forms
             string carpeta = Path.Combine(Path.GetTempPath(), "Temporal");
             Directory.CreateDirectory(carpeta);
             string ruta = Path.Combine(carpeta, nombre);
-            var texto = new StringBuilder();
-            foreach (Excel.Worksheet ws in libro.Sheets)
-            {
-                object[,] v = Valores(ws);
-                texto.AppendLine("[" + ws.Name + "]");
-                for (int f = 1; f <= v.GetLength(0); f++)
-                    texto.AppendLine(string.Join("\t", Enumerable.Range(1, v.GetLength(1)).Select(c => Convert.ToString(v[f, c], ValueConverter.Culture))));
-            }
-            File.WriteAllText(ruta, texto.ToString(), Encoding.UTF8);
+            libro.SaveCopyAs(ruta);
             if (comprimir)
             {
                 string zip = ruta + ".zip";
