@@ -72,20 +72,45 @@ namespace GESDES.Tests.Panel
                 s.Cinta_Clic("ShowTaskPaneButton");
                 var form = s.Hoja("FormDUI");
                 form.Range["B11"].Value2 = "1020";
-                form.Range["B19"].Value2 = "5060";
-                string nitIngreso = null, nitSalida = null;
+                string nitIngreso = null;
                 using (new Dialogos()
-                    .Con("frmSICOINIngreso", f => Guardar(f, d => { nitIngreso = Campo<TextBox>(d, "txtNIT").Text; Campo<TextBox>(d, "txtDocumento").Text = "DOC-1"; }))
-                    .Con("frmSICOINSalida", f => Guardar(f, d => { nitSalida = Campo<TextBox>(d, "txtNIT").Text; Campo<TextBox>(d, "txtDocumento").Text = "DOC-2"; })))
-                {
+                    .Con("frmSICOINIngreso", f => Guardar(f, d => { nitIngreso = Campo<TextBox>(d, "txtNIT").Text; Campo<TextBox>(d, "txtDocumento").Text = "DOC-1"; })))
                     s.Clic("btnThirtyFourthAction");
-                    s.Clic("btnTwentyEighthAction");
-                }
                 Assert.Equal("1020", nitIngreso);
-                Assert.Equal("5060", nitSalida);
                 Assert.Equal("DOC-1", form.Range["B15"].Value2);
-                Assert.Equal("DOC-2", form.Range["B23"].Value2);
                 Assert.StartsWith("Exportacion NIT: 1020", (string)s.Hoja("SICOIN").Range["A2"].Value2);
+            }
+        }
+
+        // El trámite de ingreso es año + los 4 primeros caracteres de la aduana elegida ("001 ") + "BAS" + separador + correlativo.
+        [Fact]
+        public void SalidaSICOINSeGuardaConElTramiteDeSuAduana()
+        {
+            using (var s = new Sesion("SICOIN"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                string tramite = DateTime.Now.Year + "001 BAS-000123", error = null;
+                using (new Dialogos().Con("frmSICOINSalida", f =>
+                {
+                    Campo<TextBox>(f, "txtNIT").Text = "5060";
+                    Campo<ComboBox>(f, "cbAduana").SelectedIndex = 1;
+                    Campo<ComboBox>(f, "cbOperacion").SelectedIndex = 3;
+                    Campo<TextBox>(f, "txtNITCesion").Text = "4455667";
+                    Campo<TextBox>(f, "txtDocumento").Text = "DAV-77";
+                    Campo<TextBox>(f, "txtFechaEmision").Text = "05/03/" + DateTime.Now.Year;
+                    Campo<TextBox>(f, "txtTramiteIngreso").Text = DateTime.Now.Year + "-201-C-1234";
+                    Campo<Button>(f, "btnOk").PerformClick();
+                    error = Campo<ErrorProvider>(f, "EP").GetError(Campo<TextBox>(f, "txtTramiteIngreso"));
+                    Campo<TextBox>(f, "txtTramiteIngreso").Text = tramite;
+                    Campo<Button>(f, "btnOk").PerformClick();
+                }))
+                    s.Clic("btnTwentyEighthAction");
+                Assert.Equal("El codigo de Aduana no corresponde", error);
+                var form = s.Hoja("FormDUI");
+                Assert.Equal(5060.0, form.Range["B19"].Value2);
+                Assert.Equal("001 Aduana Central (FAUCA)", form.Range["B20"].Value2);
+                Assert.Equal("DAV-77", form.Range["B23"].Value2);
+                Assert.Equal(tramite, form.Range["B26"].Value2);
             }
         }
 
