@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -134,28 +135,44 @@ namespace GESDES.Tests.Panel
             }
         }
 
+        // Tres ítems (cantidad 1/2/2, costo 100/200/700): peso según costo, costo según cantidad, bultos según cantidad;
+        // antes, menos bultos que ítems se rechaza.
         [Fact]
-        public void ProrrateoDelSICOINCopiaLosValores()
+        public void ProrrateoDelSICOINRepartePesoCostoYBultos()
         {
             using (var s = new Sesion("SICOIN"))
             {
                 s.Cinta_Clic("ShowTaskPaneButton");
-                var items4 = s.Hoja("Items");
-                items4.Range["C2"].Value2 = "MATERIA PRIMA"; items4.Range["L2"].Value2 = "8471300000";
-                items4.Range["J2"].Value2 = 10; items4.Range["O2"].Value2 = 4; items4.Range["Q2"].Value2 = 250; items4.Range["R2"].Value2 = 2;
-                int items = -1;
+                var items = s.Hoja("Items");
+                for (int i = 0; i < 3; i++)
+                {
+                    items.Cells[2 + i, "C"].Value2 = "MATERIA PRIMA"; items.Cells[2 + i, "L"].Value2 = "8471300000";
+                    items.Cells[2 + i, "J"].Value2 = new[] { 1, 2, 2 }[i]; items.Cells[2 + i, "Q"].Value2 = new[] { 100, 200, 700 }[i];
+                }
+                string error = null;
                 using (var d = new Dialogos().Con("frmSICOINProrrateo", f =>
                 {
-                    items = Campo<int>(f, "totItems");
-                    foreach (string combo in new[] { "cbPesoNeto", "cbCostoTotal", "cbBultos" }) Campo<ComboBox>(f, combo).SelectedIndex = 1;
+                    Campo<TextBox>(f, "txtPesoNeto").Text = "10";
+                    Campo<ComboBox>(f, "cbPesoNeto").SelectedItem = "Según costo total";
+                    Campo<ComboBox>(f, "cbCostoTotal").SelectedItem = "Según cantidad";
+                    Campo<TextBox>(f, "txtBultos").Text = "2";
+                    Campo<ComboBox>(f, "cbBultos").SelectedItem = "Según cantidad";
+                    Campo<Button>(f, "btnGuardar").PerformClick();
+                    error = Campo<ErrorProvider>(f, "errProv").GetError(Campo<TextBox>(f, "txtBultos"));
+                    Campo<TextBox>(f, "txtBultos").Text = "5";
                     Campo<Button>(f, "btnGuardar").PerformClick();
                 }))
                 {
                     s.Clic("btnThirtiethAction");
                     Assert.Contains(d.Vistos, v => v.Contains("La función se ejecutó correctamente"));
                 }
-                Assert.Equal(1, items);
-                Assert.Equal("250", Convert.ToString(s.Hoja("SICOIN").Range["B8"].Value2));
+                Assert.StartsWith("   No pueden asignarse 0", error);
+                object[] Columna(string c) => new[] { items.Cells[2, c].Value2, items.Cells[3, c].Value2, items.Cells[4, c].Value2 };
+                Assert.Equal(new object[] { 1.0, 2.0, 7.0 }, Columna("O"));
+                Assert.Equal(new object[] { 200.0, 400.0, 400.0 }, Columna("Q"));
+                Assert.Equal(new object[] { 1.0, 2.0, 2.0 }, Columna("R"));
+                var sicoin = s.Hoja("SICOIN");
+                Assert.Equal(new[] { "10", "1000", "5" }, new[] { "B7", "B8", "B9" }.Select(c => Convert.ToString(sicoin.Range[c].Value2)));
             }
         }
     }
