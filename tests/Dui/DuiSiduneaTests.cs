@@ -105,5 +105,61 @@ namespace GESDES.Tests.Dui
                 Assert.Equal(new object[] { 160.08, 506.39 }, new[] { f.values[2, 28], f.values[2, 29] });
             }
         }
+        // Tres ítems por el botón del panel (btnSixteenthAction): al dejar la partida, la unidad arancelaria llega del
+        // arancel de SIDUNEA; "Grabar" escribe cada ítem en su fila (ítem n en la fila n + 15) y pasa al siguiente.
+        // La partida "12345" se rechaza y la fila queda sin escribir.
+        [Fact]
+        public void TresItemsPorElPanelEnSusFilasConLaUnidadDelArancel()
+        {
+            string[] unidades = { "U", "KG", "U" };
+            HojaDui.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", Id);
+            for (int i = 0; i < 3; i++)
+                HojaDui.Sidunea("INSERT INTO TblEntAra (CODPOSARA, CO2POSARA, CO3POSARA, VIGINIARA, UNIPOSARA, UN2POSARA, UN3POSARA, DESPOSARA) " +
+                                "VALUES (@p0, @p1, '00', '2020-01-01', @p2, '', '', 'dui')", Id, (i + 1) + "0", unidades[i]);
+            using (var s = new GESDES.Tests.Panel.Sesion("DUI"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                Excel.Worksheet dui = s.Hoja("Hoja DUI");
+                dui.Range["C16"].Select();
+                var items = new List<string>();
+                string error = null, largo = null;
+                using (new GESDES.Tests.Panel.Dialogos().Con("frmDUIItem", form =>
+                {
+                    var f = (frmDUIItem)form;
+                    for (int i = 1; i <= 3; i++)
+                    {
+                        items.Add(f.txtItem.Text);
+                        f.txtPartida.Focus();
+                        f.txtPartida.Text = i == 2 && error == null ? "12345" : Id + i + "000";
+                        f.txtDescComercial.Focus();
+                        f.txtDescComercial.Text = "ARTICULO " + i;
+                        largo = largo ?? HojaDui.Error(f, f.txtDescComercial);
+                        f.cbEstado.SelectedIndex = 0;
+                        f.cbPaisOrigen.Text = "BO - BOLIVIA";
+                        f.txtCantidad.Text = "10";
+                        f.cbUnidad.SelectedIndex = 20;
+                        f.txtFOBTotal.Text = (100 * i).ToString();
+                        f.txtBultos.Text = "2";
+                        f.txtPesoBruto.Text = "40";
+                        f.txtPesoNeto.Text = "35";
+                        HojaDui.Clic(f, "buttonSearchPartida");
+                        if (i == 2 && error == null) { error = HojaDui.Error(f, f.txtPartida); i--; }
+                    }
+                    HojaDui.Clic(f, "buttonClearPartida");
+                }))
+                    s.Clic("btnSixteenthAction");
+                Assert.Equal(new[] { "1", "2", "2", "3" }, items);
+                Assert.Equal("La partida debe tener 12 digitos", error);
+                Assert.Equal("", largo);
+                for (int i = 1; i <= 3; i++)
+                {
+                    Assert.Equal(i.ToString(), System.Convert.ToString(dui.Cells[i + 15, 1].Value2));
+                    Assert.Equal(Id + i + "000", System.Convert.ToString(dui.Cells[i + 15, 2].Value2));
+                    Assert.Equal(unidades[i - 1], System.Convert.ToString(dui.Cells[i + 15, 19].Value2));
+                }
+                Assert.Null(dui.Cells[19, 2].Value2);
+            }
+            HojaDui.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", Id);
+        }
     }
 }

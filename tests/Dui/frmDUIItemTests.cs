@@ -8,27 +8,27 @@ namespace GESDES.Tests.Dui
     [Collection("WinForms")]
     public class frmDUIItemTests
     {
-        // The item sheet as the Panel hands it: item 1 on row 3, columns as SaveDuiItem writes them.
+        // The item sheet as the Panel hands it: item 1 on row 16, columns as SaveDuiItem writes them.
         internal static Excel.Worksheet Hoja(string partida)
         {
             HojaDui.Listas();
             Excel.Worksheet ws = HojaDui.Libro("Hoja DUI").Sheets["Hoja DUI"];
-            ws.Cells[3, 1].Value2 = "1";
-            ws.Cells[3, 2].Value2 = partida;
-            ws.Cells[3, 3].Value2 = "COMPUTADORA PORTATIL";
-            ws.Cells[3, 14].Value2 = "BO";
-            ws.Cells[3, 15].Value2 = 10;
-            ws.Cells[3, 24].Value2 = 1500;
-            ws.Cells[3, 25].Value2 = 3;
-            ws.Cells[3, 26].Value2 = 40;
-            ws.Cells[3, 27].Value2 = 35;
+            ws.Cells[16, 1].Value2 = "1";
+            ws.Cells[16, 2].Value2 = partida;
+            ws.Cells[16, 3].Value2 = "COMPUTADORA PORTATIL";
+            ws.Cells[16, 14].Value2 = "BO";
+            ws.Cells[16, 15].Value2 = 10;
+            ws.Cells[16, 24].Value2 = 1500;
+            ws.Cells[16, 25].Value2 = 3;
+            ws.Cells[16, 26].Value2 = 40;
+            ws.Cells[16, 27].Value2 = 35;
             return ws;
         }
 
         internal static frmDUIItem Item(Excel.Worksheet ws)
         {
             var f = new frmDUIItem();
-            f.CargarDatos(ws, 3);
+            f.CargarDatos(ws, 16);
             f.partidasBuscadas = new Dictionary<string, string>();
             f.partidasNoEncontradas = new Dictionary<string, string>();
             f.Show();
@@ -51,9 +51,9 @@ namespace GESDES.Tests.Dui
                 HojaDui.Clic(f, "buttonSearchPartida");
                 Assert.Equal(0, f.columnaError);
             }
-            Assert.Equal("HP", ws.Cells[3, 6].Value2);
-            Assert.Equal("EB", ws.Cells[3, 13].Value2);
-            Assert.Equal(1500.0, ws.Cells[3, 24].Value2);
+            Assert.Equal("HP", ws.Cells[16, 6].Value2);
+            Assert.Equal("EB", ws.Cells[16, 13].Value2);
+            Assert.Equal(1500.0, ws.Cells[16, 24].Value2);
         }
 
         // A FOB that is not a number and a net weight above the gross are refused (the first error's column is kept)
@@ -72,7 +72,7 @@ namespace GESDES.Tests.Dui
                 Assert.Contains("número", HojaDui.Error(f, f.txtFOBTotal));
                 Assert.Equal("El peso neto no puede ser mayor que el peso bruto", HojaDui.Error(f, f.txtPesoNeto));
                 HojaDui.Clic(f, "buttonSearchPartida");
-                Assert.Null(ws.Cells[3, 6].Value2);
+                Assert.Null(ws.Cells[16, 6].Value2);
             }
         }
     }

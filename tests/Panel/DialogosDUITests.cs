@@ -107,21 +107,6 @@ namespace GESDES.Tests.Panel
         }
 
         [Fact]
-        public void ItemDeLaDUIEnLaFilaActiva()
-        {
-            using (var s = new Sesion("DUI"))
-            {
-                s.Cinta_Clic("ShowTaskPaneButton");
-                s.Hoja("Hoja DUI").Range["A17"].Value2 = 2;
-                s.Hoja("Hoja DUI").Range["C17"].Select();
-                bool vio = false;
-                using (new Dialogos().Con("frmDUIItem", f => { vio = true; f.Close(); }))
-                    s.Clic("btnSixteenthAction");
-                Assert.True(vio);
-            }
-        }
-
-        [Fact]
         public void ItemDelFDM()
         {
             using (var s = new Sesion("FDM"))

@@ -64,10 +64,11 @@ namespace GESDES.Tests.Panel
                     Sesion.Errores(grid, 2));
                 // Elegir el error del ítem 1 abre el diálogo de ítem en su fila (la 16).
                 s.Hoja("Hoja DUI").Range["C16"].Value2 = "TORNILLOS";
-                string descripcion = null;
-                using (new Dialogos().Con("frmDUIItem", f => { descripcion = f.Controls.Find("txtDescComercial", true)[0].Text; f.Close(); }))
+                string descripcion = null, item = null;
+                using (new Dialogos().Con("frmDUIItem", f => { descripcion = f.Controls.Find("txtDescComercial", true)[0].Text; item = f.Controls.Find("txtItem", true)[0].Text; f.Close(); }))
                     Sesion.IrA(grid, 3, 2);
                 Assert.Equal("TORNILLOS", descripcion);
+                Assert.Equal("1", item);
             }
         }
 

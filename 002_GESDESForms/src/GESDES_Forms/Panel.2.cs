@@ -93,7 +93,7 @@ namespace GESDES_Forms
                     {
                         this.workbook = AddInInstances.ThisAddIn.Application.ActiveWorkbook;
                         Worksheet worksheet = this.workbook.Sheets[1];
-                        ((Range) ((_Worksheet) worksheet).Range["B2", "B10000"]).Value2 = "";
+                        ((Range) ((_Worksheet) worksheet).Range["B16", "B10000"]).Value2 = "";
                         int length = valores.GetLength(0);
                         Dictionary<string, string> partidas = new Dictionary<string, string>();
                         int index = 1;
@@ -232,8 +232,8 @@ namespace GESDES_Forms
                             }
                             index++;
                         }
-                        string str4 = "A3:K" + (length + 2);
-                        ((Range) ((_Worksheet) worksheet).Range["C13", str4]).Value2 = valores;
+                        string str4 = "A16:K" + (length + 15);
+                        ((Range) ((_Worksheet) worksheet).Range["A16", str4]).Value2 = valores;
                         ((Range) ((_Worksheet) worksheet).Range["H4", "H4"]).Value2 = fOB;
                         ((Range) ((_Worksheet) worksheet).Range["H1", "H1"]).Value2 = cIF;
                         ((Range) ((_Worksheet) worksheet).Range["H5", "H5"]).Value2 = flete;

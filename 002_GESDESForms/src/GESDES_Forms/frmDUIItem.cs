@@ -21,7 +21,7 @@ namespace GESDES_Forms
         {
             int Num = Convert.ToInt32(this.txtCurrentItem.Text);
 
-            if ((Num + 1) == this.currentItem)
+            if ((Num + 15) == this.currentItem)
                 return;
 
             bool cont = true;
@@ -34,7 +34,7 @@ namespace GESDES_Forms
             }
             if (!cont)
             {
-                this.LoadItemRow(Num + 1);
+                this.LoadItemRow(Num + 15);
                 //Codigo nuevo para editar manualmente
                 this.txtCurrentItem.Text = ("");
             }
@@ -42,20 +42,20 @@ namespace GESDES_Forms
 
         private void OnCopyItemClick(object sender, EventArgs e)
         {
-            frmITEMCopiar cu = new frmITEMCopiar(this.currentItem - 1);
+            frmITEMCopiar cu = new frmITEMCopiar(this.currentItem - 15);
             System.Windows.Forms.DialogResult rp = cu.ShowDialog();
 
             if (cu.copiar)
             {
-                if ((cu.nroItem + 1 != this.currentItem))
-                    this.SetCurrentItem(cu.nroItem + 1, this.currentItem);
+                if ((cu.nroItem + 15 != this.currentItem))
+                    this.SetCurrentItem(cu.nroItem + 15, this.currentItem);
             }
         }
         private void SetCurrentItem(int ItemOrigen, int ItemDestino)
         {
             this.LoadItemRow(ItemOrigen);
             this.currentItem = ItemDestino;
-            this.txtItem.Text = Convert.ToString(ItemDestino - 1);
+            this.txtItem.Text = Convert.ToString(ItemDestino - 15);
         }
 
         private void CopyItemFromWorksheet(object sender, EventArgs e)
@@ -190,7 +190,7 @@ namespace GESDES_Forms
                                 OtraPartida = Convert.ToString(OtraPartida);
 
                                 splitSQL = OtraPartida.Split((char)40);
-                                UnidadActual = splitSQL[1].Trim();
+                                UnidadActual = splitSQL[splitSQL.Length - 1].Trim();
                                 cantidadUnidadDUI = ValueConverter.Val(UnidadActual, UMDelArancel);
 
                                 OtraPartida = this.txtCantidad.Text;
@@ -215,7 +215,7 @@ namespace GESDES_Forms
         {
             TextBox txtAuxiliar = (TextBox)sender;
             string Texto = txtAuxiliar.Text;
-            if (this.lengthRules.reqLength(txtAuxiliar, toolTip))
+            if (!this.lengthRules.reqLength(txtAuxiliar, toolTip))
                 this.errorProvider.SetError(txtAuxiliar, "");
             else
             {

@@ -17,7 +17,7 @@ namespace GESDES_Forms
             itemLoaded = true;
             currentItem = fila;
 
-            txtItem.Text = Convert.ToString(currentItem - 2);
+            txtItem.Text = Convert.ToString(currentItem - 15);
 
 
             ItemCarga = ValueConverter.ConvertiraCadena((object)worksheet.Cells[currentItem, 2].Value, "");

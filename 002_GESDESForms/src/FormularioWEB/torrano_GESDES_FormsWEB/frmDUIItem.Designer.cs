@@ -775,20 +775,7 @@ namespace GESDES_Forms
             this.cbUnidadArancel.FormattingEnabled = true;
             this.helpProvider.SetHelpString(this.cbUnidadArancel, "Selecciónar la unidad medida en que está registrado el producto en nuestra tarifa" +
         " arancelaria.");
-            this.cbUnidadArancel.Items.AddRange(new object[] {
-            "Unidad de Medida Arancelaria",
-            "1", "100", "101", "102", "103", "104", "105", "106", "107", "108", "109", "110", 
-            "111", "112", "113", "114", "115", "116", "117", "118", "119", "120", "121", "122", 
-            "123", "124", "125", "126", "127", "128", "129", "131", "132", "133", "134", "135", 
-            "136", "137", "138", "139", "140", "141", "142", "143", "144", "145", "146", "147", 
-            "148", "149", "150", "151", "152", "153", "154", "155", "156", "157", "158", "159", 
-            "160", "161", "162", "163", "164", "166", "167", "168", "169", "17", "170", "171", 
-            "172", "173", "175", "176", "177", "178", "179", "18", "180", "181", "19", "2", "200", 
-            "201", "205", "206", "207", "208", "209", "210", "211", "212", "213", "215", "216", 
-            "217", "219", "220", "221", "222", "223", "224", "225", "226", "227", "228", "229", 
-            "23", "24", "25", "261", "262", "263", "264", "265", "267", "268", "269", "270", 
-            "271", "272", "273", "274", "275", "276", "277", "278", "279", "280", "281", "282", 
-            "283"});
+            this.cbUnidadArancel.Items.AddRange(Datos.unidadArancel);
             this.cbUnidadArancel.Location = new System.Drawing.Point(256, 55);
             this.cbUnidadArancel.Name = "cbUnidadArancel";
             this.helpProvider.SetShowHelp(this.cbUnidadArancel, true);

@@ -14,9 +14,9 @@ namespace GESDES_Forms
         private void ValidateItem(System.Object sender, System.EventArgs e)
         {
             int _oldItem, _newItem;
-            if (SaveDuiItem(currentItem) == false)
+            if (SaveDuiItem(currentItem) == true)
             {
-                _oldItem = currentItem - 1;
+                _oldItem = currentItem - 15;
                 _newItem = currentItem;
 
                 if (itemsError != null)
@@ -25,7 +25,7 @@ namespace GESDES_Forms
                     {
                         if (_oldItem >= itemsError[i, 0] && _oldItem <= itemsError[i, 1])
                         {
-                            currentItem = itemsError[i, 1] + 1;
+                            currentItem = itemsError[i, 1] + 15;
                             break;
                         }
                     }
@@ -38,7 +38,7 @@ namespace GESDES_Forms
                     if (_newItem == currentItem) this.Close();
                 }
 
-                if (_newItem != currentItem) currentItem = currentItem + 1;
+                if (_newItem == currentItem) currentItem = currentItem + 1;
 
                 LoadItemRow(currentItem);
                 if (validar == true)

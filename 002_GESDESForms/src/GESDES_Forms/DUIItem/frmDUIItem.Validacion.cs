@@ -20,6 +20,8 @@ namespace GESDES_Forms
                 valido &= Marcar(txtPartida, "Debe especificar la Partida del Arancel", 2);
             else if (!ValueConverter.IsInteger(partida))
                 valido &= Marcar(txtPartida, "No debe ingresar letras o caracteres especiales", 2);
+            else if (partida.Length != 12)
+                valido &= Marcar(txtPartida, "La partida debe tener 12 digitos", 2);
             else if (partidasNoEncontradas != null && partidasNoEncontradas.ContainsKey(partida))
                 valido &= Marcar(txtPartida, "La partida no existe en el arancel", 2);
 
