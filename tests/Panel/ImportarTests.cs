@@ -70,5 +70,38 @@ namespace GESDES.Tests.Panel
                 Assert.Equal(new object[] { "OP-0", "OP-1", "OP-2" }, new object[] { p.Range["A2"].Value2, p.Range["A3"].Value2, p.Range["A4"].Value2 });
             }
         }
+        // DUI, Generar SAD -> "Importar archivo": las líneas I del TXT pasan a las filas de ítems de la "Hoja DUI" (desde la
+        // 16, columnas A-K) y los totales de la línea C a H1, H4-H6; un TXT sin la línea C no se importa.
+        [Fact]
+        public void ImportarTXTDeLaDUIALasFilasDeItems()
+        {
+            string txt = Path.Combine(Path.GetTempPath(), "importar-" + Guid.NewGuid().ToString("N") + ".txt");
+            using (var s = new Sesion("DUI"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                var dui = s.Hoja("Hoja DUI");
+                File.WriteAllLines(txt, new[] { "I|1|847130000010|COMPUTADORA" });
+                using (var d = new Dialogos().Con("frmArchivoSAD", f => Dui.HojaDui.Clic(f, "btnSecond")).Archivo(txt))
+                {
+                    s.Clic("btnTwentyFirstAction");
+                    Assert.Contains("MessageBox: Importacion Incompleta.\nRevise el archivo que está intentando importar.", d.Vistos);
+                }
+                Assert.Null(dui.Range["B16"].Value2);
+
+                File.WriteAllLines(txt, new[] { "C|1000.5|1120.5|100|20|0|0|14.94|0",
+                    "I|1|847130000010|COMPUTADORA|PORTATIL||HP", "I|2|640399000000|CALZADO||||CUERO" });
+                using (var d = new Dialogos().Con("frmArchivoSAD", f => Dui.HojaDui.Clic(f, "btnSecond")).Archivo(txt))
+                {
+                    s.Clic("btnTwentyFirstAction");
+                    Assert.Contains("MessageBox: Importacion satisfactoria.", d.Vistos);
+                }
+                Assert.Equal("Ítem", dui.Range["A15"].Value2);
+                Func<string, string> celda = c => Convert.ToString((object)dui.Range[c].Value2);
+                Assert.Equal(new[] { "1", "847130000010", "COMPUTADORA", "PORTATIL", "", "HP" }, Array.ConvertAll(new[] { "A16", "B16", "C16", "D16", "E16", "F16" }, c => celda(c)));
+                Assert.Equal(new[] { "2", "640399000000", "CUERO" }, Array.ConvertAll(new[] { "A17", "B17", "G17" }, c => celda(c)));
+                Assert.Equal(new object[] { 1120.5, 1000.5, 100.0, 20.0 }, new[] { dui.Range["H1"].Value2, dui.Range["H4"].Value2, dui.Range["H5"].Value2, dui.Range["H6"].Value2 });
+            }
+            File.Delete(txt);
+        }
     }
 }
