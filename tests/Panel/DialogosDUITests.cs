@@ -56,9 +56,13 @@ namespace GESDES.Tests.Panel
             }
         }
 
+        // La descripción comercial: el texto que "LIMPIAR" trae del archivo elegido queda, con "ACEPTAR", en D7 de la
+        // presentación (los ítems los cuenta el panel en la presentación).
         [Fact]
-        public void DescripcionComercialCuentaLosItemsDeLaPresentacion()
+        public void DescripcionComercialEscribeElTextoEnLaPresentacion()
         {
+            string txt = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "desc-" + Guid.NewGuid().ToString("N") + ".txt");
+            System.IO.File.WriteAllText(txt, "SEGUN FACTURA 123");
             using (var s = new Sesion("DUI"))
             {
                 s.Cinta_Clic("ShowTaskPaneButton");
@@ -66,10 +70,18 @@ namespace GESDES.Tests.Panel
                 p.Range["A2"].Value2 = 1; p.Range["C2"].Value2 = "U"; p.Range["D2"].Value2 = 5;
                 p.Range["A3"].Value2 = 2; p.Range["C3"].Value2 = "JPEN"; p.Range["D3"].Value2 = 2;
                 int items = -1;
-                using (new Dialogos().Con("frmDUIDescComercial", f => { items = Campo<int>(f, "totItems"); f.Close(); }))
+                using (new Dialogos().Con("frmDUIDescComercial", f =>
+                {
+                    items = Campo<int>(f, "totItems");
+                    using (new Dialogos().Archivo(txt))
+                        ((Button)Sesion.Campo(f, "btnBuscar")).PerformClick();       // "LIMPIAR": elige el archivo
+                    ((Button)Sesion.Campo(f, "btnCancelar")).PerformClick();        // "ACEPTAR"
+                }))
                     s.Clic("btnTwentyFourthAction");
                 Assert.Equal(2, items);
+                Assert.Equal("SEGUN FACTURA 123", Convert.ToString(p.Range["D7"].Value2));
             }
+            System.IO.File.Delete(txt);
         }
 
         // Un ítem en unidad JPEN con más de 2 no deja armar la descripción.
