@@ -158,6 +158,7 @@ namespace GESDES.Tests.Dui
                     Assert.Equal(unidades[i - 1], System.Convert.ToString(dui.Cells[i + 15, 19].Value2));
                 }
                 Assert.Null(dui.Cells[19, 2].Value2);
+                Assert.Equal(19, s.AddIn.Application.ActiveCell.Row);    // "NPM" cierra en el ítem siguiente, el 4
             }
             HojaDui.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", Id);
         }
