@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -6,7 +7,7 @@ namespace GESDES.Tests.Panel
 {
     // Los botones del grupo DUI y el ítem del FDM que abren diálogos sobre las hojas de la DUI.
     [Collection("WinForms")]
-    public class DialogosDUITests
+    public class DialogosDUITests : IClassFixture<Servicios.ServidorFixture>
     {
         private static T Campo<T>(object o, string nombre) => (T)Sesion.Campo(o, nombre);
 
@@ -40,19 +41,52 @@ namespace GESDES.Tests.Panel
             }
         }
 
+        // Dos documentos (el segundo hallado con Buscar) se escriben en "Documentación"; un importe con letras no se adiciona.
         [Fact]
         public void DocumentosDeLaDUI()
         {
             using (var s = new Sesion("DUI"))
             {
                 s.Cinta_Clic("ShowTaskPaneButton");
-                s.Hoja("TOTALES_VALOR").Range["A1"].Value2 = "BL-123";
                 s.Hoja("DUI-NOTA VALOR").Range["D1"].Value2 = "FAC-9";
-                string embarque = null, factura = null;
-                using (new Dialogos().Con("frmDocumento", f => { embarque = Campo<string>(f, "docEmbarque"); factura = Campo<string>(f, "nroFactura"); f.Close(); }))
+                Servicios.Filas.Sidunea("REPLACE INTO TblEntDoc (CVEENTDOC, DESENTDOC) VALUES ('06', 'FACTURA COMERCIAL')");
+                int filas = -1;
+                using (new Dialogos()
+                    .Con("frmDocumento", f => f.BeginInvoke((Action)(() =>
+                    {
+                        Campo<ComboBox>(f, "cbCodDoc").SelectedIndex = 2;
+                        Campo<Control>(f, "txtEmiDoc").Text = "NAVIERA SUR";
+                        Campo<Control>(f, "txtRefDoc").Text = "BL-1";
+                        Campo<Control>(f, "txtFecDoc").Text = "02/03/2024";
+                        Campo<Control>(f, "txtImpDoc").Text = "mil";
+                        Campo<Button>(f, "btnAceptar").PerformClick();
+                        filas = Campo<DataGridView>(f, "dgrvDocumentos").RowCount;
+                        Campo<Control>(f, "txtImpDoc").Text = "";
+                        Campo<Button>(f, "btnAceptar").PerformClick();
+                        Campo<Button>(f, "btnAceptar").PerformClick();
+                        Campo<Button>(f, "btnFiltrarDocumento").PerformClick();
+                        Campo<Button>(f, "btnGenerarReferencia").PerformClick();
+                        Campo<Control>(f, "txtEmiDoc").Text = "ACME";
+                        Campo<Control>(f, "txtFecDoc").Text = "05/03/2024";
+                        Campo<Control>(f, "txtImpDoc").Text = "1234.5";
+                        Campo<ComboBox>(f, "cbDivDoc").Text = "USD";
+                        Campo<Button>(f, "btnAceptar").PerformClick();
+                        Campo<Button>(f, "btnCerrar").PerformClick();
+                    })))
+                    .Con("frmBuscarDocumento", f =>
+                    {
+                        Campo<Control>(f, "txtBuscar").Text = "06";
+                        Campo<Button>(f, "btnAceptar").PerformClick();
+                        Campo<Button>(f, "button2").PerformClick();
+                    }))
                     s.Clic("btnTwentyThirdAction");
-                Assert.Equal("BL-123", embarque);
-                Assert.Equal("FAC-9", factura);
+                Assert.Equal(0, filas);
+                var doc = (object[,])s.Hoja("Documentación").Range["A2", "H4"].Value2;
+                Assert.Equal(new object[] { "02 - DOCUMENTO DE EMBARQUE", "NAVIERA SUR", "BL-1", "02/03/2024", null, null, "--", "M" },
+                    Enumerable.Range(1, 8).Select(c => doc[1, c]));
+                Assert.Equal(new object[] { "06 - FACTURA COMERCIAL", "ACME", "FAC-9", "05/03/2024", 1234.5, "USD", "--", "M" },
+                    Enumerable.Range(1, 8).Select(c => doc[2, c]));
+                Assert.Null(doc[3, 1]);
             }
         }
 

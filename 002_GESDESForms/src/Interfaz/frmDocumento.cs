@@ -580,7 +580,7 @@ namespace GESDES_Forms
             String[] arrayForDocumentos;
             if (infoDocumento.guardar)
             {
-                string codDoc = infoDocumento.codDocumento;
+                string codDoc = infoDocumento.codDocumento + " - " + infoDocumento.descDocumento;
                 if(codDoc != "")
                 {
                     arrayForDocumentos = System.Array.FindAll(Datos.codDocumento, delegate(string s) { return s.Equals(codDoc); });

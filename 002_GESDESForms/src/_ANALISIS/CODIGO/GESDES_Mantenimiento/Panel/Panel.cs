@@ -227,7 +227,7 @@ namespace GESDES_Forms
                 if (documentForm == null)
                     documentForm = new frmDocumento();
 
-                documentForm.sheet = ws;
+                documentForm.sheet = workbook.Sheets["Documentación"];
 
                 campoLimpio = ValueConverter.ConvertiraCadena(ws1.Range["A1"].Value2, "");
                 campoLimpio = (campoLimpio == null) ? ("") : (campoLimpio);
