@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using System.ServiceModel;
 using GDESPACHO.Common;
 using GESDES.Datos.SiduneaPD;
@@ -33,8 +34,9 @@ namespace GDESPACHO.Servidor
         public void EliminarCliente(int id) { }
 
         /// <summary>
-        /// Para cada partida pedida: "" si no está en el arancel; si está, sus unidades "UNIPOSARA|UN2POSARA|UN3POSARA"
-        /// (frmDUIItem y frmSICOINItem parten el valor por '|').
+        /// Para cada partida pedida: "" si no está en el arancel; si está, los campos de su fila separados por '|':
+        /// 0 la unidad (UNIPOSARA), 1-11 las tasas I01POSARA-I11POSARA (frmDUINotaValor: 1 GA, 2 ICE, 3 otros, 4 IVA,
+        /// 8 y 9 marcas), 12-13 las otras unidades UN2POSARA, UN3POSARA.
         /// </summary>
         public Dictionary<string, string> VerificarPartidas(Dictionary<string, string> partidas)
         {
@@ -44,8 +46,10 @@ namespace GDESPACHO.Servidor
             foreach (string partida in partidas.Keys)
             {
                 List<tblentara> aranceles = BuscarPartida(partida);
-                resultado[partida] = aranceles.Count == 0 ? "" :
-                    aranceles[0].UNIPOSARA + "|" + aranceles[0].UN2POSARA + "|" + aranceles[0].UN3POSARA;
+                tblentara a = aranceles.Count == 0 ? null : aranceles[0];
+                resultado[partida] = a == null ? "" : string.Join("|", new object[] { a.UNIPOSARA, a.I01POSARA, a.I02POSARA, a.I03POSARA,
+                    a.I04POSARA, a.I05POSARA, a.I06POSARA, a.I07POSARA, a.I08POSARA, a.I09POSARA, a.I10POSARA, a.I11POSARA, a.UN2POSARA,
+                    a.UN3POSARA }.Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)));
             }
             return resultado;
         }

@@ -11,33 +11,61 @@ namespace GESDES.Tests.Panel
     {
         private static T Campo<T>(object o, string nombre) => (T)Sesion.Campo(o, nombre);
 
+        // Las partidas de dos ítems, buscadas en el arancel por el editor de ítems, dan las tasas de la nota de valor
+        // ("Limpiar" calcula). A mano, tasa 6.96, flete 100 y seguro 20 en US$ sobre FOB 1000:
+        // ítem 1, FOB 600: CIF 4176 + 417.60 + 83.52 = 4677.12; GA 10% 467.71; IVA 14.94% de 5144.83 = 768.64; ICE 0.
+        // ítem 2, FOB 400: CIF 2784 + 278.40 + 55.68 = 3118.08; GA 5% 155.90; IVA 14.94% de 3273.98 = 489.13;
+        // ICE 3273.98 × 0.15 / 0.87 = 564.48. Totales GA 623.61, IVA 1257.77, ICE 564.48. Un peso neto 0 no se acepta.
         [Fact]
-        public void NotaDeValorIdaYVuelta()
+        public void NotaDeValorCalculaLosImpuestosDeLasPartidas()
         {
+            string id = Servicios.Filas.Nuevo(), p1 = id + "1000", p2 = id + "2000";
+            Servicios.Filas.Sidunea("INSERT INTO TblEntAra (CODPOSARA, CO2POSARA, CO3POSARA, VIGINIARA, UNIPOSARA, DESPOSARA, I01POSARA, I02POSARA, I04POSARA, I08POSARA) " +
+                                    "VALUES (@p0, '10', '00', '2020-01-01', 'U', 'uno', 10, 0, 14.94, 0), (@p0, '20', '00', '2020-01-01', 'U', 'dos', 5, 0.15, 14.94, 0)", id);
             using (var s = new Sesion("DUI"))
             {
                 s.Cinta_Clic("ShowTaskPaneButton");
-                var nv = s.Hoja("DUI-NOTA VALOR");
-                nv.Range["D10"].Value2 = 7; nv.Range["D11"].Value2 = 7; nv.Range["D12"].Value2 = 8;
-                nv.Range["B35"].Value2 = "6.96";
-                nv.Range["H19"].Value2 = "120";
-                s.Hoja("TOTALES_VALOR").Range["G5"].Value2 = "10";
-                object duis = null; string tasa = null, fletes = null;
-                using (new Dialogos().Con("frmDUINotaValor", f =>
+                using (new Dialogos().Con("frmDUIItem", f =>
                 {
-                    duis = Sesion.Campo(f, "nrosDUI");
-                    tasa = Campo<Control>(f, "txtTasaCambio").Text;
-                    fletes = Campo<Control>(f, "txtFletes").Text;
-                    Campo<Control>(f, "txtBultos").Text = "12";
-                    f.GetType().GetField("guardar").SetValue(f, true);
+                    var txt = Campo<TextBox>(f, "txtPartida");
+                    foreach (string partida in new[] { p1, p2 })
+                    {
+                        txt.Focus();
+                        txt.Text = partida;
+                        Campo<Control>(f, "txtMarca").Focus();
+                    }
                     f.Close();
                 }))
+                {
+                    s.Hoja("Hoja DUI").Range["B16"].Select();
+                    s.Clic("btnSixteenthAction");
+                }
+                var nv = s.Hoja("DUI-NOTA VALOR");
+                nv.Range["D10", "G11"].Value2 = new object[,] { { 1, 1, null, 600 }, { 1, 2, null, 400 } };
+                nv.Range["V10"].Value2 = p1; nv.Range["V11"].Value2 = p2;
+                string[] impuestos = null; bool rechazado = false;
+                using (new Dialogos().Con("frmDUINotaValor", f =>
+                {
+                    foreach (var (nombre, valor) in new[] { ("txtBultos", "12"), ("txtPesoBruto", "150"), ("txtPesoNeto", "0"), ("txtTasaCambio", "6.96"),
+                        ("txtFOBTotal", "1000"), ("txtFletes", "100"), ("txtSeguro", "20"), ("txtOtrosGastos", "0"), ("txtOtrasErogaciones", "0"), ("txtDeducciones", "0") })
+                        Campo<Control>(f, nombre).Text = valor;
+                    Campo<ComboBox>(f, "cbMonedaFletes").SelectedIndex = 0;
+                    Campo<ComboBox>(f, "cbMonedaSeguro").SelectedIndex = 0;
+                    Campo<Button>(f, "button1").PerformClick();
+                    rechazado = f.Visible;
+                    Campo<Control>(f, "txtPesoNeto").Text = "140";
+                    Campo<Button>(f, "button5").PerformClick();
+                    impuestos = new[] { "txtGA", "txtIVA", "txtICE" }.Select(t => Campo<Control>(f, t).Text).ToArray();
+                    Campo<Button>(f, "button1").PerformClick();
+                }))
                     s.Clic("btnTwentySecondAction");
-                Assert.Equal(new[] { 7, 8 }, (System.Collections.Generic.List<int>)duis);
-                Assert.Equal("6.96", tasa);
-                Assert.Equal("120", fletes);
-                Assert.Equal("12", Convert.ToString(s.Hoja("TOTALES_VALOR").Range["G5"].Value2));
-                Assert.Equal("12", Convert.ToString(nv.Range["F10"].Value2));
+                Servicios.Filas.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", id);
+                Assert.True(rechazado);
+                Assert.Equal(new[] { 623.61, 1257.77, 564.48 }, impuestos.Select(t => Math.Round(double.Parse(t), 2)));
+                Assert.Equal(new[] { 623.61, 1257.77, 564.48 }, new[] { "D3", "D4", "D5" }.Select(c => Math.Round(Convert.ToDouble((object)nv.Range[c].Value2), 2)));
+                var items = (object[,])nv.Range["AE10", "AG11"].Value2;
+                Assert.Equal(new object[] { 467.71, 768.64, 0.0, 155.9, 489.13, 564.48 }, items.Cast<object>());
+                Assert.Equal("140", Convert.ToString(s.Hoja("TOTALES_VALOR").Range["G9"].Value2));
             }
         }
 

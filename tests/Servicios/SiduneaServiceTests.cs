@@ -14,17 +14,17 @@ namespace GESDES.Tests.Servicios
         private static readonly string Id = Filas.Nuevo();
 
         [Fact]
-        public void VerificarPartidas_DaLasUnidadesDeLaPartidaOVacioSiNoEsta()
+        public void VerificarPartidas_DaLaUnidadLasTasasYLasOtrasUnidadesOVacioSiNoEsta()
         {
             // partida 12 dígitos = CODPOSARA + CO2POSARA + CO3POSARA
-            Filas.Sidunea("INSERT INTO TblEntAra (CODPOSARA, CO2POSARA, CO3POSARA, VIGINIARA, UNIPOSARA, UN2POSARA, UN3POSARA, DESPOSARA) VALUES " +
-                          "(@p0, '10', '00', '2020-01-01', 'UNI', 'KG', '', 'servicios')", Id);
+            Filas.Sidunea("INSERT INTO TblEntAra (CODPOSARA, CO2POSARA, CO3POSARA, VIGINIARA, UNIPOSARA, UN2POSARA, UN3POSARA, DESPOSARA, I01POSARA, I04POSARA, I08POSARA) " +
+                          "VALUES (@p0, '10', '00', '2020-01-01', 'UNI', 'KG', '', 'servicios', 10, 14.94, 0)", Id);
             var partidas = new Dictionary<string, string> { { Id + "1000", "" }, { "0000" + Id, "" } };
             using (var cliente = new SiduneaServiceClient())
                 partidas = cliente.VerificarPartidas(partidas);
             Filas.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", Id);
 
-            Assert.Equal("UNI|KG|", partidas[Id + "1000"]);
+            Assert.Equal("UNI|10|||14.94||||0||||KG|", partidas[Id + "1000"]);
             Assert.Equal("", partidas["0000" + Id]);
         }
 

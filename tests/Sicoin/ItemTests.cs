@@ -99,7 +99,7 @@ namespace GESDES.Tests.Sicoin
         public void Subpartida_TomaLaUnidadDelAranceYConvierteLaCantidad()
         {
             var f = Abrir(HojaItems(), 2);
-            f.partidasBuscadas.Add("6109100000", "TEXTIL|U");
+            f.partidasBuscadas.Add("6109100000", "U");
             f.txtSubpartida.Text = "6109100000";
             f.cbUnidadArancel.Text = "";
             f.txtCanArancelaria.Text = "";
@@ -121,7 +121,7 @@ namespace GESDES.Tests.Sicoin
             string id = new System.Random().Next(70000000, 79999999).ToString();
             Servicios.Filas.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", id);
             Servicios.Filas.Sidunea("INSERT INTO TblEntAra (CODPOSARA, CO2POSARA, CO3POSARA, VIGINIARA, UNIPOSARA, UN2POSARA, UN3POSARA, DESPOSARA) " +
-                                    "VALUES (@p0, '10', '00', '2020-01-01', 'UNI', 'KG', '', 'sicoin')", id);
+                                    "VALUES (@p0, '10', '00', '2020-01-01', 'KG', 'UNI', '', 'sicoin')", id);
             Worksheet hoja = Nueva("SICOIN");
             hoja.Range["C2:S2"].Value2 = new object[,] { { "MATERIA PRIMA", "MP-01", "TELA", "ACME", "T1", "CN", "NUEVO", "100", "UNIDAD|U", "", "", "", "50", "USD", "1000", "10", "CAJA" } };
             var f = ItemTests.Abrir(hoja, 2);

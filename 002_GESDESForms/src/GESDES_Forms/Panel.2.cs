@@ -146,7 +146,7 @@ namespace GESDES_Forms
                                 string str2 = "";
                                 if (this.FoundItems.TryGetValue(s, out str2))
                                 {
-                                    string[] strArray = str2.Split(new char[] { ';' });
+                                    string[] strArray = str2.Split(new char[] { '|' });
                                     string str3 = Array.Find<string>(Datos.unidadArancel, delegate (string U) {
                                         return U.Contains(strArray[0]);
                                     });

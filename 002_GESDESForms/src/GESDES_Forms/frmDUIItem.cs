@@ -150,9 +150,9 @@ namespace GESDES_Forms
                     {
                         this.cbUnidadArancel.Text = Unidad2;
 
-                        if (splitSQL[1] != "")
+                        if (splitSQL[12] != "")
                         {
-                            codigoUnidad = Array.Find(Datos.unidadArancel, x => x == splitSQL[1]);
+                            codigoUnidad = Array.Find(Datos.unidadArancel, x => x == splitSQL[12]);
                             if ((codigoUnidad != ""))
                             {
                                 this.cbCantRITEX.Text = codigoUnidad;
@@ -164,9 +164,9 @@ namespace GESDES_Forms
                             this.txtCantRITEX.Text = ("");
                             this.txtCantRITEX.Enabled = false;
                         }
-                        if (splitSQL[2] != "")
+                        if (splitSQL[13] != "")
                         {
-                            codigoUnidad = Array.Find(Datos.unidadArancel, x => x == splitSQL[2]);
+                            codigoUnidad = Array.Find(Datos.unidadArancel, x => x == splitSQL[13]);
                             if ((codigoUnidad != ""))
                             {
                                 this.cbCantRITEX2.Text = codigoUnidad;
@@ -190,7 +190,7 @@ namespace GESDES_Forms
                                 OtraPartida = Convert.ToString(OtraPartida);
 
                                 splitSQL = OtraPartida.Split((char)40);
-                                UnidadActual = splitSQL[1].Trim();
+                                UnidadActual = splitSQL[splitSQL.Length - 1].Trim();
                                 cantidadUnidadDUI = ValueConverter.Val(UnidadActual, UMDelArancel);
 
                                 OtraPartida = this.txtCantidad.Text;

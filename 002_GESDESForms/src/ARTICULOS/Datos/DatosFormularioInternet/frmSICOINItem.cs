@@ -180,7 +180,7 @@ namespace GESDES_Forms
 						{
 							string[] arrTipo;
 							arrTipo = buscarTipo.Split('|');
-							equivalencia = arrTipo[1];
+							equivalencia = arrTipo[0];
 							string[] lstTU = Datos.unidadArancel;
 							string valor = Array.Find(lstTU, delegate(string c) {
 								return c != "" && c == equivalencia;

@@ -39,8 +39,8 @@ namespace GESDES_Forms
                         nroFilaInicial++;
                     }
 
-                    string Range = "M" + (ultimaFila + 1);
-                    Excel.Range _range = ws.get_Range("E10", Range);
+                    string Range = "AH" + (ultimaFila + 1);
+                    Excel.Range _range = ws.get_Range("D10", Range);
 
                     object[,] values = _range.Value;
 
