@@ -84,7 +84,7 @@ namespace GESDES.Tests.Ribbon
             dav.Cells[17, 3].Value2 = "1111111111"; dav.Cells[17, 16].Value2 = "KG";
 
             var datos = new ExcelWorkbookData();
-            datos.TargetValues = new Dictionary<string, string> { { "8471300000", "NUEVO|PZA|" }, { "1111111111", "" } };
+            datos.TargetValues = new Dictionary<string, string> { { "8471300000", "PZA|10|" }, { "1111111111", "" } };
             datos.SourceValues = new Dictionary<string, string> { { "1111111111", "" } };
             datos.CopiarDatosDAV_HojaSICOIN();
 

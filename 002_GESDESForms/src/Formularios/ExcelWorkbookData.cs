@@ -44,7 +44,7 @@ namespace Support
         public void CopiarDatosDUI_HojaSICOIN() { Copiar("DUI", "SICOIN"); }
 
         /// <summary>
-        /// DAV a SICOIN: TargetValues son las partidas verificadas en el arancel (partida, "estado|unidad|...");
+        /// DAV a SICOIN: TargetValues son las partidas verificadas en el arancel (partida, "unidad|tasas...|otras unidades");
         /// la unidad SICOIN de cada ítem es la unidad del arancel de su partida.
         /// </summary>
         public void CopiarDatosDAV_HojaSICOIN() { Copiar("DAV", "SICOIN"); }
@@ -73,7 +73,7 @@ namespace Support
                 string verificada;
                 if (destino == "SICOIN" && TargetValues != null &&
                     TargetValues.TryGetValue(Texto(worksheet1, de.PrimeraFila + n, de.Columnas["partida"]), out verificada) && verificada.Contains("|"))
-                    worksheet2.Cells[a.PrimeraFila + n, a.Columnas["unidad"]].Value2 = verificada.Split('|')[1];
+                    worksheet2.Cells[a.PrimeraFila + n, a.Columnas["unidad"]].Value2 = verificada.Split('|')[0];
             }
         }
 
