@@ -8,14 +8,14 @@ namespace GESDES.Tests.Dui
     [Collection("WinForms")]
     public class frmDUI_SADTests
     {
-        // The item block as Panel.ImportCustomsDocument reads it: A = DUI nº, I = FOB, Q = packages, S/T = gross/net weight.
+        // The item block as Panel.ImportCustomsDocument reads it ('Hoja DUI' from row 16): A = the DUI nº it groups by,
+        // X = FOB, Y = packages, Z/AA = gross/net weight.
         static object[,] Items()
         {
             Excel.Worksheet ws = HojaDui.Libro("Items").Sheets["Items"];
-            ws.Cells[1, 1].Value2 = 1; ws.Cells[1, 9].Value2 = 600; ws.Cells[1, 17].Value2 = 3; ws.Cells[1, 19].Value2 = 40; ws.Cells[1, 20].Value2 = 35;
-            ws.Cells[2, 1].Value2 = 1; ws.Cells[2, 9].Value2 = 200; ws.Cells[2, 17].Value2 = 1; ws.Cells[2, 19].Value2 = 10; ws.Cells[2, 20].Value2 = 9;
-            ws.Cells[3, 1].Value2 = 2; ws.Cells[3, 9].Value2 = 200; ws.Cells[3, 17].Value2 = 2; ws.Cells[3, 19].Value2 = 20; ws.Cells[3, 20].Value2 = 18.5;
-            return ws.Range["A1", "T3"].Value;
+            ws.Range["X1", "AA3"].Value2 = new object[,] { { 600, 3, 40, 35 }, { 200, 1, 10, 9 }, { 200, 2, 20, 18.5 } };
+            ws.Cells[1, 1].Value2 = 1; ws.Cells[2, 1].Value2 = 1; ws.Cells[3, 1].Value2 = 2;
+            return ws.Range["A1", "AA3"].Value;
         }
 
         // Each DUI of a multi-DUI SAD gets its own FOB, packages and weights, and the expenses in its FOB's share;

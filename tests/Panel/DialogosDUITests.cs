@@ -118,6 +118,52 @@ namespace GESDES.Tests.Panel
             }
         }
 
+        // Generar SAD: el diálogo del SAD reparte los totales de la cabecera por el Nº que agrupa los ítems (columna A);
+        // sin tipo de póliza no acepta. Escribe el libro del SAD (cabecera A1:K15 y los ítems del elegido) y el texto con
+        // la referencia; luego copia el compresor instalado, que aquí no está, y se detiene con su mensaje de error.
+        [Fact]
+        public void GenerarSADEscribeElLibroYElTexto()
+        {
+            string carpeta = System.IO.Path.GetFullPath("SAD");
+            foreach (string f in new[] { "DUI.xlsx", "SAD.txt" }) System.IO.File.Delete(System.IO.Path.Combine(carpeta, f));
+            using (var s = new Sesion("DUI"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                var dui = s.Hoja("Hoja DUI");
+                dui.Range["A1"].Value2 = "DUI-SAD-1";
+                dui.Range["G4", "H6"].Value2 = new object[,] { { "USD", 1000 }, { "USD", 100 }, { "USD", 20 } };
+                dui.Range["A16", "B17"].Value2 = new object[,] { { 1, "847130000010" }, { 2, "640399000010" } };
+                dui.Range["X16", "AA17"].Value2 = new object[,] { { 600, 3, 40, 35 }, { 400, 2, 20, 18 } };
+                bool rechazado = false;
+                using (var d = new Dialogos()
+                    .Con("frmArchivoSAD", f => Campo<Button>(f, "btnFirst").PerformClick())
+                    .Con("frmDUI_SAD", f =>
+                    {
+                        Campo<Button>(f, "btnAceptar").PerformClick();
+                        rechazado = f.Visible;
+                        Campo<ComboBox>(f, "cbTipoPoliza").SelectedIndex = 1;
+                        Campo<ComboBox>(f, "cbNroDUI").SelectedIndex = 1;
+                        Campo<Button>(f, "btnAceptar").PerformClick();
+                    }))
+                {
+                    s.Clic("btnTwentyFirstAction");
+                    Assert.Contains(d.Vistos, v => v.Contains("7z.exe"));
+                }
+                Assert.True(rechazado);
+            }
+            Assert.Equal("DUI-SAD-1", System.IO.File.ReadAllText(System.IO.Path.Combine(carpeta, "SAD.txt")));
+            using (var sad = new ClosedXML.Excel.XLWorkbook(System.IO.Path.Combine(carpeta, "DUI.xlsx")))
+            {
+                var cab = sad.Worksheet("Cabecera");
+                Assert.Equal(new object[] { "DUI-SAD-1", "ARS (ARANCEL SIMPLE)", "400", "40", "8", "2", "20", "18" },
+                    new[] { "A1", "I11", "H4", "H5", "H6", "J4", "J5", "J6" }.Select(c => (object)cab.Cell(c).GetString()));
+                var items = sad.Worksheet("Items");
+                Assert.Equal("640399000010", items.Cell(1, 2).GetString());
+                Assert.Equal(400, items.Cell(1, 24).GetDouble());
+                Assert.True(items.Cell(2, 1).IsEmpty());
+            }
+        }
+
         [Fact]
         public void DescripcionComercialCuentaLosItemsDeLaPresentacion()
         {

@@ -298,7 +298,7 @@ namespace GESDES_Forms
 
         private void WriteTextFile(string pNameFile, string pContenido)
         {
-            Encoding encoding = Encoding.GetEncoding(0x2bd5);
+            Encoding encoding = Encoding.GetEncoding(1252);
             FileStream stream = new FileStream(pNameFile, FileMode.Create, FileAccess.Write, FileShare.Read);
             StreamWriter writer = new StreamWriter(stream, encoding, 0xfa0);
             if (pContenido.Length > 0x2d3a)

@@ -715,10 +715,10 @@ namespace GESDES_Forms
             {
                 if (nroDUI == Convert.ToInt32(this.values[i, 1]))
                 {
-                    fob += Convert.ToDouble(this.values[i, 9]);
-                    bultos += Convert.ToDouble(this.values[i, 0x11]);
-                    peso_bruto += Convert.ToDouble(this.values[i, 0x13]);
-                    peso_neto += Convert.ToDouble(this.values[i, 0x14]);
+                    fob += Convert.ToDouble(this.values[i, 24]);
+                    bultos += Convert.ToDouble(this.values[i, 25]);
+                    peso_bruto += Convert.ToDouble(this.values[i, 26]);
+                    peso_neto += Convert.ToDouble(this.values[i, 27]);
                 }
             }
             this.lstFOBTot.Add(fob);
