@@ -39,8 +39,8 @@ namespace GESDES_Forms
                         nroFilaInicial++;
                     }
 
-                    string Range = "M" + (ultimaFila + 1);
-                    Excel.Range _range = ws.get_Range("E10", Range);
+                    string Range = "AH" + (ultimaFila + 1);
+                    Excel.Range _range = ws.get_Range("D10", Range);
 
                     object[,] values = _range.Value;
 
@@ -227,7 +227,7 @@ namespace GESDES_Forms
                 if (documentForm == null)
                     documentForm = new frmDocumento();
 
-                documentForm.sheet = ws;
+                documentForm.sheet = workbook.Sheets["Documentación"];
 
                 campoLimpio = ValueConverter.ConvertiraCadena(ws1.Range["A1"].Value2, "");
                 campoLimpio = (campoLimpio == null) ? ("") : (campoLimpio);
