@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using ClosedXML.Excel;
 using GESDES_Forms;
 using Support;
+using GESDES.Tests.Panel;
 using Xunit;
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -18,6 +19,12 @@ namespace GESDES.Tests.Fdm
     [Collection("WinForms")]
     public class FdmItemTests
     {
+        static readonly object[][] filas =
+        {
+            new object[] { 1, "PRENDAS DE VESTIR", "", "6109100000", "ALGODON", "1", "", "", "2025", "CN", "CN", "HK", "100", "UNIDAD", "", "1500" },
+            new object[] { 2, "CALZADO", "", "6403990000", "CUERO", "2", "", "", "2024", "BR", "PE", "PE", "40", "PAR", "", "800.5" },
+        };
+
         static string Libro()
         {
             GESDES_Forms.Datos.CargarListas();
@@ -26,11 +33,6 @@ namespace GESDES.Tests.Fdm
             {
                 var h = libro.AddWorksheet("FDM");
                 h.Cell(44, 1).Value = "FDM";
-                object[][] filas =
-                {
-                    new object[] { 1, "PRENDAS DE VESTIR", "", "6109100000", "ALGODON", "1", "", "", "2025", "CN", "CN", "HK", "100", "UNIDAD", "", "1500" },
-                    new object[] { 2, "CALZADO", "", "6403990000", "CUERO", "2", "", "", "2024", "BR", "PE", "PE", "40", "PAR", "", "800.5" },
-                };
                 for (int f = 0; f < filas.Length; f++)
                     for (int c = 0; c < filas[f].Length; c++)
                         h.Cell(f + 45, c + 1).Value = filas[f][c].ToString();
@@ -39,38 +41,95 @@ namespace GESDES.Tests.Fdm
             return ruta;
         }
 
+        // The two items on the FDM template's sheet, where frmFDMItem writes them (item n on row n + 44).
+        static Excel.Worksheet ItemsEnLaPlantilla(Sesion s)
+        {
+            Excel.Worksheet ws = s.Hoja("FDM");
+            for (int f = 0; f < filas.Length; f++)
+                for (int c = 0; c < filas[f].Length; c++)
+                    ws.Cells[f + 45, c + 1].Value2 = filas[f][c].ToString();
+            return ws;
+        }
+
         static T Campo<T>(object f, string nombre) =>
             (T)f.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
 
         static string Celda(Excel.Worksheet ws, int fila, int col) => ValueConverter.ConvertiraCadena2(ws.Cells[fila, col].Value2);
 
+        // The pane's item button on the FDM template: three items chosen and typed in the dialog, each saved with
+        // Guardar (which goes on to the next row); a quantity that is no number is refused (nothing written, the error
+        // shown, the same item). Opened again, the dialog reads the items back from their rows.
         [Fact]
-        public void EditaUnItemYLoEscribeEnSuFila()
+        public void TresItemsDesdeElPanel()
         {
-            Excel.Worksheet ws = new Excel.Application().Workbooks.Open(Libro()).Sheets[1];
-            using (var f = new frmFDMItem())
+            using (var s = new Sesion("FDM"))
             {
-                f.CargarDatos(ws, 45);
-                f.Show();
-                Assert.Equal("1", f.txtItem.Text);
-                Assert.Equal("PRENDAS DE VESTIR", f.cbNombreComercial.Text);
-                Assert.Equal("6109100000", f.txtPartida.Text);
-                Assert.Equal("1 - NUEVO", f.cbEstado.Text);
-                Assert.StartsWith("CN", f.cbPaisOrigen.Text);
+                s.Cinta_Clic("ShowTaskPaneButton");
+                Excel.Worksheet ws = s.Hoja("FDM");
+                string[] mercancias = { "PRENDAS DE VESTIR", "CALZADO", "JUGUETES" };
+                string[] paises = { "CN - CHINA", "US - ESTADOS UNIDOS", "HK - HONG KONG" };
+                string errorCantidad = null, itemTrasError = null, fila46TrasError = null;
+                using (new Dialogos().Con("frmFDMItem", f =>
+                {
+                    var d = (frmFDMItem)f;
+                    for (int k = 0; k < 3; k++)
+                    {
+                        d.cbNombreComercial.SelectedIndex = k + 1;   // after "(seleccione)"
+                        d.cbEstado.SelectedIndex = 1;
+                        d.cbPaisOrigen.SelectedItem = d.cbPaisEmbarque.SelectedItem = d.cbPaisAdquisicion.SelectedItem = paises[k];
+                        d.cbUnidad.SelectedIndex = 1;
+                        d.txtAnio.Text = "2024";
+                        d.txtCantidad.Text = k == 1 ? "muchos" : (10 * (k + 1)).ToString();
+                        d.txtFOBTotal.Text = (100 * (k + 1)).ToString();
+                        Campo<Button>(f, "confirmButton").PerformClick();   // Guardar
+                        if (k == 1)
+                        {
+                            errorCantidad = Campo<ErrorProvider>(f, "errorProvider").GetError(d.txtCantidad);
+                            itemTrasError = d.txtItem.Text;
+                            fila46TrasError = Celda(ws, 46, 13);
+                            d.txtCantidad.Text = "20";
+                            Campo<Button>(f, "confirmButton").PerformClick();
+                        }
+                    }
+                    Campo<Button>(f, "cancelButton").PerformClick();   // Cerrar
+                }))
+                    s.Clic("btnSeventhAction");
 
-                f.txtCantidad.Text = "120";
-                f.txtFOBTotal.Text = "1800";
-                Campo<Button>(f, "confirmButton").PerformClick();   // saves the row and goes on to the next item
+                Assert.NotEqual("", errorCantidad);
+                Assert.Equal("2", itemTrasError);
+                Assert.Equal("", fila46TrasError);
+                for (int k = 0; k < 3; k++)
+                {
+                    int fila = 45 + k;
+                    Assert.Equal((k + 1).ToString(), Celda(ws, fila, 1));
+                    Assert.Equal(mercancias[k], Celda(ws, fila, 2));
+                    Assert.Equal("1 - NUEVO", Celda(ws, fila, 6));
+                    Assert.Equal(paises[k].Substring(0, 2), Celda(ws, fila, 10));
+                    Assert.Equal(paises[k].Substring(0, 2), Celda(ws, fila, 12));
+                    Assert.Equal((10 * (k + 1)).ToString(), Celda(ws, fila, 13));
+                    Assert.Equal("KILOGRAMO", Celda(ws, fila, 14));
+                    Assert.Equal((100 * (k + 1)).ToString(), Celda(ws, fila, 16));
+                }
+                Assert.Equal("", Celda(ws, 48, 2));
 
-                Assert.Equal("120", Celda(ws, 45, 13));
-                Assert.Equal("1800", Celda(ws, 45, 16));
-                Assert.Equal("CN", Celda(ws, 45, 10));
-                Assert.Equal("HK", Celda(ws, 45, 12));
-                Assert.Equal("2", f.txtItem.Text);
-                Assert.Equal("CALZADO", f.cbNombreComercial.Text);
-
-                Campo<Button>(f, "cancelButton").PerformClick();    // accept: the Panel selects this item's row
-                Assert.Equal(2, f.NroItem);
+                var leidos = new System.Collections.Generic.List<string>();
+                using (new Dialogos().Con("frmFDMItem", f =>
+                {
+                    var d = (frmFDMItem)f;
+                    for (int k = 0; k < 3; k++)
+                    {
+                        leidos.Add(string.Join("|", d.txtItem.Text, d.cbNombreComercial.Text, d.cbEstado.Text, d.cbPaisOrigen.Text, d.cbUnidad.Text, d.txtCantidad.Text));
+                        Campo<Button>(f, "nextButton").PerformClick();   // "Siguiente >"
+                    }
+                    Campo<Button>(f, "cancelButton").PerformClick();
+                }))
+                    s.Clic("btnSeventhAction");
+                Assert.Equal(new[]
+                {
+                    "1|PRENDAS DE VESTIR|1 - NUEVO|CN - CHINA|KILOGRAMO|10",
+                    "2|CALZADO|1 - NUEVO|US - ESTADOS UNIDOS|KILOGRAMO|20",
+                    "3|JUGUETES|1 - NUEVO|HK - HONG KONG|KILOGRAMO|30",
+                }, leidos);
             }
         }
 
@@ -103,35 +162,15 @@ namespace GESDES.Tests.Fdm
             }
         }
 
-        [Fact]
-        public void NoEscribeUnItemConDatosInvalidos()
-        {
-            Excel.Worksheet ws = new Excel.Application().Workbooks.Open(Libro()).Sheets[1];
-            using (var f = new frmFDMItem())
-            {
-                f.CargarDatos(ws, 45);
-                f.Show();
-                f.txtCantidad.Text = "muchos";
-                f.txtFOBTotal.Text = "0";
-                Assert.False((bool)typeof(frmFDMItem).GetMethod("ValidarDatos", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null));
-                var errores = Campo<ErrorProvider>(f, "errorProvider");
-                Assert.NotEqual("", errores.GetError(f.txtCantidad));
-                Assert.NotEqual("", errores.GetError(f.txtFOBTotal));
-                Assert.Equal(13, f.columnaError);
-
-                Campo<Button>(f, "confirmButton").PerformClick();
-                Assert.Equal("100", Celda(ws, 45, 13));
-                Assert.Equal("1500", Celda(ws, 45, 16));
-            }
-        }
-
+        // frmFDMCopiarDatos (opened by nothing in the add-in) on the FDM template: it counts the items under the
+        // template's "FDM" cell (A44) and copies the chosen data to each of them, rows 45 on.
         [Fact]
         public void CopiaLosDatosComunesATodosLosItems()
         {
-            ExcelHost.Program.Iniciar(Libro());
-            Excel.Worksheet ws = AddInInstances.GetCurrent().ExcelApplication.ActiveWorkbook.Sheets[1];
+            using (var s = new Sesion("FDM"))
             using (var f = new frmFDMCopiarDatos())
             {
+                Excel.Worksheet ws = ItemsEnLaPlantilla(s);
                 f.Show();
                 f.cbEstado.SelectedIndex = 2;
                 f.txtAnio.Text = "2023";
@@ -148,16 +187,17 @@ namespace GESDES.Tests.Fdm
                 }
                 Assert.Equal("CN", Celda(ws, 45, 10));   // what is left at "---" is not copied
                 Assert.Equal("PE", Celda(ws, 46, 12));
+                Assert.Equal("", Celda(ws, 43, 6) + Celda(ws, 47, 6));
             }
         }
 
         [Fact]
         public void NoCopiaConUnAnioInvalido()
         {
-            ExcelHost.Program.Iniciar(Libro());
-            Excel.Worksheet ws = AddInInstances.GetCurrent().ExcelApplication.ActiveWorkbook.Sheets[1];
+            using (var s = new Sesion("FDM"))
             using (var f = new frmFDMCopiarDatos())
             {
+                Excel.Worksheet ws = ItemsEnLaPlantilla(s);
                 f.Show();
                 f.txtAnio.Text = "20x3";
                 Campo<Button>(f, "btnAceptar").PerformClick();

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace GESDES.Tests.Panel
 {
-    // Los botones del grupo DUI y el ítem del FDM que abren diálogos sobre las hojas de la DUI.
+    // Los botones del grupo DUI que abren diálogos sobre las hojas de la DUI.
     [Collection("WinForms")]
     public class DialogosDUITests
     {
@@ -117,19 +117,6 @@ namespace GESDES.Tests.Panel
                 bool vio = false;
                 using (new Dialogos().Con("frmDUIItem", f => { vio = true; f.Close(); }))
                     s.Clic("btnSixteenthAction");
-                Assert.True(vio);
-            }
-        }
-
-        [Fact]
-        public void ItemDelFDM()
-        {
-            using (var s = new Sesion("FDM"))
-            {
-                s.Cinta_Clic("ShowTaskPaneButton");
-                bool vio = false;
-                using (new Dialogos().Con("frmFDMItem", f => { vio = true; f.Close(); }))
-                    s.Clic("btnSeventhAction");
                 Assert.True(vio);
             }
         }

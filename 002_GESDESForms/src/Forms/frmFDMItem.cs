@@ -99,6 +99,7 @@ public partial class frmFDMItem : Form
             {
             currentIndex = nro;
             ClearErrors();
+            cbEstado.SelectedIndex = cbPaisOrigen.SelectedIndex = cbPaisEmbarque.SelectedIndex = cbPaisAdquisicion.SelectedIndex = cbUnidad.SelectedIndex = -1;
             txtItem.Text = ValueConverter.ConvertiraCadena(currentIndex - 44, "");
             string mercaderia = ValueConverter.ConvertiraCadena(worksheet.Cells[currentIndex, 2].Value, "");
             if (cbNombreComercial.Text == mercaderia) ShowItemAt(nro - 44);

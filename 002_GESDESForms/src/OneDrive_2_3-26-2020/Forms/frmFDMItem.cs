@@ -13,7 +13,7 @@ namespace GESDES_Forms
             String Cad;
             Double precio;
 
-            if (!ValidarDatos()) return true;
+            if (!ValidarDatos()) return false;
 
             Cad = "";
             precio = 0;
