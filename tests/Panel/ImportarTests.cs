@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using ClosedXML.Excel;
 using Xunit;
 
@@ -68,6 +69,35 @@ namespace GESDES.Tests.Panel
                 }
                 var p = s.Hoja("Presentacion");
                 Assert.Equal(new object[] { "OP-0", "OP-1", "OP-2" }, new object[] { p.Range["A2"].Value2, p.Range["A3"].Value2, p.Range["A4"].Value2 });
+            }
+        }
+
+        // FDM: the operations of the chosen workbook (first sheet: a title row, then code, description, unit, quantity)
+        // go under the title of Presentacion; a row without a code is left out and reported.
+        [Fact]
+        public void ImportarOperacionesAlFDM()
+        {
+            string ruta = Libro(l =>
+            {
+                var h = l.AddWorksheet("Operaciones");
+                h.Cell(1, 1).Value = "Código"; h.Cell(1, 2).Value = "Descripción"; h.Cell(1, 3).Value = "Unidad"; h.Cell(1, 4).Value = "Cantidad";
+                h.Cell(2, 1).Value = "OP-1"; h.Cell(2, 2).Value = "Primera"; h.Cell(2, 3).Value = "KILOGRAMO"; h.Cell(2, 4).Value = 5;
+                h.Cell(3, 2).Value = "Sin código"; h.Cell(3, 4).Value = 1;
+                h.Cell(4, 1).Value = "OP-2"; h.Cell(4, 2).Value = "Segunda"; h.Cell(4, 3).Value = "UNIDAD"; h.Cell(4, 4).Value = 12;
+            });
+            using (var s = new Sesion("FDM"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                using (var d = new Dialogos().Archivo(ruta))
+                {
+                    s.Clic("btnTwentySixthAction");
+                    Assert.Contains("MessageBox: Operaciones Aplicables no cargadas completamente. Revisar el Log de errores.", d.Vistos);
+                }
+                var p = s.Hoja("Presentacion");
+                Func<int, string> fila = f => string.Join("|", ((object[,])p.Range["A" + f, "D" + f].Value2).Cast<object>());
+                Assert.Equal("OP-1|Primera|KILOGRAMO|5", fila(2));
+                Assert.Equal("OP-2|Segunda|UNIDAD|12", fila(3));
+                Assert.Equal("|||", fila(4));
             }
         }
     }

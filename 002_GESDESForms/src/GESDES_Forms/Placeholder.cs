@@ -78,7 +78,7 @@ namespace GESDES_Forms
 
         // Copia las filas de datos (desde la fila 2, código en la columna A) de la primera hoja del libro de la ruta a la
         // hoja "Presentacion" bajo su título (fila 1): tras las que ya tiene (soloInsertar) o sobre ellas.
-        // true si alguna fila no tiene código.
+        // Una fila sin código no se copia; true si alguna fila no tiene código.
         private static bool AplicarOperaciones(Excel.Workbook libro, string ruta, bool soloInsertar, int existentes)
         {
             Excel.Application app = AddInInstances.ThisAddIn.Application;
@@ -88,11 +88,12 @@ namespace GESDES_Forms
             Excel.Worksheet destino = libro.Sheets["Presentacion"];
             int fila = 2 + (soloInsertar ? Math.Max(existentes, 0) : 0);
             bool incompletas = false;
-            for (int f = 2; f <= v.GetLength(0); f++, fila++)
+            for (int f = 2; f <= v.GetLength(0); f++)
             {
-                if (v[f, 1] == null || Convert.ToString(v[f, 1]).Trim() == "") incompletas = true;
+                if (v[f, 1] == null || Convert.ToString(v[f, 1]).Trim() == "") { incompletas = true; continue; }
                 for (int c = 1; c <= v.GetLength(1); c++)
                     destino.Cells[fila, c].Value2 = v[f, c];
+                fila++;
             }
             return incompletas;
         }
