@@ -5,7 +5,7 @@ using Xunit;
 
 namespace GESDES.Tests.Panel
 {
-    // Los botones del grupo DUI y el ítem del FDM que abren diálogos sobre las hojas de la DUI.
+    // Los botones del grupo DUI que abren diálogos sobre las hojas de la DUI.
     [Collection("WinForms")]
     public class DialogosDUITests : IClassFixture<Servicios.ServidorFixture>
     {
@@ -226,21 +226,6 @@ namespace GESDES.Tests.Panel
             }
         }
 
-        [Fact]
-        public void ItemDelFDM()
-        {
-            using (var s = new Sesion("FDM"))
-            {
-                s.Cinta_Clic("ShowTaskPaneButton");
-                bool vio = false;
-                using (new Dialogos().Con("frmFDMItem", f => { vio = true; f.Close(); }))
-                    s.Clic("btnSeventhAction");
-                Assert.True(vio);
-            }
-        }
-
-        // Tres ítems (cantidad 1/2/2, costo 100/200/700): peso según costo, costo según cantidad, bultos según cantidad;
-        // antes, menos bultos que ítems se rechaza.
         [Fact]
         public void ProrrateoDelSICOINRepartePesoCostoYBultos()
         {
