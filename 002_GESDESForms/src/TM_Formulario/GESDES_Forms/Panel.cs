@@ -24,7 +24,7 @@ namespace GESDES_Forms
                 case NOMBRE_HOJA2:
                     if (!mostrarAvertencia(true, ref fila))
                     {
-                        messageForm.mostrarMensaje("GESDES", "El " + NOMBRE_HOJA2 + " no tiene datos para ser copiados", "");
+                        messageForm.mostrarMensaje("GESDES", "El DAV no tiene datos para ser copiados", "");
                         messageForm.Visible = true;
                         return;                        
                     }
@@ -33,7 +33,7 @@ namespace GESDES_Forms
                 case NOMBRE_HOJA3:
                     if (!mostrarAvertencia(true))
                     {
-                        messageForm.mostrarMensaje("GESDES", "El " + NOMBRE_HOJA3 + " no tiene datos para ser copiados", "");
+                        messageForm.mostrarMensaje("GESDES", "El FDM no tiene datos para ser copiados", "");
                         messageForm.Visible = true;
                         return;
                     }
@@ -42,7 +42,7 @@ namespace GESDES_Forms
                 case NOMBRE_HOJA4:
                     if (!mostrarAvertencia(true, true, ref fila))
                     {
-                        messageForm.mostrarMensaje("GESDES", "El " + NOMBRE_HOJA4 + " no tiene datos para ser copiados", "");
+                        messageForm.mostrarMensaje("GESDES", "El DUI no tiene datos para ser copiados", "");
                         messageForm.Visible = true;
                         return;
                     }
@@ -51,7 +51,7 @@ namespace GESDES_Forms
                 case NOMBRE_HOJA5:
                     if (!mostrarAvertenciaSICOIN(true, true, ref fila))
                     {
-                        messageForm.mostrarMensaje("GESDES", "El " + NOMBRE_HOJA5 + " no tiene datos para ser copiados", "");
+                        messageForm.mostrarMensaje("GESDES", "El SICOIN no tiene datos para ser copiados", "");
                         messageForm.Visible = true;
                         return;
                     }
