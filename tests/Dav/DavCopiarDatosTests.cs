@@ -1,5 +1,4 @@
 using System.IO;
-using ClosedXML.Excel;
 using GESDES_Forms;
 using Support;
 using Xunit;
@@ -8,8 +7,8 @@ using static GESDES.Tests.Dav.HojaDav;
 
 namespace GESDES.Tests.Dav
 {
-    // frmDAVCopiarDatos toma la hoja 2 del libro activo del complemento y copia los datos comunes a cada fila de ítem
-    // (bloque A..AC bajo el encabezado "DAV").
+    // frmDAVCopiarDatos (no lo abre ningún botón) toma la primera hoja del libro activo del complemento y copia los datos
+    // comunes a las filas de ítem (bloque A..AC desde la fila 16); sin un encabezado "DAV" pregunta cuántos ítems.
     [Collection("WinForms")]
     public class DavCopiarDatosTests : System.IDisposable
     {
@@ -19,17 +18,10 @@ namespace GESDES.Tests.Dav
         static Excel.Worksheet LibroActivo()
         {
             string ruta = Path.Combine(Path.GetTempPath(), "copiar-dav-" + System.Guid.NewGuid().ToString("N") + ".xlsx");
-            using (var libro = new XLWorkbook())
-            {
-                libro.AddWorksheet("DAV").Cell(1, 1).Value = "DECLARACION ANDINA DEL VALOR";
-                var items = libro.AddWorksheet("Items");
-                items.Cell(1, 1).Value = "DAV";
-                items.Cell(2, 1).Value = "F-1";
-                items.Cell(3, 1).Value = "F-1";
-                libro.SaveAs(ruta);
-            }
+            File.Copy(Path.Combine(GESDES.Tests.Panel.Sesion.Raiz(), "002_GESDESForms", "Plantillas", "DAV.xlsx"), ruta);
             ExcelHost.Program.Iniciar(ruta);
-            return AddInInstances.GetAddIn().Application.ActiveWorkbook.Sheets[2];
+            File.Delete(ruta);
+            return AddInInstances.GetAddIn().Application.ActiveWorkbook.Sheets[1];
         }
 
         [Fact]
@@ -41,13 +33,17 @@ namespace GESDES.Tests.Dav
             f.Show();
             f.txtNumFactura.Text = "F-9";
             f.txtAnio.Text = "2023";
-            Clic(f, "buttonAccept");
+            using (new GESDES.Tests.Panel.Dialogos().Con("frmITEMCantidad", c =>
+            {
+                Campo<System.Windows.Forms.TextBox>(c, "txtItems").Text = "2";
+                Campo<System.Windows.Forms.Button>(c, "btnAceptar").PerformClick();
+            }))
+                Clic(f, "buttonAccept");
 
             Assert.True(f.guardar);
-            Assert.Equal("F-9", Celda(h, 2, 1));
-            Assert.Equal("F-9", Celda(h, 3, 1));
-            Assert.Equal("2023", Celda(h, 3, 14));
-            Assert.Null(Celda(h, 4, 1));
+            Assert.Equal(new[] { "F-9", "F-9", null }, new[] { Celda(h, 16, 1), Celda(h, 17, 1), Celda(h, 18, 1) });
+            Assert.Equal("2023", Celda(h, 17, 14));
+            Assert.Equal("Referencia", Celda(AddInInstances.GetAddIn().Application.ActiveWorkbook.Sheets[2], 2, 1));
         }
 
         [Fact]
@@ -65,7 +61,7 @@ namespace GESDES.Tests.Dav
             Assert.False(f.guardar);
             Assert.NotEqual("", Error(f, "errorProvider", f.txtFecFactura));
             Assert.NotEqual("", Error(f, "errorProvider", f.txtAnio));
-            Assert.Equal("F-1", Celda(h, 2, 1));
+            Assert.Null(Celda(h, 16, 1));
         }
     }
 }
