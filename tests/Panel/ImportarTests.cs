@@ -46,28 +46,33 @@ namespace GESDES.Tests.Panel
             }
         }
 
-        // DAV: las operaciones del libro elegido se agregan a la presentación tras las que ya tiene.
+        // DAV: las operaciones de la hoja "Presentacion" del libro elegido (otra declaración) se agregan tras las que ya
+        // tiene la presentación; una fila sin código no se copia y se avisa.
         [Fact]
         public void ImportarOperacionesALaPresentacion()
         {
-            string ruta = Libro(l =>
+            Func<bool, string> libro = conError => Libro(l =>
             {
-                var h = l.AddWorksheet("Operaciones");
-                h.Cell(1, 1).Value = "Código";
-                h.Cell(2, 1).Value = "OP-1"; h.Cell(2, 2).Value = "Primera";
+                l.AddWorksheet("DAV").Cell(1, 1).Value = "DECLARACION ANDINA DEL VALOR";
+                var h = l.AddWorksheet("Presentacion");
+                h.Cell(1, 1).Value = "3.Codigo DUI Guarda:"; h.Cell(1, 2).Value = "Descripción"; h.Cell(1, 3).Value = "Unidad"; h.Cell(1, 4).Value = "Cantidad";
+                h.Cell(2, 1).Value = conError ? "" : "OP-1"; h.Cell(2, 2).Value = "Primera"; h.Cell(2, 3).Value = "UND"; h.Cell(2, 4).Value = 2;
                 h.Cell(3, 1).Value = "OP-2"; h.Cell(3, 2).Value = "Segunda";
             });
             using (var s = new Sesion("DAV"))
             {
                 s.Cinta_Clic("ShowTaskPaneButton");
                 s.Hoja("Presentacion").Range["A2"].Value2 = "OP-0";
-                using (var d = new Dialogos().Archivo(ruta))
-                {
-                    s.Clic("btnTwentyFifthAction");
-                    Assert.Contains("MessageBox: Proceso Finalizado.", d.Vistos);
-                }
+                foreach (bool conError in new[] { false, true })
+                    using (var d = new Dialogos().Archivo(libro(conError)))
+                    {
+                        s.Clic("btnTwentyFifthAction");
+                        Assert.Contains(conError ? "MessageBox: Operaciones Aplicables no cargadas completamente. Revisar el Log de errores."
+                            : "MessageBox: Proceso Finalizado.", d.Vistos);
+                    }
                 var p = s.Hoja("Presentacion");
-                Assert.Equal(new object[] { "OP-0", "OP-1", "OP-2" }, new object[] { p.Range["A2"].Value2, p.Range["A3"].Value2, p.Range["A4"].Value2 });
+                Assert.Equal(new object[] { "OP-0", "OP-1", "OP-2", "OP-2", null }, new object[] { p.Range["A2"].Value2, p.Range["A3"].Value2, p.Range["A4"].Value2, p.Range["A5"].Value2, p.Range["A6"].Value2 });
+                Assert.Equal("Primera", p.Range["B3"].Value2);
             }
         }
     }

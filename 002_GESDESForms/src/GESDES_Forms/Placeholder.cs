@@ -76,23 +76,27 @@ namespace GESDES_Forms
             Xml(libro).Save(Path.Combine(carpeta, Path.GetFileNameWithoutExtension(libro.Name) + ".xml"));
         }
 
-        // Copia las filas de datos (desde la fila 2, código en la columna A) de la primera hoja del libro de la ruta a la
-        // hoja "Presentacion" bajo su título (fila 1): tras las que ya tiene (soloInsertar) o sobre ellas.
-        // true si alguna fila no tiene código.
+        // Copia las operaciones (desde la fila 2, código en la columna A) de la hoja "Presentacion" del libro de la ruta,
+        // o de su primera hoja si no la tiene, a la hoja "Presentacion" bajo su título (fila 1): tras las que ya tiene
+        // (soloInsertar) o sobre ellas. Las filas sin código no se copian: true si alguna no lo tiene.
         private static bool AplicarOperaciones(Excel.Workbook libro, string ruta, bool soloInsertar, int existentes)
         {
             Excel.Application app = AddInInstances.ThisAddIn.Application;
             Excel.Workbook origen = app.Workbooks.Open(ruta);
-            object[,] v = Valores(origen.Sheets[1]);
+            Excel.Worksheet hoja = origen.Sheets[1];
+            foreach (Excel.Worksheet ws in origen.Sheets)
+                if (ws.Name == "Presentacion") hoja = ws;
+            object[,] v = Valores(hoja);
             libro.Activate();
             Excel.Worksheet destino = libro.Sheets["Presentacion"];
             int fila = 2 + (soloInsertar ? Math.Max(existentes, 0) : 0);
             bool incompletas = false;
-            for (int f = 2; f <= v.GetLength(0); f++, fila++)
+            for (int f = 2; f <= v.GetLength(0); f++)
             {
-                if (v[f, 1] == null || Convert.ToString(v[f, 1]).Trim() == "") incompletas = true;
+                if (v[f, 1] == null || Convert.ToString(v[f, 1]).Trim() == "") { incompletas = true; continue; }
                 for (int c = 1; c <= v.GetLength(1); c++)
                     destino.Cells[fila, c].Value2 = v[f, c];
+                fila++;
             }
             return incompletas;
         }
