@@ -1,35 +1,59 @@
-using GESDES_Forms;
-using Microsoft.Office.Interop.Excel;
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using GESDES.Tests.Panel;
 using Xunit;
 using static GESDES.Tests.Dav.HojaDav;
 
 namespace GESDES.Tests.Dav
 {
-    // Prorrateo de los totales del DAV sobre los ítems (desde la fila 16, como los cuenta el Panel).
+    // Prorrateo de los totales del DAV sobre los ítems (desde la fila 16, como los cuenta el Panel), desde el botón del
+    // panel. El primer commit no acepta totales sobre 9.99999: los ítems tienen FOB 1, 2 y 3.
     [Collection("WinForms")]
-    public class DavProrrateoTests : System.IDisposable
+    public class DavProrrateoTests
     {
-        public void Dispose() => GESDES_Forms.Datos.CargarListas();
-
         [Fact]
-        public void Prorrateo_ReparteElTransporteEntreLosItemsYAjustaElRedondeo()
+        public void Prorrateo_ReparteTransporteYFobEntreLosItems()
         {
-            Listas();
-            Worksheet h = Nueva();
-            for (int i = 1; i <= 3; i++) { h.Cells[15 + i, 1] = i.ToString(); h.Cells[15 + i, 11] = "1"; h.Cells[15 + i, 17] = "1"; }
-            h.Cells[17, 9] = "3";     // total factura (I17) = 1 + 1 + 1
-            h.Cells[24, 9] = "3";     // total FOB (I24) = 1 + 1 + 1 (Guardar lo prorratea también)
-            h.Cells[21, 9] = "0.11";   // transporte (I21)
-            var f = new frmDAVProrrateo { totItems = 3 };
-            Assert.True(f.CargarDatos(h));
-            f.Show();
-            Campo<System.Windows.Forms.ComboBox>(f, "cbTransporte").SelectedIndex = 0;
-            Responder(() => Clic(f, "FooterButton"));
-            // 0.11 / 3 = 0.0367 -> 0.04 cada uno; suman 0.12: el primero cede 0.01 para que sumen 0.11.
-            Assert.Equal("0.03", System.Convert.ToString(h.Cells[16, 28].Value2));
-            Assert.Equal("0.04", System.Convert.ToString(h.Cells[17, 28].Value2));
-            Assert.Equal("0.04", System.Convert.ToString(h.Cells[18, 28].Value2));
-            f.Dispose();
+            using (var s = new Sesion("DAV"))
+            {
+                s.Hoja("DValor").Range["B22"].Value2 = "IMPORTADORA SA"; s.Hoja("DValor").Range["B20"].Value2 = "1020304";
+                s.Hoja("DFact0_22").Range["B1"].Value2 = "PROVEEDOR SA"; s.Hoja("DFact0_22").Range["B12"].Value2 = "F-1";
+                s.Hoja("DVin__23").Range["B1"].Value2 = "NO";
+                var dav = s.Hoja("DAV");
+                for (int i = 1; i <= 3; i++) { dav.Cells[15 + i, 1].Value2 = i.ToString(); dav.Cells[15 + i, 11].Value2 = i.ToString(); dav.Cells[15 + i, 17].Value2 = i.ToString(); }
+                s.Cinta_Clic("ShowTaskPaneButton");
+                string errorFactura = null;
+                using (var d = new Dialogos().Con("frmDAVProrrateo", f =>
+                {
+                    Campo<TextBox>(f, "txtTotalFactura").Text = "12";   // sobre 9.99999: no se acepta
+                    Campo<TextBox>(f, "txtTotalFOB").Text = "6";
+                    Campo<TextBox>(f, "txtTransporte").Text = "0.6";
+                    Campo<TextBox>(f, "txtPagosIndirectos").Text = "1";
+                    Campo<TextBox>(f, "txtPagosIndirectos").Text = "";   // un total opcional que queda vacío
+                    Campo<Button>(f, "FooterButton").PerformClick();
+                    errorFactura = Error(f, "errorProvider", Campo<TextBox>(f, "txtTotalFactura"));
+                    Campo<TextBox>(f, "txtTotalFactura").Text = "6";
+                    Campo<Button>(f, "FooterButton").PerformClick();
+                }))
+                {
+                    s.Clic("btnFifteenthAction");
+                    Assert.Equal("El Total factura no puede exceder de 9.99999", errorFactura);
+                }
+                Func<int, double[]> partes = c => Enumerable.Range(16, 3).Select(r => double.Parse(Celda(dav, r, c), System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+                Assert.Equal(new[] { 0.1, 0.2, 0.3 }, partes(28));   // transporte (AB), por el FOB de la columna K
+                Assert.Equal(0.6, Math.Round(partes(28).Sum(), 2));
+                Assert.Equal(new[] { 1.0, 2.0, 3.0 }, partes(35));   // FOB (AI), por la columna Q
+                Assert.Equal(new[] { "0.6", "6", null }, new[] { Celda(dav, 8, "AM"), Celda(dav, 3, "AM"), Celda(dav, 5, "AM") });
+
+                // Cerrar sin guardar no escribe nada.
+                using (var d = new Dialogos().Con("frmDAVProrrateo", f => Campo<Button>(f, "cancelButton").PerformClick()))
+                {
+                    s.Clic("btnFifteenthAction");
+                    Assert.DoesNotContain(d.Vistos, v => v.StartsWith("MessageBox"));
+                }
+                Assert.Null(Celda(dav, 56, 14));
+            }
         }
     }
 }

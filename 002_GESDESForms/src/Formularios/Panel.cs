@@ -127,7 +127,7 @@ namespace GESDES_Forms
             if (ProrationForm.CargarDatos(mySheet))
             {
                 DialogResult resultProj = this.ProrationForm.ShowDialog();
-                if (!ProrationForm.guardar)
+                if (ProrationForm.guardar)
                 {
                     workbook = AddInInstances.ThisAddIn.Application.ActiveWorkbook;
                     Worksheet mySheetIns = workbook.Sheets[1];

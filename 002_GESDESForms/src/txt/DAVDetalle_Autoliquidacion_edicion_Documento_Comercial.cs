@@ -28,60 +28,60 @@ namespace GESDES_Forms
 			if (selectedIndex == 0)
 			{
 				ProrateAmount(Convert.ToDouble(this.txtTotalFactura.Text, ValueConverter.Culture), 27);
-				((dynamic)worksheet.Cells[17, 9]).Value = this.txtTotalFactura.Text;
+				((dynamic)worksheet.Cells[filaTotalFactura, colTotales]).Value = this.txtTotalFactura.Text;
 				hasChanges = false;
 			}
 			selectedIndex = cbTotalFOB.SelectedIndex;
 			if (selectedIndex == 0)
 			{
 				ProrateAmount(Convert.ToDouble(this.txtTotalFOB.Text, ValueConverter.Culture), 35);
-				((dynamic)worksheet.Cells[24, 9]).Value = this.txtTotalFOB.Text;
+				((dynamic)worksheet.Cells[filaTotalFOB, colTotales]).Value = this.txtTotalFOB.Text;
 				hasChanges = false;
 			}
 			selectedIndex = cbAdiDeducciones.SelectedIndex;
-			if (selectedIndex == 0)
+			if (selectedIndex == 1)
 			{
 				ProrateAmount(Convert.ToDouble(this.txtAdiDeducciones.Text, ValueConverter.Culture), 25);
-				((dynamic)worksheet.Cells[24, 8]).Value = this.txtAdiDeducciones.Text;
+				((dynamic)worksheet.Cells[filaAdiDeducciones, colTotales]).Value = this.txtAdiDeducciones.Text;
 				hasChanges = false;
 			}
 			selectedIndex = cbPagosIndirectos.SelectedIndex;
-			if (selectedIndex == 0)
+			if (selectedIndex == 1)
 			{
 				ProrateAmount(Convert.ToDouble(this.txtPagosIndirectos.Text, ValueConverter.Culture), 26);
-				((dynamic)worksheet.Cells[29, 5]).Value = this.txtPagosIndirectos.Text;
+				((dynamic)worksheet.Cells[filaPagosIndirectos, colTotales]).Value = this.txtPagosIndirectos.Text;
 				hasChanges = false;
 			}
 			selectedIndex = cbDescuentos.SelectedIndex;
-			if (selectedIndex == 0)
+			if (selectedIndex == 1)
 			{
 				ProrateAmount(Convert.ToDouble(this.txtDescuentos.Text, ValueConverter.Culture), 27);
-				((dynamic)worksheet.Cells[27, 5]).Value = this.txtDescuentos.Text;
+				((dynamic)worksheet.Cells[filaDescuentos, colTotales]).Value = this.txtDescuentos.Text;
 				hasChanges = false;
 			}
 			selectedIndex = cbOtrosPagos.SelectedIndex;
-			if (selectedIndex == 0)
+			if (selectedIndex == 1)
 			{
 				ProrateAmount(Convert.ToDouble(this.txtOtrosPagos.Text, ValueConverter.Culture), 31);
-				((dynamic)worksheet.Cells[23, 9]).Value = this.txtOtrosPagos.Text;
+				((dynamic)worksheet.Cells[filaOtrosPagos, colTotales]).Value = this.txtOtrosPagos.Text;
 				hasChanges = false;
 			}
 			selectedIndex = cbTransporte.SelectedIndex;
-			if (selectedIndex == 0)
+			if (selectedIndex == 1)
 			{
 				ProrateAmount(Convert.ToDouble(this.txtTransporte.Text, ValueConverter.Culture), 28);
-				((dynamic)worksheet.Cells[21, 9]).Value = this.txtTransporte.Text;
+				((dynamic)worksheet.Cells[filaTransporte, colTotales]).Value = this.txtTransporte.Text;
 				hasChanges = false;
 			}
 			selectedIndex = cbSeguro.SelectedIndex;
-			if (selectedIndex == 0)
+			if (selectedIndex == 1)
 			{
 				ProrateAmount(Convert.ToDouble(this.txtSeguro.Text, ValueConverter.Culture), 29);
-				((dynamic)worksheet.Cells[20, 9]).Value = this.txtSeguro.Text;
+				((dynamic)worksheet.Cells[filaSeguro, colTotales]).Value = this.txtSeguro.Text;
 				hasChanges = false;
 			}
 			selectedIndex = cbOtraAdicion1.SelectedIndex;
-			if (selectedIndex == 0)
+			if (selectedIndex == 1)
 			{
 				text = cbCodOtraAdicion1.Text;
 				text = Convert.ToString(text).Split('|')[0].Trim();
@@ -90,7 +90,7 @@ namespace GESDES_Forms
 				hasChanges = false;
 			}
 			selectedIndex = cbOtraAdicion2.SelectedIndex;
-			if (selectedIndex == 0)
+			if (selectedIndex == 1)
 			{
 				text = cbCodOtraAdicion2.Text;
 				text = Convert.ToString(text).Split('|')[0].Trim();
@@ -99,7 +99,7 @@ namespace GESDES_Forms
 				hasChanges = false;
 			}
 			selectedIndex = cbOtraAdicion3.SelectedIndex;
-			if (selectedIndex == 0)
+			if (selectedIndex == 1)
 			{
 				text = cbCodOtraAdicion3.Text;
 				text = Convert.ToString(text).Split('|')[0].Trim();
@@ -108,7 +108,7 @@ namespace GESDES_Forms
 				hasChanges = false;
 			}
 			selectedIndex = cbOtraAdicion4.SelectedIndex;
-			if (selectedIndex == 0)
+			if (selectedIndex == 1)
 			{
 				text = cbCodOtraAdicion4.Text;
 				text = Convert.ToString(text).Split('|')[0].Trim();
@@ -117,7 +117,7 @@ namespace GESDES_Forms
 				hasChanges = false;
 			}
 			selectedIndex = cbOtraAdicion5.SelectedIndex;
-			if (selectedIndex == 0)
+			if (selectedIndex == 1)
 			{
 				text = cbCodOtraAdicion5.Text;
 				text = Convert.ToString(text).Split('|')[0].Trim();
@@ -126,7 +126,7 @@ namespace GESDES_Forms
 				hasChanges = false;
 			}
 			selectedIndex = cbOtraAdicion6.SelectedIndex;
-			if (selectedIndex == 0)
+			if (selectedIndex == 1)
 			{
 				text = cbCodOtraAdicion6.Text;
 				text = Convert.ToString(text).Split('|')[0].Trim();
@@ -135,7 +135,7 @@ namespace GESDES_Forms
 				hasChanges = false;
 			}
 			selectedIndex = cbOtraDeduccion1.SelectedIndex;
-			if (selectedIndex == 0)
+			if (selectedIndex == 1)
 			{
 				text = cbCodOtraDeduccion1.Text;
 				text = Convert.ToString(text).Split('|')[0].Trim();
@@ -144,7 +144,7 @@ namespace GESDES_Forms
 				hasChanges = false;
 			}
 			selectedIndex = cbOtraDeduccion2.SelectedIndex;
-			if (selectedIndex == 0)
+			if (selectedIndex == 1)
 			{
 				text = cbCodOtraDeduccion2.Text;
 				text = Convert.ToString(text).Split('|')[0].Trim();
@@ -153,7 +153,7 @@ namespace GESDES_Forms
 				hasChanges = false;
 			}
 			selectedIndex = cbOtraDeduccion3.SelectedIndex;
-			if (selectedIndex == 0)
+			if (selectedIndex == 1)
 			{
 				text = cbCodOtraDeduccion3.Text;
 				text = Convert.ToString(text).Split('|')[0].Trim();
@@ -162,7 +162,7 @@ namespace GESDES_Forms
 				hasChanges = false;
 			}
 			selectedIndex = cbOtraDeduccion4.SelectedIndex;
-			if (selectedIndex == 0)
+			if (selectedIndex == 1)
 			{
 				text = cbCodOtraDeduccion4.Text;
 				text = Convert.ToString(text).Split('|')[0].Trim();

@@ -414,7 +414,7 @@ namespace GESDES_Forms
 			this.FooterButton.Name = "cmdAyuda";
 			this.FooterButton.Size = new Size(88, 24);
 			this.FooterButton.TabIndex = 29;
-			this.FooterButton.Text = "&Ayuda";
+			this.FooterButton.Text = "&Guardar";
 			this.FooterButton.UseVisualStyleBackColor = true;
 			this.FooterButton.Click += new EventHandler(this.OnSaveClick);
 			this.cancelButton.Location = new Point(782, 4);
@@ -2227,7 +2227,7 @@ namespace GESDES_Forms
 			this.ToggleViewButton.Size = new Size(80, 24);
 			this.ToggleViewButton.TabIndex = 30;
 			this.ToggleViewButton.Tag = "31";
-			this.ToggleViewButton.Text = "&Ejecutar";
+			this.ToggleViewButton.Text = "&Detalles";
 			this.ToggleViewButton.UseVisualStyleBackColor = true;
 			this.ToggleViewButton.Click += new EventHandler(this.ToggleDetailsView);
 			this.AutoScaleDimensions = new SizeF(6f, 13f);
