@@ -90,7 +90,7 @@ namespace GESDES.Tests.Dav
         public void Prorrateo_SinItemsNoAbreYConItemsCargaLosTotales()
         {
             Worksheet h = Nueva();
-            h.Cells[17, 9] = "1200"; h.Cells[24, 9] = "1000"; h.Cells[20, 9] = "15";
+            h.Range["AM2"].Value2 = "1200"; h.Range["AM3"].Value2 = "1000"; h.Range["AM9"].Value2 = "15";   // total factura, FOB, seguro
             var vacio = new frmDAVProrrateo { totItems = 0 };
             bool abre = true;
             var reloj = new Timer { Interval = 100 };

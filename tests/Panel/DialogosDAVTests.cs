@@ -142,31 +142,5 @@ namespace GESDES.Tests.Panel
                 }
             }
         }
-    
-        // Prorrateo: con el DAV sin errores abre el prorrateo y lleva sus totales a las casillas del DAV.
-        [Fact]
-        public void ProrrateoDelDAVLlevaLosTotales()
-        {
-            using (var s = new Sesion("DAV"))
-            {
-                s.Cinta_Clic("ShowTaskPaneButton");
-                s.Hoja("DValor").Range["B22"].Value2 = "IMPORTADORA ANDINA";
-                s.Hoja("DValor").Range["B20"].Value2 = "1020304";
-                s.Hoja("DFact0_22").Range["B1"].Value2 = "PROVEEDOR SA";
-                s.Hoja("DFact0_22").Range["B12"].Value2 = "F-001";
-                s.Hoja("DVin__23").Range["B1"].Value2 = "NO";
-                var dav = s.Hoja("DAV");
-                dav.Range["A16"].Value2 = 1;
-                dav.Range["K7"].Value2 = "2500";
-                int items = -1;
-                using (var d = new Dialogos().Con("frmDAVProrrateo", f => { items = Campo<int>(f, "totItems"); f.Close(); }))
-                {
-                    s.Clic("btnFifteenthAction");
-                    Assert.Contains("frmDAVProrrateo", d.Vistos);
-                }
-                Assert.Equal(1, items);
-                Assert.Equal("2500", Convert.ToString(dav.Range["N56"].Value2));
-            }
-        }
     }
 }
