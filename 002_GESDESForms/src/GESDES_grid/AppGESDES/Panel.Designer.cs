@@ -284,7 +284,7 @@ namespace GESDES_Forms
             c = ValueConverter.ConvertiraCadena(w1.get_Range(EmbeddedResourceStore2.ResolveText(17055), EmbeddedResourceStore2.ResolveText(17055)).Value2, EmbeddedResourceStore2.ResolveText(8858)); davDeclarantForm.txtGastosTransporte3.Text = c;
             c = ValueConverter.ConvertiraCadena(w1.get_Range(EmbeddedResourceStore2.ResolveText(17062), EmbeddedResourceStore2.ResolveText(17062)).Value2, EmbeddedResourceStore2.ResolveText(8858)); davDeclarantForm.txtGastosCarga.Text = c;
             c = ValueConverter.ConvertiraCadena(w1.get_Range(EmbeddedResourceStore2.ResolveText(17069), EmbeddedResourceStore2.ResolveText(17069)).Value2, EmbeddedResourceStore2.ResolveText(4551)); davDeclarantForm.cbTipoDocumento.Text = c;
-            davDeclarantForm.txtNumDocumento.Text = w1.get_Range(EmbeddedResourceStore2.ResolveText(17076), EmbeddedResourceStore2.ResolveText(17076)).Value2;
+            davDeclarantForm.txtNumDocumento.Text = ValueConverter.ConvertiraCadena(w1.get_Range(EmbeddedResourceStore2.ResolveText(17076), EmbeddedResourceStore2.ResolveText(17076)).Value2, "");
             c = ValueConverter.ConvertiraCadena(w1.get_Range(EmbeddedResourceStore2.ResolveText(17083), EmbeddedResourceStore2.ResolveText(17083)).Value2, EmbeddedResourceStore2.ResolveText(4551)); davDeclarantForm.cbLugarDocumento.Text = c;
 
             // DECLARACIN

@@ -825,18 +825,18 @@ namespace GESDES_Forms
         "o, 41 = Bogotá Sabanas, 43 = Zona Franca Palmaseca)");
             this.cbTipoDocumento.Items.AddRange(new object[] {
             "",
-            "05 ANTIOQUIA",
-            "08 ATLANTICO",
-            "11 REGISTRO CIVIL",
-            "13 BOLIVAR",
-            "15 BOYACA",
-            "17 CALDAS",
-            "20 CESAR",
-            "23 CODIGO DE NAVACION",
-            "25 CUNDINAMARCA",
-            "27 CHOCO",
-            "PA PASAPORTE",
-            "TI TARJETA DE IDENTIDAD"});
+            "DUI",
+            "PASSPORT",
+            "CARTA DE CIUDADANIA",
+            "PASAPORTE",
+            "CNI",
+            "N.I.T",
+            "NIT",
+            "NÚMERO DE IDENTIFICACIÓN TRIBUTARIA",
+            "ID",
+            "N.I.P.",
+            "PAS",
+            "OTRO"});
             this.cbTipoDocumento.Location = new System.Drawing.Point(112, 27);
             this.cbTipoDocumento.Name = "cbTipoDocumento";
             this.hpAyudaResolucion.SetShowHelp(this.cbTipoDocumento, true);
@@ -1414,13 +1414,13 @@ namespace GESDES_Forms
 
         private void btnSelEntDec_Click(object sender, EventArgs e)
         {
-            this.cbTipoDocumento.Text = this.sheet.Cells[16313, "E"].Value2 == null || Convert.ToString(this.sheet.Cells[16313, "E"].Value2) == "" ? "" : this.sheet.Cells[16313, "E"].Value2;
-            this.txtNumDocumento.Text = Convert.ToString(this.sheet.Cells[16318, "E"].Value2);
-            this.cbLugarDocumento.Text = this.sheet.Cells[16323, "E"].Value2 == null || Convert.ToString(this.sheet.Cells[16323, "E"].Value2) == "" ? "" : this.sheet.Cells[16323, "E"].Value2;
-            this.txtNomDeclarante.Text = this.sheet.Cells[16328, "E"].Value2;
-            this.txtDirDeclarante.Text = this.sheet.Cells[16343, "E"].Value2;
-            this.txtCiuDeclarante.Text = this.sheet.Cells[16348, "E"].Value2;
-            this.txtTelDeclarante.Text = this.sheet.Cells[16360, "E"].Value2;
+            this.cbTipoDocumento.Text = this.sheet.Range[EmbeddedResourceStore2.ResolveText(16313)].Value2 == null || Convert.ToString(this.sheet.Range[EmbeddedResourceStore2.ResolveText(16313)].Value2) == "" ? "" : this.sheet.Range[EmbeddedResourceStore2.ResolveText(16313)].Value2;
+            this.txtNumDocumento.Text = Convert.ToString(this.sheet.Range[EmbeddedResourceStore2.ResolveText(16318)].Value2);
+            this.cbLugarDocumento.Text = this.sheet.Range[EmbeddedResourceStore2.ResolveText(16323)].Value2 == null || Convert.ToString(this.sheet.Range[EmbeddedResourceStore2.ResolveText(16323)].Value2) == "" ? "" : this.sheet.Range[EmbeddedResourceStore2.ResolveText(16323)].Value2;
+            this.txtNomDeclarante.Text = this.sheet.Range[EmbeddedResourceStore2.ResolveText(16328)].Value2;
+            this.txtDirDeclarante.Text = this.sheet.Range[EmbeddedResourceStore2.ResolveText(16343)].Value2;
+            this.txtCiuDeclarante.Text = this.sheet.Range[EmbeddedResourceStore2.ResolveText(16348)].Value2;
+            this.txtTelDeclarante.Text = Convert.ToString(this.sheet.Range[EmbeddedResourceStore2.ResolveText(16360)].Value2);
         }
 
         private bool comprobarSiEstaVacio()
