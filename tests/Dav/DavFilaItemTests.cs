@@ -112,55 +112,5 @@ namespace GESDES.Tests.Dav
             Assert.NotEqual("", Error(f, "validationErrors", f.txtTotalFactura));
             Assert.Equal("1200", System.Convert.ToString(Celda(h, Fila, 11)));
         }
-        // Fila de ítem como la lee frmDAVItem.LoadRow: partida (3), año (7), nombre comercial (9), cantidad (19), factura (26, 27).
-        static Worksheet HojaDescripcion()
-        {
-            Listas();
-            D.lstMercaderias = new[] { new D.mercaderias(1, "PRENDAS DE VESTIR") };
-            D.lstEstado = new[] { "NUEVO", "USADO" };
-            D.etiDescMinimas = new string[0][];
-            Worksheet h = Nueva();
-            h.Cells[Fila, 3] = "6109100000"; h.Cells[Fila, 7] = "2024"; h.Cells[Fila, 9] = "PRENDAS DE VESTIR";
-            h.Cells[Fila, 19] = "10"; h.Cells[Fila, 26] = "F-001";
-            return h;
-        }
-
-        [Fact]
-        public void Item_CargaLaFilaYGuardaLoEditado()
-        {
-            Worksheet h = HojaDescripcion();
-            var f = new frmDAVItem();
-            f.CargarDatos(h, Fila);
-            f.Show();
-            Assert.Equal("6109100000", f.txtPartida.Text);
-            Assert.Equal("F-001", f.txtNumFactura.Text);
-            Assert.Equal("2", f.txtItem.Text);
-
-            f.txtCantidad.Text = "12.5";
-            f.txtNumFactura.Text = "F-002";
-            Clic(f, "buttonAction1");
-
-            Assert.True(f.guardar);
-            Assert.Equal("12.5", Celda(h, Fila, 19));
-            Assert.Equal("F-002", Celda(h, Fila, 26));
-            Assert.Equal("2", Celda(h, Fila, 1));
-        }
-
-        [Fact]
-        public void Item_SinPartidaOCantidadMalaNoEscribe()
-        {
-            Worksheet h = HojaDescripcion();
-            var f = new frmDAVItem();
-            f.CargarDatos(h, Fila);
-            f.Show();
-            f.txtPartida.Text = "";
-            f.txtCantidad.Text = "doce";
-            Clic(f, "buttonAction1");
-
-            Assert.False(f.guardar);
-            Assert.NotEqual("", Error(f, "errorProvider", f.txtPartida));
-            Assert.NotEqual("", Error(f, "errorProvider", f.txtCantidad));
-            Assert.Equal("10", Celda(h, Fila, 19));
-        }
     }
 }

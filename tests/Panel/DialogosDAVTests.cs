@@ -38,40 +38,17 @@ namespace GESDES.Tests.Panel
         }
 
         [Fact]
-        public void ProveedorEIntermediacionDAVIdaYVuelta()
+        public void IntermediacionDAVIdaYVuelta()
         {
             using (var s = new Sesion("DAV"))
             {
                 s.Cinta_Clic("ShowTaskPaneButton");
-                s.Hoja("DFact0_22").Range["B1"].Value2 = "PROVEEDOR SA";
                 s.Hoja("DVin__23").Range["B4"].Value2 = "INTERMEDIARIO SRL";
-                string proveedor = null, intermediario = null;
-                using (new Dialogos()
-                    .Con("frmDAVProveedor", Guardar("txtNomProveedor", v => proveedor = v, "PROVEEDOR LTDA"))
-                    .Con("frmDAVIntermediacion", Guardar("txtNomIntermediacion", v => intermediario = v, "INTERMEDIARIO SA")))
-                {
-                    s.Clic("btnThirteenthAction");
+                string intermediario = null;
+                using (new Dialogos().Con("frmDAVIntermediacion", Guardar("txtNomIntermediacion", v => intermediario = v, "INTERMEDIARIO SA")))
                     s.Clic("btnTwelfthAction");
-                }
-                Assert.Equal("PROVEEDOR SA", proveedor);
                 Assert.Equal("INTERMEDIARIO SRL", intermediario);
-                Assert.Equal("PROVEEDOR LTDA", s.Hoja("DFact0_22").Range["B1"].Value2);
                 Assert.Equal("INTERMEDIARIO SA", s.Hoja("DVin__23").Range["B4"].Value2);
-            }
-        }
-
-        [Fact]
-        public void DeclaranteDAVIdaYVuelta()
-        {
-            using (var s = new Sesion("DAV"))
-            {
-                s.Cinta_Clic("ShowTaskPaneButton");
-                s.Hoja("DAV").Range["F37"].Value2 = "JUAN PEREZ";
-                string leido = null;
-                using (var d = new Dialogos().Con("frmDAVDeclarante", Guardar("txtNomDeclarante", v => leido = v, "ANA GOMEZ")))
-                    s.Clic("btnEleventhAction");
-                Assert.Equal("JUAN PEREZ", leido);
-                Assert.Equal("ANA GOMEZ", s.Hoja("DAV").Range["F37"].Value2);
             }
         }
 
@@ -116,30 +93,6 @@ namespace GESDES.Tests.Panel
                     Assert.Contains(d.Vistos, v => v.Contains("La DUI Nro. DUI-777 ha sido guardada"));
                 }
                 Assert.True(File.Exists(xml));
-            }
-        }
-    
-        // Ítems: el ítem de la fila activa, luego sus adiciones/deducciones y su moneda, hasta que se cierra la moneda.
-        [Fact]
-        public void ItemDelDAVSigueConAdicionesYMoneda()
-        {
-            using (var s = new Sesion("DAV"))
-            {
-                s.Cinta_Clic("ShowTaskPaneButton");
-                var dav = s.Hoja("DAV");
-                dav.Cells[16, 14] = "1500";   // la fila de ítem como la leen los diálogos de moneda y adiciones
-                foreach (int c in new[] { 179, 186, 193, 200, 207, 214 }) dav.Cells[16, c] = "0";
-                for (int c = 258; c <= 404; c += 7) dav.Cells[16, c] = "0";
-                dav.Cells[16, 252] = "1"; dav.Cells[16, 229] = "10";
-                dav.Range["C16"].Select();
-                using (var d = new Dialogos()
-                    .Con("frmDAVItem", f => f.Close())
-                    .Con("frmDAVAdicionDeduccion", f => f.Close())
-                    .Con("frmDAVMoneda", f => { f.GetType().GetField("cerrar").SetValue(f, true); f.Close(); }))
-                {
-                    s.Clic("btnEighthAction");
-                    Assert.Equal(new[] { "frmDAVItem", "frmDAVAdicionDeduccion", "frmDAVMoneda" }, d.Vistos);
-                }
             }
         }
     

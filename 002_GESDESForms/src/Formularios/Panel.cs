@@ -17,9 +17,9 @@ namespace GESDES_Forms
             }
             Microsoft.Office.Interop.Excel.Range RangoCeldas = AddInInstances.ThisAddIn.Application.ActiveCell;
             int rowIndica = RangoCeldas.Row;
-            if (rowIndica < 9)
+            if (rowIndica < 16)
             {
-                rowIndica = 8;
+                rowIndica = 16;
             }
             if (ItemForm == null)
             {
@@ -40,13 +40,13 @@ namespace GESDES_Forms
             {
                 DialogResult resultItem = this.ItemForm.ShowDialog();
                 anterior = false;
-                if (!ItemForm.guardar)
+                if (ItemForm.guardar)
                 {
                     do // Se hará por siempre hasta que el usuario escoja lo contrario.
                     {
                         LoadAdicionForm(rowIndica);
                         DialogResult resultAddDeduc = this.DeductionForm.ShowDialog();
-                        if (!DeductionForm.guardar)
+                        if (DeductionForm.guardar)
                         {
                             LoadMonedaForm(rowIndica);
                             DialogResult resultMoneda = this.CurrencyForm.ShowDialog();
@@ -83,7 +83,7 @@ namespace GESDES_Forms
             if (indica > 0)
             {
                 // --- Nos dirigimos a la celda ahora indicada
-                indica = indica + 3;
+                indica = indica + 15;
                 int columna = RangoCeldas.Column;
                 workbook = AddInInstances.ThisAddIn.Application.ActiveWorkbook;
                 Worksheet mySheet = workbook.Sheets[1];

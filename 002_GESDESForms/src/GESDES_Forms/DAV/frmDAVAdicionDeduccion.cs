@@ -61,7 +61,7 @@ namespace GESDES_Forms
                 }
 
 
-                dValorHoja = Convert.ToDouble(excelSheet.Cells[1, 1].Value, ValueConverter.Culture);
+                dValorHoja = ValueConverter.ConvertiraDoble(excelSheet.Cells[1, 1].Value);
 
                 if (dValorHoja > 0.00 && dTotalDeducciones != dValorHoja)
                 {

@@ -17,18 +17,18 @@ namespace GESDES_Forms
 
             // Valor Aduana
 
-            vstrValor = ValueConverter.ConvertiraCadena2((object)worksheet.Cells[currentRow, 179].Value);
+            vstrValor = ValueConverter.ConvertiraCadena((object)worksheet.Cells[currentRow, 179].Value, "0");
             totalValor = Convert.ToDouble(vstrValor, ValueConverter.Culture);
 
-            vstrValor = ValueConverter.ConvertiraCadena2((object)worksheet.Cells[currentRow, 186].Value);
+            vstrValor = ValueConverter.ConvertiraCadena((object)worksheet.Cells[currentRow, 186].Value, "0");
             totalValor += Convert.ToDouble(vstrValor, ValueConverter.Culture);
-            vstrValor = ValueConverter.ConvertiraCadena2((object)worksheet.Cells[currentRow, 193].Value);
+            vstrValor = ValueConverter.ConvertiraCadena((object)worksheet.Cells[currentRow, 193].Value, "0");
             totalValor += Convert.ToDouble(vstrValor, ValueConverter.Culture);
-            vstrValor = ValueConverter.ConvertiraCadena2((object)worksheet.Cells[currentRow, 200].Value);
+            vstrValor = ValueConverter.ConvertiraCadena((object)worksheet.Cells[currentRow, 200].Value, "0");
             totalValor += Convert.ToDouble(vstrValor, ValueConverter.Culture);
-            vstrValor = ValueConverter.ConvertiraCadena2((object)worksheet.Cells[currentRow, 207].Value);
+            vstrValor = ValueConverter.ConvertiraCadena((object)worksheet.Cells[currentRow, 207].Value, "0");
             totalValor += Convert.ToDouble(vstrValor, ValueConverter.Culture);
-            vstrValor = ValueConverter.ConvertiraCadena2((object)worksheet.Cells[currentRow, 214].Value);
+            vstrValor = ValueConverter.ConvertiraCadena((object)worksheet.Cells[currentRow, 214].Value, "0");
             totalValor += Convert.ToDouble(vstrValor, ValueConverter.Culture);
             vstrValor = ValueConverter.ConvertiraCadena2((object)worksheet.Cells[currentRow, 252].Value);
             if (!vstrValor.Equals(""))
@@ -43,7 +43,7 @@ namespace GESDES_Forms
             {
                 if (contador % 14 == 0)
                 {
-                    vstrValor = ValueConverter.ConvertiraCadena2((object)worksheet.Cells[currentRow, contador].Value);
+                    vstrValor = ValueConverter.ConvertiraCadena((object)worksheet.Cells[currentRow, contador].Value, "0");
                     totalValor += Convert.ToDouble(vstrValor, ValueConverter.Culture);
                 }
 
@@ -53,7 +53,7 @@ namespace GESDES_Forms
             {
                 if (contador % 14 == 0)
                 {
-                    vstrValor = ValueConverter.ConvertiraCadena2((object)worksheet.Cells[currentRow, contador].Value);
+                    vstrValor = ValueConverter.ConvertiraCadena((object)worksheet.Cells[currentRow, contador].Value, "0");
                     totalValor -= Convert.ToDouble(vstrValor, ValueConverter.Culture);
                 }
             }
@@ -64,7 +64,7 @@ namespace GESDES_Forms
 
             // El valor unitario en dolares 
 
-            vstrValor = ValueConverter.ConvertiraCadena2((object)worksheet.Cells[currentRow, 229].Value);
+            vstrValor = ValueConverter.ConvertiraCadena((object)worksheet.Cells[currentRow, 229].Value, "(No se ha definido)");
             if (!vstrValor.Equals("(No se ha definido)"))
             {
                 this.txtValorUnitario.Text = Math.Round((totalValor / Convert.ToDouble(vstrValor)), 2).ToString();

@@ -23,7 +23,7 @@ namespace GESDES_Forms
 			
 			if (!int.TryParse(textBoxSearch.Text, out itemNumber))
 				return;
-			if (itemNumber + 1 != currentRow)
+			if (itemNumber + 15 != currentRow)
 				return;
 			
 			proceed = true;
@@ -39,7 +39,7 @@ namespace GESDES_Forms
 			if (proceed)
 			{
 				cbNombreComercial.Tag = 1;
-				LoadRow(itemNumber + 1);
+				LoadRow(itemNumber + 15);
 				
 				textBoxSearch.Text = "";
 			}
@@ -47,15 +47,15 @@ namespace GESDES_Forms
 		
 		private void  OpenCopyDialog(Object sender, System.EventArgs e)
 		{
-			frmITEMCopiar frm_copiaItem = new frmITEMCopiar(currentRow - 1);
+			frmITEMCopiar frm_copiaItem = new frmITEMCopiar(currentRow - 15);
 			System.Windows.Forms.DialogResult result = frm_copiaItem.ShowDialog();
 			
 			currentItemNumber = - 1;
 			if (frm_copiaItem.copiar == true)
 			{
-				if (frm_copiaItem.nroItem + 1 != currentRow)
+				if (frm_copiaItem.nroItem + 15 != currentRow)
 				{
-					currentItemNumber = frm_copiaItem.nroItem + 1;
+					currentItemNumber = frm_copiaItem.nroItem + 15;
 					ShowItem(currentItemNumber, currentRow);
 				}
 			}
@@ -66,7 +66,7 @@ namespace GESDES_Forms
 			cbNombreComercial.Tag = 0;
 			LoadRow(sourceRow);
 			currentRow = targetRow;
-			txtItem.Text = System.Convert.ToString(targetRow - 1);
+			txtItem.Text = System.Convert.ToString(targetRow - 15);
 		}
 		
 		private void  CopyExcelRows(Object sender, System.EventArgs e)

@@ -100,7 +100,7 @@ namespace GESDES_Forms
             ClearErrors();
 
             currentRow = fila;
-            txtItem.Text = Convert.ToString(currentRow - 38);
+            txtItem.Text = Convert.ToString(currentRow - 15);
             datosItem.ItemText = ValueConverter.ConvertiraCadena(worksheet.Cells[currentRow, 3].Value, "");
             txtPartida.Text = datosItem.ItemText;
             datosItem.ItemText = ValueConverter.ConvertiraCadena(worksheet.Cells[currentRow, 26].Value, "");
@@ -110,7 +110,7 @@ namespace GESDES_Forms
 
             datosItem.ItemText = ValueConverter.ConvertiraCadena(worksheet.Cells[currentRow, 9].Value, "");
             if (cbNombreComercial.Text != datosItem.ItemText)
-                SelectRow(fila - 38);
+                SelectRow(fila - 15);
             else
                 cbNombreComercial.Text = (datosItem.ItemText == "") ? "" : datosItem.ItemText;
 
@@ -166,7 +166,7 @@ namespace GESDES_Forms
 
         private void SelectRow(int nroItem)
         {
-            currentRow = nroItem + 38;
+            currentRow = nroItem + 15;
             this.SuspendLayout();
             BuildDescriptionFields(cbNombreComercial.SelectedValue.ToString());            
             this.ResumeLayout();
