@@ -6,11 +6,12 @@ namespace GESDES.Tests.Dui
     [Collection("WinForms")]
     public class frmDUICabeceraTests
     {
-        // The header as Panel.LoadHeaderFromSheet leaves it (E9..E44 of the header sheet).
-        internal static frmDUICabecera Cabecera()
+        // The header as Panel.LoadHeaderFromSheet leaves it (E9..E44 of the header sheet), typed into a new dialog or the
+        // one the pane shows.
+        internal static frmDUICabecera Cabecera(frmDUICabecera f = null)
         {
             HojaDui.Listas();
-            var f = new frmDUICabecera();
+            f = f ?? new frmDUICabecera();
             f.cbAduana.Text = "201 - ADUANA INTERIOR LA PAZ";
             f.cbTipoPoliza.Text = "IM4 - IMPORTACION PARA EL CONSUMO";
             f.txtReferencia.Text = "REF-2024-001";

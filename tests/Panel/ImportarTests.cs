@@ -95,7 +95,8 @@ namespace GESDES.Tests.Panel
             }
         }
         // DUI, Generar SAD -> "Importar archivo": las líneas I del TXT pasan a las filas de ítems de la "Hoja DUI" (desde la
-        // 16, columnas A-K) y los totales de la línea C a H1, H4-H6; un TXT sin la línea C no se importa.
+        // 16, columnas A-K) y los totales de la línea C a H1, H4-H6; los documentos (D), los totales (T) y los impuestos de la
+        // línea C a "Documentos y totales"; la cabecera guardada antes con su diálogo queda. Un TXT sin la línea C no se importa.
         [Fact]
         public void ImportarTXTDeLaDUIALasFilasDeItems()
         {
@@ -103,6 +104,8 @@ namespace GESDES.Tests.Panel
             using (var s = new Sesion("DUI"))
             {
                 s.Cinta_Clic("ShowTaskPaneButton");
+                using (new Dialogos().Con("frmDUICabecera", f => Dui.HojaDui.Clic(Dui.frmDUICabeceraTests.Cabecera((GESDES_Forms.frmDUICabecera)f), "btnGuardar")))
+                    s.Clic("btnNineteenthAction");
                 var dui = s.Hoja("Hoja DUI");
                 File.WriteAllLines(txt, new[] { "I|1|847130000010|COMPUTADORA" });
                 using (var d = new Dialogos().Con("frmArchivoSAD", f => Dui.HojaDui.Clic(f, "btnSecond")).Archivo(txt))
@@ -113,7 +116,8 @@ namespace GESDES.Tests.Panel
                 Assert.Null(dui.Range["B16"].Value2);
 
                 File.WriteAllLines(txt, new[] { "C|1000.5|1120.5|100|20|0|0|14.94|0",
-                    "I|1|847130000010|COMPUTADORA|PORTATIL||HP", "I|2|640399000000|CALZADO||||CUERO" });
+                    "I|1|847130000010|COMPUTADORA|PORTATIL||HP", "I|2|640399000000|CALZADO||||CUERO",
+                    "D|FACTURA|FAC-9|2024-03-05|1000.5|USD||", "T|GA|56.03" });
                 using (var d = new Dialogos().Con("frmArchivoSAD", f => Dui.HojaDui.Clic(f, "btnSecond")).Archivo(txt))
                 {
                     s.Clic("btnTwentyFirstAction");
@@ -124,6 +128,10 @@ namespace GESDES.Tests.Panel
                 Assert.Equal(new[] { "1", "847130000010", "COMPUTADORA", "PORTATIL", "", "HP" }, Array.ConvertAll(new[] { "A16", "B16", "C16", "D16", "E16", "F16" }, c => celda(c)));
                 Assert.Equal(new[] { "2", "640399000000", "CUERO" }, Array.ConvertAll(new[] { "A17", "B17", "G17" }, c => celda(c)));
                 Assert.Equal(new object[] { 1120.5, 1000.5, 100.0, 20.0 }, new[] { dui.Range["H1"].Value2, dui.Range["H4"].Value2, dui.Range["H5"].Value2, dui.Range["H6"].Value2 });
+                var cab = s.Hoja("Cabecera");
+                Assert.Equal(new object[] { "REF-2024-001", "IMPORTADORA ANDINA SRL", "SHANGHAI TOOLS CO" }, new[] { cab.Cells[12, 5].Value2, cab.Cells[19, 5].Value2, cab.Cells[25, 5].Value2 });
+                var doc = s.Hoja("Documentos y totales");
+                Assert.Equal(new object[] { "FACTURA", "FAC-9", 1000.5, "GA", 56.03, 14.94 }, new[] { doc.Range["B13"].Value2, doc.Range["C13"].Value2, doc.Range["E13"].Value2, doc.Range["A1"].Value2, doc.Range["B1"].Value2, doc.Range["U4"].Value2 });
             }
             File.Delete(txt);
         }

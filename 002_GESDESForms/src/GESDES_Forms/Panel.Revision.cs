@@ -18,10 +18,12 @@ namespace GESDES_Forms
         private const string NOMBRE_HOJA4 = "btnDAVIntermediacion";
         private const string NOMBRE_HOJA5 = "btnDAVDeclarante";
 
-        // Hojas del libro DUI: los ítems en la primera (fila = ítem + delta2), la cabecera y el número de DUI en la segunda.
+        // Hojas del libro DUI: los ítems en la primera (fila = ítem + delta2), la cabecera en la tercera (la segunda es la de
+        // documentos y totales que escribe la importación del TXT). El número de DUI que guarda Enviar (grupo DAV) está
+        // en la segunda del DAV (DValor).
         private int delta2 = 15;
         private int hojaDatos = 1;
-        private int hojaCabecera = 2;
+        private int hojaCabecera = 3;
         private int hojaParametros = 2;
         private int filaNroDUI = 8;
         private int columnaValor = 5;
