@@ -66,7 +66,7 @@ namespace ExcelHost
             pestanas.Items.Clear();
             foreach (Excel.Worksheet h in libro.Sheets)
                 if (h.Visible == Excel.XlSheetVisibility.xlSheetVisible)
-                    pestanas.Items.Add(new ToolStripButton(h.Name, null, (s, a) => h.Activate()) { Checked = h == Hoja });
+                    pestanas.Items.Add(new ToolStripButton(h.Name, null, (s, a) => { h.Activate(); cambios = true; }) { Checked = h == Hoja });
             Grid.ColumnCount = Math.Max(26, (Hoja.Hoja.LastColumnUsed()?.ColumnNumber() ?? 0) + 2);
             for (int c = 0; c < Grid.ColumnCount; c++) Grid.Columns[c].HeaderText = ClosedXML.Excel.XLHelper.GetColumnLetterFromNumber(c + 1);
             Grid.RowCount = Math.Max(60, (Hoja.Hoja.LastRowUsed()?.RowNumber() ?? 0) + 20);
