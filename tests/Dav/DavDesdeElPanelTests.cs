@@ -53,7 +53,8 @@ namespace GESDES.Tests.Dav
         }
 
         // Tres ítems desde la fila 16 (números 1-3 en la columna A); el segundo sigue con una adición y su moneda, el
-        // tercero copia el primero (frmITEMCopiar); un ítem sin partida no se guarda.
+        // tercero copia el primero (frmITEMCopiar); un ítem sin partida no se guarda; un cuarto cerrado sin guardar no
+        // sigue a las adiciones.
         [Fact]
         public void TresItemsConCopiaAdicionYMoneda()
         {
@@ -65,7 +66,8 @@ namespace GESDES.Tests.Dav
                 using (var d = new Dialogos()
                     .Con("frmDAVItem", f =>
                     {
-                        if (++n == 3)
+                        if (++n == 4) { f.Close(); return; }
+                        if (n == 3)
                         {
                             var t = new Timer { Interval = 50 };   // el diálogo de copia se abre desde este
                             t.Tick += (o, e) =>
@@ -98,27 +100,35 @@ namespace GESDES.Tests.Dav
                     })
                     .Con("frmDAVMoneda", f =>
                     {
-                        Campo<ComboBox>(f, "cbMoneda1").SelectedIndex = 1; Campo<TextBox>(f, "txtTipoCambio1").Text = "6.96";
+                        Campo<TextBox>(f, "txtValoresEstimados").Text = "1500";
+                        for (int i = 1; i <= 3; i++)
+                        {
+                            Campo<ComboBox>(f, "cbMoneda" + i).SelectedIndex = 1; Campo<TextBox>(f, "txtTipoCambio" + i).Text = "6.96";
+                            Campo<TextBox>(f, "txtNumCasilla" + i).Text = i.ToString();
+                        }
                         foreach (var c in new[] { "cbPaisOrigen", "cbPaisEmbarque", "cbPaisAdquisicion" }) Campo<ComboBox>(f, c).SelectedIndex = 1;
                         foreach (var c in new[] { "txtFecha1", "txtFecha2", "txtFecha3" }) Campo<TextBox>(f, c).Text = "";
                         Clic(f, "saveButton");
                     }))
                 {
-                    for (int fila = 16; fila <= 18; fila++)
+                    for (int fila = 16; fila <= 19; fila++)
                     {
                         dav.Range["C" + fila].Select();
                         s.Clic("btnEighthAction");
                     }
-                    Assert.Equal(new[] { "frmDAVItem", "frmDAVAdicionDeduccion", "frmDAVItem", "frmDAVAdicionDeduccion", "frmDAVMoneda", "frmDAVItem", "frmDAVAdicionDeduccion" }, d.Vistos);
+                    Assert.Equal(new[] { "frmDAVItem", "frmDAVAdicionDeduccion", "frmDAVItem", "frmDAVAdicionDeduccion", "frmDAVMoneda", "frmDAVItem", "frmDAVAdicionDeduccion", "frmDAVItem" }, d.Vistos);
                 }
                 Assert.NotEqual("", error);
-                Assert.Equal(new[] { "Ítem", "Partida", "Nombre comercial", "Cantidad", "Nro. factura" }, new object[] { 1, 3, 9, 19, 26 }.Select(c => Celda(dav, 15, c)));
+                Assert.Equal(new[] { "Ítem", "Nro. factura", "Partida", "Valor FOB", "Unidad", "Cantidad", "Nombre comercial", "Total factura", "Tipo de cambio 1", "Código Adición 1" },
+                    new[] { "A", "B", "C", "D", "F", "H", "I", "K", "P", "BH" }.Select(c => Celda(dav, 15, c)));
                 Assert.Equal(new[] { "1", "2", "3" }, new[] { 16, 17, 18 }.Select(r => Celda(dav, r, 1)));
                 Assert.Equal(new[] { "6109100000", "6403990000", "6109100000" }, new[] { 16, 17, 18 }.Select(r => Celda(dav, r, 3)));
-                Assert.Equal(new[] { "10", "F-001" }, new object[] { 19, 26 }.Select(c => Celda(dav, 18, c)));
+                Assert.Equal(new[] { "10", "F-001" }, new[] { "H", "B" }.Select(c => Celda(dav, 18, c)));
                 Assert.Equal(Celda(dav, 16, 9), Celda(dav, 18, 9));
-                Assert.Equal("1000", Celda(dav, 17, "R"));   // FOB de la adición
-                Assert.Equal("6.96", Celda(dav, 17, 16));     // tipo de cambio de la moneda
+                // El ítem 2 conserva sus datos junto a los de la adición (FOB, total factura, adición) y de la moneda.
+                Assert.Equal(new[] { "F-002", "6403990000", Celda(dav, 16, "F"), "20", "1000", "1200", "200", "1500", "6.96" },
+                    new[] { "B", "C", "F", "H", "D", "K", "BI", "N", "P" }.Select(c => Celda(dav, 17, c)));
+                Assert.NotEqual("", Celda(dav, 17, "F"));
             }
         }
 

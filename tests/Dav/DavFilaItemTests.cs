@@ -15,7 +15,7 @@ namespace GESDES.Tests.Dav
 
         const int Fila = 40;
 
-        // Fila de ítem: moneda (14-29), valor en aduana (179.., 229, 252) y valores del ítem (7, 11, 17, 29, 38-42).
+        // Fila de ítem: moneda (14-29), valor en aduana (179.., 229, 252) y valores del ítem (4, 8, 11, 36, 38-42).
         static Worksheet HojaItem()
         {
             Listas();
@@ -67,14 +67,14 @@ namespace GESDES.Tests.Dav
             Assert.Equal("6.96", Celda(h, Fila, 16));
         }
 
-        // La misma fila como la lee frmDAVAdicionDeduccion: FOB (7), total factura (11), adiciones-deducciones (17),
-        // cantidad (29), pagos (38-42) y los pares código/importe desde la columna 27.
+        // La misma fila como la lee frmDAVAdicionDeduccion: FOB (4), total factura (11), adiciones-deducciones (36),
+        // cantidad del ítem (8), pagos (38-42) y los pares código/importe desde la columna 60.
         static Worksheet HojaAdiciones()
         {
             Worksheet h = HojaItem();
-            h.Cells[Fila, 7] = "1000"; h.Cells[Fila, 11] = "1200"; h.Cells[Fila, 17] = "200"; h.Cells[Fila, 29] = "2";
+            h.Cells[Fila, 4] = "1000"; h.Cells[Fila, 11] = "1200"; h.Cells[Fila, 36] = "200"; h.Cells[Fila, 8] = "2";
             foreach (int c in new[] { 38, 39, 40, 41, 42 }) h.Cells[Fila, c] = "0";
-            h.Cells[Fila, 27] = "37"; h.Cells[Fila, 28] = "150";
+            h.Cells[Fila, 60] = "37"; h.Cells[Fila, 61] = "150";
             return h;
         }
 
@@ -94,8 +94,8 @@ namespace GESDES.Tests.Dav
             Clic(f, "applyButton");
 
             Assert.True(f.guardar || Falla(Errores(f, f is frmDAVMoneda ? "errorProvider" : "validationErrors")));
-            Assert.Equal("12.35", Celda(h, Fila, "Q"));
-            Assert.Equal("37", Celda(h, Fila, 21).Trim());
+            Assert.Equal("12.35", Celda(h, Fila, "AM"));
+            Assert.Equal("37", Celda(h, Fila, 60).Trim());
         }
 
         [Fact]

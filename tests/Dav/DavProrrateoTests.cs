@@ -21,7 +21,7 @@ namespace GESDES.Tests.Dav
                 s.Hoja("DFact0_22").Range["B1"].Value2 = "PROVEEDOR SA"; s.Hoja("DFact0_22").Range["B12"].Value2 = "F-1";
                 s.Hoja("DVin__23").Range["B1"].Value2 = "NO";
                 var dav = s.Hoja("DAV");
-                for (int i = 1; i <= 3; i++) { dav.Cells[15 + i, 1].Value2 = i.ToString(); dav.Cells[15 + i, 11].Value2 = i.ToString(); dav.Cells[15 + i, 17].Value2 = i.ToString(); }
+                for (int i = 1; i <= 3; i++) { dav.Cells[15 + i, 1].Value2 = i.ToString(); dav.Cells[15 + i, 11].Value2 = i.ToString(); dav.Cells[15 + i, 4].Value2 = i.ToString(); }
                 s.Cinta_Clic("ShowTaskPaneButton");
                 string errorFactura = null;
                 using (var d = new Dialogos().Con("frmDAVProrrateo", f =>
@@ -41,9 +41,9 @@ namespace GESDES.Tests.Dav
                     Assert.Equal("El Total factura no puede exceder de 9.99999", errorFactura);
                 }
                 Func<int, double[]> partes = c => Enumerable.Range(16, 3).Select(r => double.Parse(Celda(dav, r, c), System.Globalization.CultureInfo.InvariantCulture)).ToArray();
-                Assert.Equal(new[] { 0.1, 0.2, 0.3 }, partes(28));   // transporte (AB), por el FOB de la columna K
+                Assert.Equal(new[] { 0.1, 0.2, 0.3 }, partes(28));   // transporte (AB), por el total factura de la columna K
                 Assert.Equal(0.6, Math.Round(partes(28).Sum(), 2));
-                Assert.Equal(new[] { 1.0, 2.0, 3.0 }, partes(35));   // FOB (AI), por la columna Q
+                Assert.Equal(new[] { 1.0, 2.0, 3.0 }, partes(35));   // FOB (AI), por el FOB de la columna D
                 Assert.Equal(new[] { "0.6", "6", null }, new[] { Celda(dav, 8, "AM"), Celda(dav, 3, "AM"), Celda(dav, 5, "AM") });
 
                 // Cerrar sin guardar no escribe nada.

@@ -47,7 +47,7 @@ namespace GESDES.Tests.Panel
                 Copiar(s, fdmLibro, "DAV");
                 Excel.Worksheet dav = s.Libro.Sheets["DAV"];
                 Assert.Equal(new[] { "1", "8471300000", "COMPUTADORA", "4" },
-                    new[] { 1, 3, 9, 19 }.Select(c => Convert.ToString(dav.Cells[16, c].Value2)));
+                    new[] { 1, 3, 9, 8 }.Select(c => Convert.ToString(dav.Cells[16, c].Value2)));
                 Assert.Equal(new[] { "2", "TELEVISOR" }, new[] { 1, 9 }.Select(c => Convert.ToString(dav.Cells[17, c].Value2)));
 
                 Copiar(s, s.Libro, "SICOIN");

@@ -39,8 +39,8 @@ namespace GESDES.Tests.Ribbon
         {
             Excel.Workbook wb = Ventanas.Libro("DAV", "FDM");
             Excel.Worksheet dav = wb.Sheets["DAV"], fdm = wb.Sheets["FDM"];
-            dav.Cells[16, 3].Value2 = "8471300000"; dav.Cells[16, 9].Value2 = "COMPUTADORA"; dav.Cells[16, 19].Value2 = "4"; dav.Cells[16, 16].Value2 = "U"; dav.Cells[16, 7].Value2 = "2024";
-            dav.Cells[17, 3].Value2 = "8528720000"; dav.Cells[17, 9].Value2 = "TELEVISOR"; dav.Cells[17, 19].Value2 = "2";
+            dav.Cells[16, 3].Value2 = "8471300000"; dav.Cells[16, 9].Value2 = "COMPUTADORA"; dav.Cells[16, 8].Value2 = "4"; dav.Cells[16, 6].Value2 = "U"; dav.Cells[16, 7].Value2 = "2024";
+            dav.Cells[17, 3].Value2 = "8528720000"; dav.Cells[17, 9].Value2 = "TELEVISOR"; dav.Cells[17, 8].Value2 = "2";
             dav.Cells[19, 3].Value2 = "9999999999";
 
             new ExcelWorkbookData().CopiarDatosDAV_HojaFDM();
@@ -80,8 +80,8 @@ namespace GESDES.Tests.Ribbon
         {
             Excel.Workbook wb = Ventanas.Libro("DAV", "Items");
             Excel.Worksheet dav = wb.Sheets["DAV"], sic = wb.Sheets["Items"];
-            dav.Cells[16, 3].Value2 = "8471300000"; dav.Cells[16, 16].Value2 = "U";
-            dav.Cells[17, 3].Value2 = "1111111111"; dav.Cells[17, 16].Value2 = "KG";
+            dav.Cells[16, 3].Value2 = "8471300000"; dav.Cells[16, 6].Value2 = "U";
+            dav.Cells[17, 3].Value2 = "1111111111"; dav.Cells[17, 6].Value2 = "KG";
 
             var datos = new ExcelWorkbookData();
             datos.TargetValues = new Dictionary<string, string> { { "8471300000", "PZA|10|" }, { "1111111111", "" } };

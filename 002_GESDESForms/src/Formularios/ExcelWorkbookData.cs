@@ -24,7 +24,7 @@ namespace Support
         private static readonly Dictionary<string, Formato> formatos = new Dictionary<string, Formato>
         {
             { "DAV", new Formato { Hoja = "DAV", PrimeraFila = 16, Columnas = new Dictionary<string, int> {
-                { "item", 1 }, { "partida", 3 }, { "anio", 7 }, { "mercaderia", 9 }, { "descripcion", 10 }, { "unidad", 16 }, { "cantidad", 19 } } } },
+                { "item", 1 }, { "partida", 3 }, { "anio", 7 }, { "mercaderia", 9 }, { "descripcion", 10 }, { "unidad", 6 }, { "cantidad", 8 } } } },
             { "FDM", new Formato { Hoja = "FDM", PrimeraFila = 45, Columnas = new Dictionary<string, int> {
                 { "mercaderia", 2 }, { "partida", 4 }, { "estado", 6 }, { "anio", 9 }, { "pais", 10 }, { "cantidad", 13 }, { "unidad", 14 }, { "valor", 16 } } } },
             { "DUI", new Formato { Hoja = "Hoja DUI", PrimeraFila = 16, Columnas = new Dictionary<string, int> {

@@ -47,15 +47,15 @@ namespace GESDES_Forms
             if (cad != "") txtTotalFactura.Text = cad;
             else txtTotalFactura.Text = "0";
 
-            cad = ValueConverter.ConvertiraCadena2(excelSheet.Cells[activeRowIndex, 17].Value);
+            cad = ValueConverter.ConvertiraCadena2(excelSheet.Cells[activeRowIndex, 36].Value);
             if (cad != "") txtAdicionesDeducciones.Text = cad;
             else txtAdicionesDeducciones.Text = "0";
 
-            cad = ValueConverter.ConvertiraCadena2(excelSheet.Cells[activeRowIndex, 7].Value);
+            cad = ValueConverter.ConvertiraCadena2(excelSheet.Cells[activeRowIndex, 4].Value);
             if (cad != "") txtValorFOB.Text = cad;
             else txtValorFOB.Text = "0";
 
-            cad = ValueConverter.ConvertiraCadena2(excelSheet.Cells[activeRowIndex, 29].Value);
+            cad = ValueConverter.ConvertiraCadena2(excelSheet.Cells[activeRowIndex, 8].Value);
             if (cad != "") runningTotal = Convert.ToDouble(cad);
             else runningTotal = 0;
             ComputeUnitFob();
@@ -92,9 +92,9 @@ namespace GESDES_Forms
 
             for (j = 0; j < 10; ++j)
             {
-                if (excelSheet.Cells[activeRowIndex, j * 2 + 27].Value != null)
+                if (excelSheet.Cells[activeRowIndex, j * 2 + 60].Value != null)
                 {
-                    cad = ValueConverter.ConvertiraCadena(excelSheet.Cells[activeRowIndex, j * 2 + 27].Value, "");
+                    cad = ValueConverter.ConvertiraCadena(excelSheet.Cells[activeRowIndex, j * 2 + 60].Value, "");
                 }
                 else
                 {
@@ -116,7 +116,7 @@ namespace GESDES_Forms
                 else comboBoxes[j].Text = "N/D";
 
                 if (comboBoxes[j].SelectedIndex > 0)
-                    textBoxes[j].Text = ValueConverter.ConvertiraCadena2(excelSheet.Cells[activeRowIndex, j * 2 + 28].Value);
+                    textBoxes[j].Text = ValueConverter.ConvertiraCadena2(excelSheet.Cells[activeRowIndex, j * 2 + 61].Value);
 
             }
 

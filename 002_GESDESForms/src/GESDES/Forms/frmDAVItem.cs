@@ -6,6 +6,7 @@ namespace GESDES_Forms {
 
         void OnValidateClick (object sender, EventArgs e) {
             columnaError = Support.EmbeddedResourceStore.ResolveInt(210451);
+            guardar = false;
             if ((validar ? 1 : 0) != Support.EmbeddedResourceStore.ResolveInt(210455)) {
                 Boolean datoQOk = ValidarDatos();
             }

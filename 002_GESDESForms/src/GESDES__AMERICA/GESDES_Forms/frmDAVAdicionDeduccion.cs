@@ -28,36 +28,36 @@ namespace GESDES_Forms
             d = 0.0;
             cadena = this.txtTotalFactura.Text;
             d = Math.Round(cadena.ConvertiraDoble(), 2);
-            this.excelSheet.Cells[Ifila, "P"].Value = d.ToString(ValueConverter.Culture);
+            this.excelSheet.Cells[Ifila, "K"].Value = d.ToString(ValueConverter.Culture);
             cadena = this.txtAdicionesDeducciones.Text;
             d = Math.Round(cadena.ConvertiraDoble(), 2);
-            this.excelSheet.Cells[Ifila, "N"].Value = d.ToString(ValueConverter.Culture);
+            this.excelSheet.Cells[Ifila, "AJ"].Value = d.ToString(ValueConverter.Culture);
             cadena = this.txtValorFOB.Text;
             d = Math.Round(cadena.ConvertiraDoble(), 2);
-            this.excelSheet.Cells[Ifila, "R"].Value = d.ToString(ValueConverter.Culture);
+            this.excelSheet.Cells[Ifila, "D"].Value = d.ToString(ValueConverter.Culture);
             cadena = this.txtPagosIndirectos.Text;
             d = Math.Round(cadena.ConvertiraDoble(), 2);
-            this.excelSheet.Cells[Ifila, "S"].Value = d.ToString(ValueConverter.Culture);
+            this.excelSheet.Cells[Ifila, "AN"].Value = d.ToString(ValueConverter.Culture);
             cadena = this.txtDescuentos.Text;
             d = Math.Round(cadena.ConvertiraDoble(), 2);
-            this.excelSheet.Cells[Ifila, "T"].Value = d.ToString(ValueConverter.Culture);
+            this.excelSheet.Cells[Ifila, "AO"].Value = d.ToString(ValueConverter.Culture);
             cadena = this.txtOtrosPagos.Text;
             d = Math.Round(cadena.ConvertiraDoble(), 2);
-            this.excelSheet.Cells[Ifila, "U"].Value = d.ToString(ValueConverter.Culture);
+            this.excelSheet.Cells[Ifila, "AP"].Value = d.ToString(ValueConverter.Culture);
             cadena = this.txtGastoTransporte.Text;
             d = Math.Round(cadena.ConvertiraDoble(), 2);
-            this.excelSheet.Cells[Ifila, "O"].Value = d.ToString(ValueConverter.Culture);
+            this.excelSheet.Cells[Ifila, "AL"].Value = d.ToString(ValueConverter.Culture);
             cadena = this.txtSeguro.Text;
             d = Math.Round(cadena.ConvertiraDoble(), 2);
-            this.excelSheet.Cells[Ifila, "Q"].Value = d.ToString(ValueConverter.Culture);
+            this.excelSheet.Cells[Ifila, "AM"].Value = d.ToString(ValueConverter.Culture);
             num = 0;
             while (num < this.comboBoxes.Length)
             {
                 cadena = this.comboBoxes[num].Text;
-                this.excelSheet.Cells[Ifila, (num * 2) + 0x15] = (cadena == "") ? "" : cadena.Substring(0, cadena.IndexOf('-'));
+                this.excelSheet.Cells[Ifila, (num * 2) + 0x3C] = (cadena == "") ? "" : cadena.Substring(0, cadena.IndexOf('-'));
                 cadena = this.textBoxes[num].Text;
                 d = Math.Round(cadena.ConvertiraDoble(), 2);
-                this.excelSheet.Cells[Ifila, (num * 2) + 0x16] = d.ToString(ValueConverter.Culture);
+                this.excelSheet.Cells[Ifila, (num * 2) + 0x3D] = d.ToString(ValueConverter.Culture);
                 num += 1;
             }
             return true;

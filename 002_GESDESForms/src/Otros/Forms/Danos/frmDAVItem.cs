@@ -103,9 +103,9 @@ namespace GESDES_Forms
             txtItem.Text = Convert.ToString(currentRow - 15);
             datosItem.ItemText = ValueConverter.ConvertiraCadena(worksheet.Cells[currentRow, 3].Value, "");
             txtPartida.Text = datosItem.ItemText;
-            datosItem.ItemText = ValueConverter.ConvertiraCadena(worksheet.Cells[currentRow, 26].Value, "");
+            datosItem.ItemText = ValueConverter.ConvertiraCadena(worksheet.Cells[currentRow, 2].Value, "");
             txtNumFactura.Text = datosItem.ItemText;
-            datosItem.ItemText = ValueConverter.ConvertiraCadena(worksheet.Cells[currentRow, 27].Value, "");
+            datosItem.ItemText = ValueConverter.ConvertiraCadena(worksheet.Cells[currentRow, 5].Value, "");
             txtFecFactura.Text = datosItem.ItemText;
 
             datosItem.ItemText = ValueConverter.ConvertiraCadena(worksheet.Cells[currentRow, 9].Value, "");
@@ -128,9 +128,9 @@ namespace GESDES_Forms
 
             datosItem.ItemText = ValueConverter.ConvertiraCadena(worksheet.Cells[currentRow, 7].Value, "");
             txtAnio.Text = datosItem.ItemText;
-            datosItem.ItemText = ValueConverter.ConvertiraCadena2(worksheet.Cells[currentRow, 19].Value);
+            datosItem.ItemText = ValueConverter.ConvertiraCadena2(worksheet.Cells[currentRow, 8].Value);
             txtCantidad.Text = datosItem.ItemText;
-            datosItem.ItemText = ValueConverter.ConvertiraCadena(worksheet.Cells[currentRow, 16].Value, "");
+            datosItem.ItemText = ValueConverter.ConvertiraCadena(worksheet.Cells[currentRow, 6].Value, "");
             cbUnidad.Text = datosItem.ItemText;
             if (cbUnidad.SelectedIndex < 0) cbUnidad.SelectedIndex = 3;
 
