@@ -8,7 +8,7 @@ using static GESDES.Tests.Dav.HojaDav;
 namespace GESDES.Tests.Dav
 {
     // Prorrateo de los totales del DAV sobre los ítems (desde la fila 16, como los cuenta el Panel), desde el botón del
-    // panel. El primer commit no acepta totales sobre 9.99999: los ítems tienen FOB 1, 2 y 3.
+    // panel. El primer commit no acepta totales sobre 9.99999: los ítems tienen total factura 1, 2 y 3 y FOB 2.
     [Collection("WinForms")]
     public class DavProrrateoTests
     {
@@ -21,7 +21,7 @@ namespace GESDES.Tests.Dav
                 s.Hoja("DFact0_22").Range["B1"].Value2 = "PROVEEDOR SA"; s.Hoja("DFact0_22").Range["B12"].Value2 = "F-1";
                 s.Hoja("DVin__23").Range["B1"].Value2 = "NO";
                 var dav = s.Hoja("DAV");
-                for (int i = 1; i <= 3; i++) { dav.Cells[15 + i, 1].Value2 = i.ToString(); dav.Cells[15 + i, 11].Value2 = i.ToString(); dav.Cells[15 + i, 4].Value2 = i.ToString(); }
+                for (int i = 1; i <= 3; i++) { dav.Cells[15 + i, 1].Value2 = i.ToString(); dav.Cells[15 + i, 11].Value2 = i.ToString(); dav.Cells[15 + i, 4].Value2 = "2"; }
                 s.Cinta_Clic("ShowTaskPaneButton");
                 string errorFactura = null;
                 using (var d = new Dialogos().Con("frmDAVProrrateo", f =>
@@ -41,9 +41,11 @@ namespace GESDES.Tests.Dav
                     Assert.Equal("El Total factura no puede exceder de 9.99999", errorFactura);
                 }
                 Func<int, double[]> partes = c => Enumerable.Range(16, 3).Select(r => double.Parse(Celda(dav, r, c), System.Globalization.CultureInfo.InvariantCulture)).ToArray();
-                Assert.Equal(new[] { 0.1, 0.2, 0.3 }, partes(28));   // transporte (AB), por el total factura de la columna K
-                Assert.Equal(0.6, Math.Round(partes(28).Sum(), 2));
-                Assert.Equal(new[] { 1.0, 2.0, 3.0 }, partes(35));   // FOB (AI), por el FOB de la columna D
+                // Cada parte va a la columna del ítem donde la escribe frmDAVAdicionDeduccion.
+                Assert.Equal(new[] { 0.1, 0.2, 0.3 }, partes(38));   // transporte (AL), por el total factura de la columna K
+                Assert.Equal(0.6, Math.Round(partes(38).Sum(), 2));
+                Assert.Equal(new[] { 2.0, 2.0, 2.0 }, partes(4));    // FOB (D), por el FOB de la columna D
+                Assert.Equal(new[] { 1.0, 2.0, 3.0 }, partes(11));   // total factura (K)
                 Assert.Equal(new[] { "0.6", "6", null }, new[] { Celda(dav, 8, "AM"), Celda(dav, 3, "AM"), Celda(dav, 5, "AM") });
 
                 // Cerrar sin guardar no escribe nada.

@@ -13,7 +13,7 @@ namespace GESDES_Forms
 		{
 			string text = "";
 			hasChanges = false;
-			string rangoP = "AJ" + (totItems + 15);
+			string rangoP = "AP" + (totItems + 15);
 			Range oXlRange = worksheet.Range["A16", rangoP];
 			cellValues = (object[,])oXlRange.Value;
 			GC.Collect();
@@ -27,56 +27,56 @@ namespace GESDES_Forms
 			int selectedIndex = cbTotalFactura.SelectedIndex;
 			if (selectedIndex == 0)
 			{
-				ProrateAmount(Convert.ToDouble(this.txtTotalFactura.Text, ValueConverter.Culture), 27);
+				ProrateAmount(Convert.ToDouble(this.txtTotalFactura.Text, ValueConverter.Culture), 11);
 				((dynamic)worksheet.Cells[filaTotalFactura, colTotales]).Value = this.txtTotalFactura.Text;
 				hasChanges = false;
 			}
 			selectedIndex = cbTotalFOB.SelectedIndex;
 			if (selectedIndex == 0)
 			{
-				ProrateAmount(Convert.ToDouble(this.txtTotalFOB.Text, ValueConverter.Culture), 35);
+				ProrateAmount(Convert.ToDouble(this.txtTotalFOB.Text, ValueConverter.Culture), 4);
 				((dynamic)worksheet.Cells[filaTotalFOB, colTotales]).Value = this.txtTotalFOB.Text;
 				hasChanges = false;
 			}
 			selectedIndex = cbAdiDeducciones.SelectedIndex;
 			if (selectedIndex == 1)
 			{
-				ProrateAmount(Convert.ToDouble(this.txtAdiDeducciones.Text, ValueConverter.Culture), 25);
+				ProrateAmount(Convert.ToDouble(this.txtAdiDeducciones.Text, ValueConverter.Culture), 36);
 				((dynamic)worksheet.Cells[filaAdiDeducciones, colTotales]).Value = this.txtAdiDeducciones.Text;
 				hasChanges = false;
 			}
 			selectedIndex = cbPagosIndirectos.SelectedIndex;
 			if (selectedIndex == 1)
 			{
-				ProrateAmount(Convert.ToDouble(this.txtPagosIndirectos.Text, ValueConverter.Culture), 26);
+				ProrateAmount(Convert.ToDouble(this.txtPagosIndirectos.Text, ValueConverter.Culture), 40);
 				((dynamic)worksheet.Cells[filaPagosIndirectos, colTotales]).Value = this.txtPagosIndirectos.Text;
 				hasChanges = false;
 			}
 			selectedIndex = cbDescuentos.SelectedIndex;
 			if (selectedIndex == 1)
 			{
-				ProrateAmount(Convert.ToDouble(this.txtDescuentos.Text, ValueConverter.Culture), 27);
+				ProrateAmount(Convert.ToDouble(this.txtDescuentos.Text, ValueConverter.Culture), 41);
 				((dynamic)worksheet.Cells[filaDescuentos, colTotales]).Value = this.txtDescuentos.Text;
 				hasChanges = false;
 			}
 			selectedIndex = cbOtrosPagos.SelectedIndex;
 			if (selectedIndex == 1)
 			{
-				ProrateAmount(Convert.ToDouble(this.txtOtrosPagos.Text, ValueConverter.Culture), 31);
+				ProrateAmount(Convert.ToDouble(this.txtOtrosPagos.Text, ValueConverter.Culture), 42);
 				((dynamic)worksheet.Cells[filaOtrosPagos, colTotales]).Value = this.txtOtrosPagos.Text;
 				hasChanges = false;
 			}
 			selectedIndex = cbTransporte.SelectedIndex;
 			if (selectedIndex == 1)
 			{
-				ProrateAmount(Convert.ToDouble(this.txtTransporte.Text, ValueConverter.Culture), 28);
+				ProrateAmount(Convert.ToDouble(this.txtTransporte.Text, ValueConverter.Culture), 38);
 				((dynamic)worksheet.Cells[filaTransporte, colTotales]).Value = this.txtTransporte.Text;
 				hasChanges = false;
 			}
 			selectedIndex = cbSeguro.SelectedIndex;
 			if (selectedIndex == 1)
 			{
-				ProrateAmount(Convert.ToDouble(this.txtSeguro.Text, ValueConverter.Culture), 29);
+				ProrateAmount(Convert.ToDouble(this.txtSeguro.Text, ValueConverter.Culture), 39);
 				((dynamic)worksheet.Cells[filaSeguro, colTotales]).Value = this.txtSeguro.Text;
 				hasChanges = false;
 			}
