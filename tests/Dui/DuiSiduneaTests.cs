@@ -36,18 +36,30 @@ namespace GESDES.Tests.Dui
             }
         }
 
-        // A heading that SIDUNEA's tariff does not hold is marked when the item editor leaves the field.
+        // A heading that SIDUNEA's tariff does not hold is marked when the item editor, opened from the pane, leaves the
+        // field; "Grabar" leaves the row unwritten.
         [Fact]
         public void ItemMarcaLaPartidaQueNoEstaEnElArancel()
         {
-            var ws = frmDUIItemTests.Hoja("99" + Id + "99");
-            using (var f = frmDUIItemTests.Item(ws))
+            using (var s = new GESDES.Tests.Panel.Sesion("DUI"))
             {
-                typeof(frmDUIItem).GetMethod("LookupPartida", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(f, new object[] { f.txtPartida, System.EventArgs.Empty });
-                Assert.True(f.partidasNoEncontradas.ContainsKey("99" + Id + "99"));
-                Assert.False(f.ValidarDatos());
-                Assert.Equal("La partida no existe en el arancel", HojaDui.Error(f, f.txtPartida));
+                s.Cinta_Clic("ShowTaskPaneButton");
+                Excel.Worksheet dui = s.Hoja("Hoja DUI");
+                dui.Range["B16"].Select();
+                string error = null;
+                using (new GESDES.Tests.Panel.Dialogos().Con("frmDUIItem", form =>
+                {
+                    var f = (frmDUIItem)form;
+                    f.txtPartida.Focus();
+                    f.txtPartida.Text = "99" + Id + "99";
+                    f.txtDescComercial.Focus();
+                    HojaDui.Clic(f, "buttonSearchPartida");
+                    error = HojaDui.Error(f, f.txtPartida);
+                    f.Close();
+                }))
+                    s.Clic("btnSixteenthAction");
+                Assert.Equal("La partida no existe en el arancel", error);
+                Assert.Null(dui.Range["B16"].Value2);
             }
         }
 
