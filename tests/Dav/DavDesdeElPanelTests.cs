@@ -52,7 +52,8 @@ namespace GESDES.Tests.Dav
             }
         }
 
-        // Tres ítems desde la fila 16 (números 1-3 en la columna A); el segundo sigue con una adición y su moneda, el
+        // Tres ítems desde la fila 16 (números 1-3 en la columna A); el segundo sigue con una adición y su moneda (monedas y
+        // países de las listas 'Moneda' y 'pais', estado de 'lstEstado'), el
         // tercero copia el primero (frmITEMCopiar); un ítem sin partida no se guarda; un cuarto cerrado sin guardar no
         // sigue a las adiciones.
         [Fact]
@@ -83,6 +84,7 @@ namespace GESDES.Tests.Dav
                             Campo<TextBox>(f, "txtNumFactura").Text = "F-00" + n;
                             Campo<TextBox>(f, "txtCantidad").Text = (10 * n).ToString();
                             Campo<ComboBox>(f, "cbNombreComercial").SelectedIndex = n;
+                            Campo<ComboBox>(f, "cbEstado").SelectedItem = "1 - NUEVO";
                             Clic(f, "buttonAction1");
                             error = error ?? Error(f, "errorProvider", Campo<TextBox>(f, "txtPartida"));
                             Campo<TextBox>(f, "txtPartida").Text = n == 1 ? "6109100000" : "6403990000";
@@ -103,10 +105,10 @@ namespace GESDES.Tests.Dav
                         Campo<TextBox>(f, "txtValoresEstimados").Text = "1500";
                         for (int i = 1; i <= 3; i++)
                         {
-                            Campo<ComboBox>(f, "cbMoneda" + i).SelectedIndex = 1; Campo<TextBox>(f, "txtTipoCambio" + i).Text = "6.96";
+                            Campo<ComboBox>(f, "cbMoneda" + i).SelectedItem = "USD - DOLAR ESTADOUNIDENSE"; Campo<TextBox>(f, "txtTipoCambio" + i).Text = "6.96";
                             Campo<TextBox>(f, "txtNumCasilla" + i).Text = i.ToString();
                         }
-                        foreach (var c in new[] { "cbPaisOrigen", "cbPaisEmbarque", "cbPaisAdquisicion" }) Campo<ComboBox>(f, c).SelectedIndex = 1;
+                        foreach (var c in new[] { "cbPaisOrigen", "cbPaisEmbarque", "cbPaisAdquisicion" }) Campo<ComboBox>(f, c).SelectedItem = "BO - BOLIVIA";
                         foreach (var c in new[] { "txtFecha1", "txtFecha2", "txtFecha3" }) Campo<TextBox>(f, c).Text = "";
                         Clic(f, "saveButton");
                     }))
@@ -126,8 +128,8 @@ namespace GESDES.Tests.Dav
                 Assert.Equal(new[] { "10", "F-001" }, new[] { "H", "B" }.Select(c => Celda(dav, 18, c)));
                 Assert.Equal(Celda(dav, 16, 9), Celda(dav, 18, 9));
                 // El ítem 2 conserva sus datos junto a los de la adición (FOB, total factura, adición) y de la moneda.
-                Assert.Equal(new[] { "F-002", "6403990000", Celda(dav, 16, "F"), "20", "1000", "1200", "200", "1500", "6.96" },
-                    new[] { "B", "C", "F", "H", "D", "K", "BI", "N", "P" }.Select(c => Celda(dav, 17, c)));
+                Assert.Equal(new[] { "F-002", "6403990000", Celda(dav, 16, "F"), "20", "1 - NUEVO", "1000", "1200", "200", "1500", "US", "6.96", "BO" },
+                    new[] { "B", "C", "F", "H", "L", "D", "K", "BI", "N", "O", "P", "AA" }.Select(c => Celda(dav, 17, c)));
                 Assert.NotEqual("", Celda(dav, 17, "F"));
             }
         }

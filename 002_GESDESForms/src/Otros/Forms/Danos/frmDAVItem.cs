@@ -81,6 +81,7 @@ namespace GESDES_Forms
             cbNombreComercial.DataSource = Datos.lstMercaderias;
             cbNombreComercial.ValueMember = "id";
             cbNombreComercial.DisplayMember = "desc";
+            cbEstado.Items.Clear(); cbEstado.Items.AddRange(Datos.lstEstado);
 
             isLoaded = true;
 

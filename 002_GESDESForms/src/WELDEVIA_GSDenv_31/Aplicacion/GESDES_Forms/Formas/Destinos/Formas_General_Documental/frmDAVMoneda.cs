@@ -17,6 +17,8 @@ namespace GESDES_Forms
         private void LoadRow(int renglon)
         {
             currentRow = renglon;
+            foreach (ComboBox cb in new[] { cbMoneda1, cbMoneda2, cbMoneda3 }) { cb.Items.Clear(); cb.Items.AddRange(Datos.Moneda); }
+            foreach (ComboBox cb in new[] { cbPaisOrigen, cbPaisEmbarque, cbPaisAdquisicion }) { cb.Items.Clear(); cb.Items.AddRange(Datos.pais); }
 
             String Moneda1 = Convert.ToString(worksheet.Cells[renglon, etiquetasXML.Bloque5_Col2]);
             this.txtValoresEstimados.Text = ValueConverter.ConvertiraCadena(Moneda1, "");
