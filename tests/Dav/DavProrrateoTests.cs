@@ -29,6 +29,7 @@ namespace GESDES.Tests.Dav
                     Campo<TextBox>(f, "txtTotalFactura").Text = "12";   // sobre 9.99999: no se acepta
                     Campo<TextBox>(f, "txtTotalFOB").Text = "6";
                     Campo<TextBox>(f, "txtTransporte").Text = "0.6";
+                    Campo<TextBox>(f, "txtSeguro").Text = "0.7";   // un decimal: se ajusta de 0.1 en 0.1
                     Campo<TextBox>(f, "txtPagosIndirectos").Text = "1";
                     Campo<TextBox>(f, "txtPagosIndirectos").Text = "";   // un total opcional que queda vacío
                     Campo<Button>(f, "FooterButton").PerformClick();
@@ -44,6 +45,7 @@ namespace GESDES.Tests.Dav
                 // Cada parte va a la columna del ítem donde la escribe frmDAVAdicionDeduccion.
                 Assert.Equal(new[] { 0.1, 0.2, 0.3 }, partes(38));   // transporte (AL), por el total factura de la columna K
                 Assert.Equal(0.6, Math.Round(partes(38).Sum(), 2));
+                Assert.Equal(0.7, Math.Round(partes(39).Sum(), 2));   // seguro (AM)
                 Assert.Equal(new[] { 2.0, 2.0, 2.0 }, partes(4));    // FOB (D), por el FOB de la columna D
                 Assert.Equal(new[] { 1.0, 2.0, 3.0 }, partes(11));   // total factura (K)
                 Assert.Equal(new[] { "0.6", "6", null }, new[] { Celda(dav, 8, "AM"), Celda(dav, 3, "AM"), Celda(dav, 5, "AM") });

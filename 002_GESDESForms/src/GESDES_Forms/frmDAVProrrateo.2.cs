@@ -30,7 +30,7 @@ namespace GESDES_Forms
             }
             else
             {
-                adjustmentAmount = EmbeddedResourceStore.ResolveDouble(148894);
+                adjustmentAmount = Math.Pow(10, -decimalPlaces);
             }
 
             double total = Convert.ToDouble(txtTotalFactura.Text, (IFormatProvider)ValueConverter.Culture);
