@@ -67,7 +67,7 @@ namespace GESDES.Tests.Fdm
                 s.Cinta_Clic("ShowTaskPaneButton");
                 Excel.Worksheet ws = s.Hoja("FDM");
                 string[] mercancias = { "PRENDAS DE VESTIR", "CALZADO", "JUGUETES" };
-                string[] paises = { "CN - CHINA", "US - ESTADOS UNIDOS", "HK - HONG KONG" };
+                string[] paises = { "CN - CHINA", "US - ESTADOS UNIDOS", "AI - ANGUILA" };
                 string errorCantidad = null, itemTrasError = null, fila46TrasError = null;
                 using (new Dialogos().Con("frmFDMItem", f =>
                 {
@@ -128,7 +128,7 @@ namespace GESDES.Tests.Fdm
                 {
                     "1|PRENDAS DE VESTIR|1 - NUEVO|CN - CHINA|KILOGRAMO|10",
                     "2|CALZADO|1 - NUEVO|US - ESTADOS UNIDOS|KILOGRAMO|20",
-                    "3|JUGUETES|1 - NUEVO|HK - HONG KONG|KILOGRAMO|30",
+                    "3|JUGUETES|1 - NUEVO|AI - ANGUILA|KILOGRAMO|30",
                 }, leidos);
             }
         }
