@@ -243,7 +243,6 @@ namespace GESDES.Tests.Panel
                 {
                     Campo<TextBox>(f, "txtPesoNeto").Text = "10";
                     Campo<ComboBox>(f, "cbPesoNeto").SelectedItem = "Según costo total";
-                    Campo<ComboBox>(f, "cbCostoTotal").SelectedItem = "Según cantidad";
                     Campo<TextBox>(f, "txtBultos").Text = "2";
                     Campo<ComboBox>(f, "cbBultos").SelectedItem = "Según cantidad";
                     Campo<Button>(f, "btnGuardar").PerformClick();
@@ -258,7 +257,7 @@ namespace GESDES.Tests.Panel
                 Assert.StartsWith("   No pueden asignarse 0", error);
                 object[] Columna(string c) => new[] { items.Cells[2, c].Value2, items.Cells[3, c].Value2, items.Cells[4, c].Value2 };
                 Assert.Equal(new object[] { 1.0, 2.0, 7.0 }, Columna("O"));
-                Assert.Equal(new object[] { 200.0, 400.0, 400.0 }, Columna("Q"));
+                Assert.Equal(new object[] { 100.0, 200.0, 700.0 }, Columna("Q"));   // "No prorratear": su total va igual a B8
                 Assert.Equal(new object[] { 1.0, 2.0, 2.0 }, Columna("R"));
                 var sicoin = s.Hoja("SICOIN");
                 Assert.Equal(new[] { "10", "1000", "5" }, new[] { "B7", "B8", "B9" }.Select(c => Convert.ToString(sicoin.Range[c].Value2)));

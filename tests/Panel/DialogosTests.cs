@@ -12,11 +12,11 @@ namespace GESDES.Tests.Panel
     {
         private static T Campo<T>(object o, string nombre) => (T)Sesion.Campo(o, nombre);
 
-        private static void Guardar(Form f, Action<Form> cambios)
+        private static void Guardar(Form f, Action<Form> cambios, string boton = "btnGuardar")
         {
             cambios(f);
-            f.GetType().GetField("guardar").SetValue(f, true);
-            f.Close();
+            if (boton != null) Campo<Button>(f, boton).PerformClick();
+            else { f.GetType().GetField("guardar").SetValue(f, true); f.Close(); }
         }
 
         [Fact]
@@ -34,7 +34,7 @@ namespace GESDES.Tests.Panel
                     fob = Campo<TextBox>(d, "txtFOBTotal").Text;
                     Campo<TextBox>(d, "txtReferencia").Text = "REF-2";
                     Campo<TextBox>(d, "txtNumDocumento").Text = "A-77";
-                })))
+                }, null)))
                     s.Clic("btnFourthAction");
                 Assert.Equal("REF-1", leido);
                 Assert.Equal("1500", fob);
@@ -55,6 +55,7 @@ namespace GESDES.Tests.Panel
                 using (new Dialogos().Con("frmDUICabecera", f => Guardar(f, d =>
                 {
                     leido = Campo<TextBox>(d, "txtReferencia").Text;
+                    Dui.frmDUICabeceraTests.Cabecera((GESDES_Forms.frmDUICabecera)d);
                     Campo<TextBox>(d, "txtReferencia").Text = "REF-E";
                 })))
                     s.Clic("btnNineteenthAction");
@@ -74,7 +75,8 @@ namespace GESDES.Tests.Panel
                 form.Range["B11"].Value2 = "1020";
                 string nitIngreso = null;
                 using (new Dialogos()
-                    .Con("frmSICOINIngreso", f => Guardar(f, d => { nitIngreso = Campo<TextBox>(d, "txtNIT").Text; Campo<TextBox>(d, "txtDocumento").Text = "DOC-1"; })))
+                    .Con("frmSICOINIngreso", f => Guardar(f, d => { nitIngreso = Campo<TextBox>(d, "txtNIT").Text; Campo<TextBox>(d, "txtDocumento").Text = "DOC-1";
+                        foreach (string c in new[] { "cbAduana", "cbOperacion", "cbSobreMedio", "cbTipoMercancia" }) Campo<ComboBox>(d, c).SelectedIndex = 1; }, "btnAceptar")))
                     s.Clic("btnThirtyFourthAction");
                 Assert.Equal("1020", nitIngreso);
                 Assert.Equal("DOC-1", form.Range["B15"].Value2);
