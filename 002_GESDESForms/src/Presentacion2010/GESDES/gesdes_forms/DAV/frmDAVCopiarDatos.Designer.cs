@@ -798,32 +798,8 @@ namespace GESDES_Forms
             this.cbPaisAdquisicion.ForeColor = System.Drawing.Color.Black;
             this.cbPaisAdquisicion.FormattingEnabled = true;
             this.helpProvider.SetHelpString(this.cbPaisAdquisicion, "7.1.3.16 MONEDA");
-            this.cbPaisAdquisicion.Items.AddRange(new object[] {
-            "",
-            "BO - BOLIVIA",
-            "AR - ARGENTINA",
-            "BR - BRASIL",
-            "CL - CHILE",
-            "CN - CHINA",
-            "CO - COLOMBIA",
-            "DE - ALEMANIA",
-            "EC - ECUADOR",
-            "ES - ESPAÑA",
-            "FR - FRANCIA",
-            "GB - REINO UNIDO",
-            "HK - HONG KONG",
-            "IN - INDIA",
-            "IT - ITALIA",
-            "JP - JAPON",
-            "KR - COREA DEL SUR",
-            "MX - MEXICO",
-            "PA - PANAMA",
-            "PE - PERU",
-            "PY - PARAGUAY",
-            "TW - TAIWAN",
-            "US - ESTADOS UNIDOS",
-            "UY - URUGUAY",
-            "VE - VENEZUELA"});
+            this.cbPaisAdquisicion.Items.Add("");
+            this.cbPaisAdquisicion.Items.AddRange(Datos.pais);
             this.cbPaisAdquisicion.Location = new System.Drawing.Point(740, 458);
             this.cbPaisAdquisicion.Name = "_Control_819";
             this.helpProvider.SetShowHelp(this.cbPaisAdquisicion, true);
@@ -890,32 +866,8 @@ namespace GESDES_Forms
             this.cbPaisEmbarque.ForeColor = System.Drawing.Color.Black;
             this.cbPaisEmbarque.FormattingEnabled = true;
             this.helpProvider.SetHelpString(this.cbPaisEmbarque, "7.1.3.16 MONEDA");
-            this.cbPaisEmbarque.Items.AddRange(new object[] {
-            "",
-            "BO - BOLIVIA",
-            "AR - ARGENTINA",
-            "BR - BRASIL",
-            "CL - CHILE",
-            "CN - CHINA",
-            "CO - COLOMBIA",
-            "DE - ALEMANIA",
-            "EC - ECUADOR",
-            "ES - ESPAÑA",
-            "FR - FRANCIA",
-            "GB - REINO UNIDO",
-            "HK - HONG KONG",
-            "IN - INDIA",
-            "IT - ITALIA",
-            "JP - JAPON",
-            "KR - COREA DEL SUR",
-            "MX - MEXICO",
-            "PA - PANAMA",
-            "PE - PERU",
-            "PY - PARAGUAY",
-            "TW - TAIWAN",
-            "US - ESTADOS UNIDOS",
-            "UY - URUGUAY",
-            "VE - VENEZUELA"});
+            this.cbPaisEmbarque.Items.Add("");
+            this.cbPaisEmbarque.Items.AddRange(Datos.pais);
             this.cbPaisEmbarque.Location = new System.Drawing.Point(737, 416);
             this.cbPaisEmbarque.Name = "_Control_818";
             this.helpProvider.SetShowHelp(this.cbPaisEmbarque, true);
@@ -982,32 +934,8 @@ namespace GESDES_Forms
             this.cbPaisOrigen.ForeColor = System.Drawing.Color.Black;
             this.cbPaisOrigen.FormattingEnabled = true;
             this.helpProvider.SetHelpString(this.cbPaisOrigen, "7.1.3.16 MONEDA");
-            this.cbPaisOrigen.Items.AddRange(new object[] {
-            "",
-            "BO - BOLIVIA",
-            "AR - ARGENTINA",
-            "BR - BRASIL",
-            "CL - CHILE",
-            "CN - CHINA",
-            "CO - COLOMBIA",
-            "DE - ALEMANIA",
-            "EC - ECUADOR",
-            "ES - ESPAÑA",
-            "FR - FRANCIA",
-            "GB - REINO UNIDO",
-            "HK - HONG KONG",
-            "IN - INDIA",
-            "IT - ITALIA",
-            "JP - JAPON",
-            "KR - COREA DEL SUR",
-            "MX - MEXICO",
-            "PA - PANAMA",
-            "PE - PERU",
-            "PY - PARAGUAY",
-            "TW - TAIWAN",
-            "US - ESTADOS UNIDOS",
-            "UY - URUGUAY",
-            "VE - VENEZUELA"});
+            this.cbPaisOrigen.Items.Add("");
+            this.cbPaisOrigen.Items.AddRange(Datos.pais);
             this.cbPaisOrigen.Location = new System.Drawing.Point(734, 375);
             this.cbPaisOrigen.Name = "_Control_817";
             this.helpProvider.SetShowHelp(this.cbPaisOrigen, true);
