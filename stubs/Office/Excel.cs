@@ -297,7 +297,7 @@ namespace Microsoft.Office.Interop.Excel
         private static void Poner(IXLCell celda, object v)
         {
             if (v is string s && s.Length > 1 && s[0] == '=') { celda.FormulaA1 = s.Substring(1); return; }
-            if (v is string t && celda.Style.NumberFormat.Format != "@"
+            if (v is string t && celda.Style.NumberFormat.Format != "@" && celda.Style.NumberFormat.NumberFormatId != 49
                 && double.TryParse(t, NumberStyles.Float, CultureInfo.CurrentCulture, out double n) && !double.IsNaN(n) && !double.IsInfinity(n)) v = n;
             switch (v)
             {

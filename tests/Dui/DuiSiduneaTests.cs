@@ -147,7 +147,7 @@ namespace GESDES.Tests.Dui
                         f.txtDescComercial.Text = "ARTICULO " + i;
                         largo = largo ?? HojaDui.Error(f, f.txtDescComercial);
                         f.cbEstado.SelectedIndex = 0;
-                        f.cbPaisOrigen.Text = "BO - BOLIVIA";
+                        f.cbPaisOrigen.Text = "US - EE.UU.";
                         f.txtCantidad.Text = "10";
                         f.cbUnidad.SelectedIndex = 20;
                         f.txtFOBTotal.Text = (100 * i).ToString();
@@ -171,6 +171,24 @@ namespace GESDES.Tests.Dui
                 }
                 Assert.Null(dui.Cells[19, 2].Value2);
                 Assert.Equal(19, s.AddIn.Application.ActiveCell.Row);    // "NPM" cierra en el ítem siguiente, el 4
+
+                // El ítem 2, abierto de nuevo, muestra su estado y su país y se graba sin cambios.
+                object[,] fila = dui.Range["A17", "AL17"].Value2;
+                string leido = null;
+                using (new GESDES.Tests.Panel.Dialogos().Con("frmDUIItem", form =>
+                {
+                    var f = (frmDUIItem)form;
+                    leido = f.cbEstado.Text + "|" + f.cbPaisOrigen.Text;
+                    HojaDui.Clic(f, "buttonSearchPartida");
+                    leido += "|" + f.txtItem.Text;                        // grabado, pasa al ítem 3
+                    HojaDui.Clic(f, "buttonClearPartida");
+                }))
+                {
+                    dui.Range["B17"].Select();
+                    s.Clic("btnSixteenthAction");
+                }
+                Assert.Equal("EB:EMBALADO|US - EE.UU.|3", leido);
+                Assert.Equal(fila, dui.Range["A17", "AL17"].Value2);
             }
             HojaDui.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", Id);
         }

@@ -67,7 +67,7 @@ namespace GESDES.Tests.Fdm
                 s.Cinta_Clic("ShowTaskPaneButton");
                 Excel.Worksheet ws = s.Hoja("FDM");
                 string[] mercancias = { "PRENDAS DE VESTIR", "CALZADO", "JUGUETES" };
-                string[] paises = { "CN - CHINA", "US - ESTADOS UNIDOS", "AI - ANGUILA" };
+                string[] paises = { "CN - CHINA", "US - EE.UU.", "AI - ANGUILLA" };
                 string errorCantidad = null, itemTrasError = null, fila46TrasError = null;
                 using (new Dialogos().Con("frmFDMItem", f =>
                 {
@@ -127,8 +127,8 @@ namespace GESDES.Tests.Fdm
                 Assert.Equal(new[]
                 {
                     "1|PRENDAS DE VESTIR|1 - NUEVO|CN - CHINA|KILOGRAMO|10",
-                    "2|CALZADO|1 - NUEVO|US - ESTADOS UNIDOS|KILOGRAMO|20",
-                    "3|JUGUETES|1 - NUEVO|AI - ANGUILA|KILOGRAMO|30",
+                    "2|CALZADO|1 - NUEVO|US - EE.UU.|KILOGRAMO|20",
+                    "3|JUGUETES|1 - NUEVO|AI - ANGUILLA|KILOGRAMO|30",
                 }, leidos);
             }
         }

@@ -43,7 +43,7 @@ namespace GESDES.Tests.Panel
                 var nv = s.Hoja("DUI-NOTA VALOR");
                 nv.Range["D10", "G11"].Value2 = new object[,] { { 1, 1, null, 600 }, { 1, 2, null, 400 } };
                 nv.Range["V10"].Value2 = p1; nv.Range["V11"].Value2 = p2;
-                string[] impuestos = null; bool rechazado = false;
+                string[] impuestos = null; bool rechazado = false, visible = false;
                 using (new Dialogos().Con("frmDUINotaValor", f =>
                 {
                     foreach (var (nombre, valor) in new[] { ("txtBultos", "12"), ("txtPesoBruto", "150"), ("txtPesoNeto", "0"), ("txtTasaCambio", "6.96"),
@@ -54,6 +54,7 @@ namespace GESDES.Tests.Panel
                     Campo<Button>(f, "button1").PerformClick();
                     rechazado = f.Visible;
                     Campo<Control>(f, "txtPesoNeto").Text = "140";
+                    visible = f.ClientRectangle.Contains(Campo<Control>(f, "groupBox1").Bounds);
                     Campo<Button>(f, "button5").PerformClick();
                     impuestos = new[] { "txtGA", "txtIVA", "txtICE" }.Select(t => Campo<Control>(f, t).Text).ToArray();
                     Campo<Button>(f, "button1").PerformClick();
@@ -61,6 +62,7 @@ namespace GESDES.Tests.Panel
                     s.Clic("btnTwentySecondAction");
                 Servicios.Filas.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", id);
                 Assert.True(rechazado);
+                Assert.True(visible);                                    // la ventana muestra el grupo de los impuestos
                 Assert.Equal(new[] { 623.61, 1257.77, 564.48 }, impuestos.Select(t => Math.Round(double.Parse(t), 2)));
                 Assert.Equal(new[] { 623.61, 1257.77, 564.48 }, new[] { "D3", "D4", "D5" }.Select(c => Math.Round(Convert.ToDouble((object)nv.Range[c].Value2), 2)));
                 var items = (object[,])nv.Range["AE10", "AG11"].Value2;

@@ -225,5 +225,55 @@ namespace GESDES.Tests.Panel
                 Assert.True(validar);
             }
         }
+
+        // Una partida que empieza con 0, escrita en el diálogo de ítem de cada declaración y guardada, se abre de nuevo
+        // igual (las plantillas dan formato de texto a la columna de la partida).
+        [Fact]
+        public void PartidaConCeroInicialSeAbreIgualEnCadaDeclaracion()
+        {
+            void Item(string plantilla, string nombre, string celda, string boton, string dialogo, string caja, string partida, string guardar, string cerrar, Action<Form> llenar)
+            {
+                using (var s = new Sesion(plantilla))
+                {
+                    s.Cinta_Clic("ShowTaskPaneButton");
+                    string leido = null;
+                    var hoja = s.Hoja(nombre);
+                    using (new Dialogos().Con("frmDAVAdicionDeduccion", f => Campo<Button>(f, "previousButton").PerformClick()).Con(dialogo, f =>
+                    {
+                        llenar(f);
+                        Campo<TextBox>(f, caja).Text = partida;
+                        Campo<Button>(f, guardar).PerformClick();
+                        if (cerrar != null) Campo<Button>(f, cerrar).PerformClick();
+                    }))
+                    { hoja.Range[celda].Select(); s.Clic(boton); }
+                    using (new Dialogos().Con(dialogo, f => { leido = Campo<TextBox>(f, caja).Text; f.Close(); }))
+                    { hoja.Range[celda].Select(); s.Clic(boton); }
+                    Assert.Equal(partida, leido);
+                }
+            }
+            void Texto(Form f, string campo, string texto) => Campo<Control>(f, campo).Text = texto;
+            void Indice(Form f, string campo, int i) => Campo<ComboBox>(f, campo).SelectedIndex = i;
+            Item("DAV", "DAV", "C16", "btnEighthAction", "frmDAVItem", "txtPartida", "0201300000", "buttonAction1", null, f =>
+            {
+                Texto(f, "txtNumFactura", "F-1"); Texto(f, "txtCantidad", "10"); Indice(f, "cbNombreComercial", 1); Indice(f, "cbEstado", 1);
+            });
+            Item("FDM", "FDM", "D45", "btnSeventhAction", "frmFDMItem", "txtPartida", "0201300000", "confirmButton", "cancelButton", f =>
+            {
+                foreach (string c in new[] { "cbNombreComercial", "cbEstado", "cbPaisOrigen", "cbPaisEmbarque", "cbPaisAdquisicion", "cbUnidad" }) Indice(f, c, 1);
+                Texto(f, "txtAnio", "2024"); Texto(f, "txtCantidad", "10"); Texto(f, "txtFOBTotal", "100");
+            });
+            Item("DUI", "Hoja DUI", "B16", "btnSixteenthAction", "frmDUIItem", "txtPartida", "020130000000", "buttonSearchPartida", "buttonClearPartida", f =>
+            {
+                Texto(f, "txtDescComercial", "CARNE"); Indice(f, "cbEstado", 0); Texto(f, "cbPaisOrigen", "BO - BOLIVIA"); Indice(f, "cbUnidad", 20);
+                foreach (var (c, v) in new[] { ("txtCantidad", "10"), ("txtFOBTotal", "100"), ("txtBultos", "2"), ("txtPesoBruto", "40"), ("txtPesoNeto", "35") }) Texto(f, c, v);
+            });
+            Item("SICOIN", "Items", "L2", "btnThirtyFirstAction", "frmSICOINItem", "txtSubpartida", "0201300000", "btnBrowseClass", null, f =>
+            {
+                foreach (string c in new[] { "cbClase", "cbEstado", "cbUnidadMedida", "cbUnidadArancel", "cbTipoMoneda", "cbTipoBulto" }) Indice(f, c, 1);
+                Texto(f, "cbPaisFabricacion", "CN - CHINA");
+                foreach (var (c, v) in new[] { ("txtCodigoMercancia", "MP-01"), ("txtDescComercial", "CARNE"), ("txtCantidad", "10"), ("txtCanArancelaria", "10"),
+                    ("txtPesoNeto", "50"), ("txtCostoTotal", "1000"), ("txtCanBultos", "2") }) Texto(f, c, v);
+            });
+        }
     }
 }

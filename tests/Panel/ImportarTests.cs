@@ -60,7 +60,7 @@ namespace GESDES.Tests.Panel
                     Assert.Contains("MessageBox: El libro se importó correctamente.", d.Vistos);
                 }
                 Assert.Equal(valores.Cast<object>(), ((object[,])items.Range["C2:E3"].Value2).Cast<object>());
-                Assert.Equal(5205110000.0, items.Range["L3"].Value2);
+                Assert.Equal("5205110000", items.Range["L3"].Value2);
                 File.Delete(texto); File.Delete(archivo);
             }
         }
@@ -117,7 +117,7 @@ namespace GESDES.Tests.Panel
 
                 File.WriteAllLines(txt, new[] { "C|1000.5|1120.5|100|20|0|0|14.94|0",
                     "I|1|847130000010|COMPUTADORA|PORTATIL||HP", "I|2|640399000000|CALZADO||||CUERO",
-                    "D|FACTURA|FAC-9|2024-03-05|1000.5|USD||", "T|GA|56.03" });
+                    "D|06|FAC-9|2024-03-05|1000.5|USD||", "T|GA|56.03" });
                 using (var d = new Dialogos().Con("frmArchivoSAD", f => Dui.HojaDui.Clic(f, "btnSecond")).Archivo(txt))
                 {
                     s.Clic("btnTwentyFirstAction");
@@ -131,7 +131,7 @@ namespace GESDES.Tests.Panel
                 var cab = s.Hoja("Cabecera");
                 Assert.Equal(new object[] { "REF-2024-001", "IMPORTADORA ANDINA SRL", "SHANGHAI TOOLS CO" }, new[] { cab.Cells[12, 5].Value2, cab.Cells[19, 5].Value2, cab.Cells[25, 5].Value2 });
                 var doc = s.Hoja("Documentos y totales");
-                Assert.Equal(new object[] { "FACTURA", "FAC-9", 1000.5, "GA", 56.03, 14.94 }, new[] { doc.Range["B13"].Value2, doc.Range["C13"].Value2, doc.Range["E13"].Value2, doc.Range["A1"].Value2, doc.Range["B1"].Value2, doc.Range["U4"].Value2 });
+                Assert.Equal(new object[] { "06", "FAC-9", 1000.5, "GA", 56.03, 14.94 }, new[] { doc.Range["B13"].Value2, doc.Range["C13"].Value2, doc.Range["E13"].Value2, doc.Range["A1"].Value2, doc.Range["B1"].Value2, doc.Range["U4"].Value2 });
             }
             File.Delete(txt);
         }
