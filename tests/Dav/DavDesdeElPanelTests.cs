@@ -14,7 +14,7 @@ namespace GESDES.Tests.Dav
     public class DavDesdeElPanelTests : IClassFixture<ServidorFixture>
     {
         // "•••" toma el bloque del importador (DValor B19-B28); guardado va a DValor F29:F43 y, con el número de
-        // documento guardado como número (como lo deja Excel), se abre de nuevo con sus valores.
+        // documento guardado como número (como lo deja Excel), se abre de nuevo con sus valores; Cancelar no escribe lo cambiado.
         [Fact]
         public void DeclaranteTomaElImportadorYSeAbreDeNuevo()
         {
@@ -45,10 +45,12 @@ namespace GESDES.Tests.Dav
                 using (new Dialogos().Con("frmDAVDeclarante", f =>
                 {
                     leido = Campo<ComboBox>(f, "cbTipoDocumento").Text + "|" + Campo<TextBox>(f, "txtNumDocumento").Text + "|" + Campo<TextBox>(f, "txtNomDeclarante").Text;
+                    Campo<TextBox>(f, "txtNomDeclarante").Text = "OTRO DECLARANTE";
                     Clic(f, "btnCancelar");
                 }))
                     s.Clic("btnEleventhAction");
                 Assert.Equal("NIT|1020304|IMPORTADORA ANDINA", leido);
+                Assert.Equal("IMPORTADORA ANDINA", Celda(dv, 37, 6));
             }
         }
 
@@ -131,6 +133,16 @@ namespace GESDES.Tests.Dav
                 Assert.Equal(new[] { "F-002", "6403990000", Celda(dav, 16, "F"), "20", "1 - NUEVO", "1000", "1200", "200", "1500", "US", "6.96", "BO" },
                     new[] { "B", "C", "F", "H", "L", "D", "K", "BI", "N", "O", "P", "AA" }.Select(c => Celda(dav, 17, c)));
                 Assert.NotEqual("", Celda(dav, 17, "F"));
+                // Abiertos de nuevo el ítem 2 (muestra su nombre y su estado) y después el 1: guardado, conserva los suyos.
+                string nombre = Celda(dav, 16, "I"), visto = null;
+                using (new Dialogos().Con("frmDAVAdicionDeduccion", f => Clic(f, "previousButton")).Con("frmDAVItem", f =>
+                {
+                    if (visto != null) { Clic(f, "buttonAction1"); return; }
+                    visto = Campo<ComboBox>(f, "cbNombreComercial").Text + "|" + Campo<ComboBox>(f, "cbEstado").Text; f.Close();
+                }))
+                    foreach (int fila in new[] { 17, 16 }) { dav.Range["C" + fila].Select(); s.Clic("btnEighthAction"); }
+                Assert.Equal(Celda(dav, 17, "I") + "|1 - NUEVO", visto);
+                Assert.Equal(new[] { nombre, "1 - NUEVO" }, new[] { "I", "L" }.Select(c => Celda(dav, 16, c)));
             }
         }
 

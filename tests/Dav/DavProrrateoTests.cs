@@ -18,7 +18,7 @@ namespace GESDES.Tests.Dav
             using (var s = new Sesion("DAV"))
             {
                 s.Hoja("DValor").Range["B22"].Value2 = "IMPORTADORA SA"; s.Hoja("DValor").Range["B20"].Value2 = "1020304";
-                s.Hoja("DFact0_22").Range["B1"].Value2 = "PROVEEDOR SA"; s.Hoja("DFact0_22").Range["B12"].Value2 = "F-1";
+                s.Hoja("DFact0_22").Range["B1"].Value2 = "PROVEEDOR SA"; s.Hoja("DFact0_22").Range["B11"].Value2 = "F-1";
                 s.Hoja("DVin__23").Range["B1"].Value2 = "NO";
                 var dav = s.Hoja("DAV");
                 for (int i = 1; i <= 3; i++) { dav.Cells[15 + i, 1].Value2 = i.ToString(); dav.Cells[15 + i, 11].Value2 = i.ToString(); dav.Cells[15 + i, 4].Value2 = "2"; }

@@ -20,6 +20,13 @@ namespace GESDES.Tests.Panel
             f.Close();
         };
 
+        // Cambia el campo y cierra con el botón Cancelar del diálogo: la hoja queda como estaba.
+        private static Action<Form> Cancelar(string campo, string boton) => f =>
+        {
+            Campo<Control>(f, campo).Text = "OTRO";
+            Campo<Button>(f, boton).PerformClick();
+        };
+
         [Fact]
         public void ImportadorDAVIdaYVuelta()
         {
@@ -32,6 +39,9 @@ namespace GESDES.Tests.Panel
                 using (new Dialogos().Con("frmDAVImportador", Guardar("txtNomImportador", v => leido = v, "IMPORTADORA DEL SUR")))
                     s.Clic("btnFourteenthAction");
                 Assert.Equal("IMPORTADORA ANDINA", leido);
+                Assert.Equal("IMPORTADORA DEL SUR", s.Hoja("DValor").Range["B22"].Value2);
+                using (new Dialogos().Con("frmDAVImportador", Cancelar("txtNomImportador", "Button2")))
+                    s.Clic("btnFourteenthAction");
                 Assert.Equal("IMPORTADORA DEL SUR", s.Hoja("DValor").Range["B22"].Value2);
                 Assert.StartsWith("Nº de referencia: REF-DAV", (string)s.Hoja("DAV").Range["A3"].Value2);
             }
@@ -48,6 +58,9 @@ namespace GESDES.Tests.Panel
                 using (new Dialogos().Con("frmDAVIntermediacion", Guardar("txtNomIntermediacion", v => intermediario = v, "INTERMEDIARIO SA")))
                     s.Clic("btnTwelfthAction");
                 Assert.Equal("INTERMEDIARIO SRL", intermediario);
+                Assert.Equal("INTERMEDIARIO SA", s.Hoja("DVin__23").Range["B4"].Value2);
+                using (new Dialogos().Con("frmDAVIntermediacion", Cancelar("txtNomIntermediacion", "btCancelar")))
+                    s.Clic("btnTwelfthAction");
                 Assert.Equal("INTERMEDIARIO SA", s.Hoja("DVin__23").Range["B4"].Value2);
             }
         }
@@ -82,7 +95,7 @@ namespace GESDES.Tests.Panel
                 s.Hoja("DValor").Range["B20"].Value2 = "1020304";
                 s.Hoja("DValor").Range["E8"].Value2 = "DUI-777";
                 s.Hoja("DFact0_22").Range["B1"].Value2 = "PROVEEDOR SA";
-                s.Hoja("DFact0_22").Range["B12"].Value2 = "F-001";
+                s.Hoja("DFact0_22").Range["B11"].Value2 = "F-001";
                 s.Hoja("DVin__23").Range["B1"].Value2 = "NO";
                 s.Hoja("DAV").Range["A16"].Value2 = 1;
                 string xml = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "DUI", "DUI-777.xml");

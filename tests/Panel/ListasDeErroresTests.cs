@@ -13,6 +13,7 @@ namespace GESDES.Tests.Panel
             using (var s = new Sesion("DAV"))
             {
                 s.Cinta_Clic("ShowTaskPaneButton");
+                s.Hoja("DFact0_22").Range["B12"].Value2 = "01/02/2024";   // la fecha de la factura; el número va en B11
                 s.Clic("btnTenthAction");
                 var grid = s.Control<DataGridView>("DetailGrid");
                 var errores = Sesion.Errores(grid, 4);
@@ -24,7 +25,7 @@ namespace GESDES.Tests.Panel
                 s.Hoja("DValor").Range["B22"].Value2 = "IMPORTADORA ANDINA";
                 s.Hoja("DValor").Range["B20"].Value2 = "1020304";
                 s.Hoja("DFact0_22").Range["B1"].Value2 = "PROVEEDOR SA";
-                s.Hoja("DFact0_22").Range["B12"].Value2 = "F-001";
+                s.Hoja("DFact0_22").Range["B11"].Value2 = "F-001";
                 s.Hoja("DVin__23").Range["B1"].Value2 = "NO";
                 s.Hoja("DAV").Range["A16"].Value2 = 1;
                 s.Clic("btnTenthAction");

@@ -80,7 +80,7 @@ namespace GESDES_Forms
             new object[] { "B22", "DValor", 0, "Importador: falta el nombre o razón social" },
             new object[] { "B20", "DValor", 0, "Importador: falta el número de documento" },
             new object[] { "B1", "DFact0_22", 1, "Proveedor: falta el nombre o razón social" },
-            new object[] { "B12", "DFact0_22", 1, "Proveedor: falta el número de factura" },
+            new object[] { "B11", "DFact0_22", 1, "Proveedor: falta el número de factura" },
             new object[] { "B1", "DVin__23", 2, "Intermediación: falta indicar si hubo intermediación" },
         };
 

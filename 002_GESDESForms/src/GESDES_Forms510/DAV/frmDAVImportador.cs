@@ -2410,6 +2410,7 @@ namespace GESDES_Forms
 
         private void frmDAVImportador_Load(object sender, EventArgs e)
         {
+            guardar = false;
             // ' Tener la misma copia en el formulario para luego comparar los datos y si se realizo un cambio preguntar si desea guardar los cambios
             tagHelp();
             if (validar) ValidarDatos();

@@ -110,17 +110,17 @@ namespace GESDES_Forms
             txtFecFactura.Text = datosItem.ItemText;
 
             datosItem.ItemText = ValueConverter.ConvertiraCadena(worksheet.Cells[currentRow, 9].Value, "");
-            if (cbNombreComercial.Text != datosItem.ItemText)
+            if (cbNombreComercial.Text == datosItem.ItemText)
                 SelectRow(fila - 15);
             else
                 cbNombreComercial.Text = (datosItem.ItemText == "") ? "" : datosItem.ItemText;
 
             txtNombreComercial.Text = ValueConverter.ConvertiraCadena(worksheet.Cells[currentRow, 10].Value, "");
 
-            datosItem.ItemText = ValueConverter.ConvertiraCadena(worksheet.Cells[currentRow, 10].Value, "");
+            datosItem.ItemText = ValueConverter.ConvertiraCadena(worksheet.Cells[currentRow, 12].Value, "");
             estados = Array.FindAll(Datos.lstEstado, datosItem.MatchesState);
-            if ((datosItem.ItemText != "") && (estados.Length > 1))
-                cbEstado.Text = estados[1];
+            if ((datosItem.ItemText != "") && (estados.Length > 0))
+                cbEstado.Text = estados[0];
             else
                 cbEstado.Text = "";
 

@@ -2236,6 +2236,7 @@ namespace GESDES_Forms
 
         private void FrmDAVIntermediacion_Load(object sender, System.EventArgs e)
         {
+            this.guardar = false;
             this.InicializarControles();
             if (validar == true)
                 ValidarDatos();

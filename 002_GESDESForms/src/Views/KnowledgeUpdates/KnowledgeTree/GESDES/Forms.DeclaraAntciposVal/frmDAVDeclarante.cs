@@ -1391,6 +1391,7 @@ namespace GESDES_Forms
 
         private void frmDAVDeclarante_Load(object sender, EventArgs e)
         {
+            this.guardar = false;
             this.datosIngresadosInicialmente();
             if (this.validar == false)
                 this.ValidarDatos();
