@@ -338,6 +338,10 @@ namespace Microsoft.Office.Interop.Excel
         private static int[] Esquinas(_Worksheet hoja, object celda)
         {
             if (celda is Range r) return new[] { r.Row, r.Column, r.Fila2, r.Col2 };
+            // A name defined in the workbook (Range("H") with a name "H") stands for its range, as in Excel.
+            var nombre = hoja.Hoja.Workbook.DefinedNames.FirstOrDefault(n => n.Name == Convert.ToString(celda))?.Ranges.FirstOrDefault();
+            if (nombre != null) return new[] { nombre.RangeAddress.FirstAddress.RowNumber, nombre.RangeAddress.FirstAddress.ColumnNumber,
+                nombre.RangeAddress.LastAddress.RowNumber, nombre.RangeAddress.LastAddress.ColumnNumber };
             var partes = Convert.ToString(celda, CultureInfo.InvariantCulture).Replace("$", "").Trim().Split(':');
             var p = Punto(partes[0], true);
             var q = Punto(partes[partes.Length - 1], false);

@@ -1,8 +1,10 @@
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using GESDES_Forms;
+using GESDES.Tests.Panel;
 using Support;
 using Xunit;
 using Excel = Microsoft.Office.Interop.Excel;
@@ -61,6 +63,49 @@ namespace GESDES.Tests.Dui
                 Assert.Equal(0, f.cbDato1.SelectedIndex);
                 Assert.False(f.cbDato2.Enabled);
                 Assert.Equal("", GESDES_Forms.Properties.Settings.Default.DATOS_LINEA);
+            }
+        }
+
+        // Copiar Datos de un DAV y de un FDM a la DUI abierta: el diálogo cuenta los ítems del origen y su ACEPTAR escribe
+        // en la presentación de la DUI el bloque del nombre "H" a B(ítems + 56): el ítem n en la fila 56 + n, la
+        // descripción armada (nombre comercial y marca) en O y la partida en S.
+        [Fact]
+        public void CopiarDatosDelDavYDelFdmEscribeLasDescripcionesEnLaDui()
+        {
+            using (var s = new Sesion("DUI"))
+            {
+                foreach (string origen in new[] { "DAV", "FDM" })
+                {
+                    string ruta = Path.Combine(Path.GetTempPath(), "desc-" + System.Guid.NewGuid().ToString("N") + ".xlsx");
+                    File.Copy(Path.Combine(Sesion.Raiz(), "002_GESDESForms", "Plantillas", origen + ".xlsx"), ruta);
+                    ExcelHost.Program.Iniciar(ruta);
+                    File.Delete(ruta);
+                    Excel.Workbook libro = s.AddIn.Application.ActiveWorkbook;
+                    // DAV: ítem A, partida C, cantidad H, nombre comercial I, marca (7.2) AT, país de embarque AB;
+                    // FDM: mercancía B, partida D, país de embarque K, cantidad M, marca (7.2) R.
+                    string celdas = origen == "DAV"
+                        ? "A16=1 C16=6403990000 H16=10 I16=CALZADO AT16=NIKE AB16=CN A17=2 C17=8471300000 H17=2 I17=COMPUTADORA AT17=DELL AB17=US"
+                        : "B45=TELEVISOR D45=8528720000 K45=KR M45=1 R45=LG";
+                    foreach (string c in celdas.Split(' '))
+                        libro.Sheets[origen].Range[c.Split('=')[0]].Value2 = c.Split('=')[1];
+                    if (origen == "FDM") libro.Sheets["DAts_17"].Range["B2"].Value2 = "REF-1";
+                    libro.Activate();
+                    s.Cinta_Clic("ShowTaskPaneButton");
+                    using (new Dialogos()
+                        .Con("frmCopiarDatos", f => f.Controls.OfType<Button>().First(b => b.Text == "DUI").PerformClick())
+                        .Con("frmDUIDescComercial", f =>
+                        {
+                            HojaDui.Clic(f, "btnAceptar");       // "SALIR": las opciones por omisión
+                            ((frmDUIDescComercial)f).cbDato1.SelectedIndex = 3;    // Marca
+                            ((frmDUIDescComercial)f).txtTexto1.Text = "MARCA ";
+                            HojaDui.Clic(f, "btnCancelar");      // "ACEPTAR"
+                        }))
+                        s.Clic("btnThirtySeventhAction");
+                }
+                Excel.Worksheet p = s.Hoja("Presentacion");
+                Assert.Equal("TELEVISOR MARCA LG", p.Range["O57"].Value2);
+                Assert.Equal("8528720000", System.Convert.ToString(p.Range["S57"].Value2));
+                Assert.Equal("COMPUTADORA MARCA DELL", p.Range["O58"].Value2);   // del DAV: el FDM tiene un ítem
             }
         }
     }
