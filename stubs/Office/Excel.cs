@@ -87,7 +87,9 @@ namespace Microsoft.Office.Interop.Excel
         public void Activate() => Application.ActiveWorkbook = this;
         public void SaveCopyAs(object Filename)
         {
-            using (var archivo = System.IO.File.Create(Convert.ToString(Filename))) Libro.SaveAs(archivo);
+            var copia = new System.IO.MemoryStream();   // ClosedXML keeps the stream it saves to as the workbook's source
+            Libro.SaveAs(copia);
+            System.IO.File.WriteAllBytes(Convert.ToString(Filename), copia.ToArray());
         }
     }
 

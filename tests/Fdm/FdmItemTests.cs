@@ -94,6 +94,7 @@ namespace GESDES.Tests.Fdm
                     Campo<Button>(f, "cancelButton").PerformClick();   // Cerrar
                 }))
                     s.Clic("btnSeventhAction");
+                Assert.Equal(48, s.AddIn.Application.ActiveCell.Row);   // the next item's row
 
                 Assert.NotEqual("", errorCantidad);
                 Assert.Equal("2", itemTrasError);
@@ -113,6 +114,7 @@ namespace GESDES.Tests.Fdm
                 Assert.Equal("", Celda(ws, 48, 2));
 
                 var leidos = new System.Collections.Generic.List<string>();
+                ws.Range["A45"].Select();
                 using (new Dialogos().Con("frmFDMItem", f =>
                 {
                     var d = (frmFDMItem)f;

@@ -190,6 +190,8 @@ namespace GESDES.Tests.Panel
                 {
                     s.Clic("btnThirtySecondAction");
                     Assert.Contains(d.Vistos, v => v.Contains("EXPORTA-1.gdpc_xlsx"));
+                    File.Delete(zip);
+                    s.Clic("btnThirtySecondAction");   // una segunda exportación en la misma sesión
                 }
                 Assert.True(File.Exists(zip));
             }

@@ -34,7 +34,7 @@ namespace GESDES.Tests.Panel
         }
 
         [Fact]
-        public void ValidarFDMListaLaCabeceraIncompleta()
+        public void EnviarFDMListaLaCabeceraIncompletaYSinErroresAceptarVaAlArchivo()
         {
             using (var s = new Sesion("FDM"))
             {
@@ -43,6 +43,17 @@ namespace GESDES.Tests.Panel
                 s.Clic("btnFifthAction");
                 var errores = Sesion.Errores(s.Control<DataGridView>("GridSalida"), 1);
                 Assert.Equal(new[] { "Cabecera: Falta el número de documento", "Cabecera: Falta el proveedor", "Cabecera: Falta el número de factura" }, errores);
+
+                // Sin errores, Aceptar sigue al programa externo "Txt-DAV", que aquí no está: el error del propio código.
+                s.Hoja("DAts_17").Range["B4"].Value2 = "A1234567";
+                s.Hoja("DAts_17").Range["B5"].Value2 = "ACME";
+                s.Hoja("DAts_17").Range["B13"].Value2 = "F-001";
+                using (var d = new Dialogos())
+                {
+                    s.Clic("btnFifthAction");
+                    Assert.Contains("Clic en 'Aceptar' para Generar el Archivo", d.Vistos[0]);
+                    Assert.Equal("MessageBox: Cannot find the specified file", d.Vistos[1]);
+                }
             }
         }
 
@@ -74,20 +85,30 @@ namespace GESDES.Tests.Panel
         }
 
         [Fact]
-        public void ValidarSICOINListaElIngresoIncompletoYLleváALaCelda()
+        public void ValidarSICOINListaElIngresoIncompletoYAbreElItem()
         {
             using (var s = new Sesion("SICOIN"))
             {
                 s.Cinta_Clic("ShowTaskPaneButton");
                 s.Hoja("FormDUI").Range["B11"].Value2 = "201";
-                s.Hoja("Items").Range["C2"].Value2 = "MATERIA PRIMA";
+                s.Hoja("Items").Range["C2:S2"].Value2 = new object[,] { { "MATERIA PRIMA", "MP-01", "TELA", "ACME", "T1", "CN - CHINA", "NUEVO", "100", "UNIDAD|U", "", "100", "U", "50", "USD", "1000", "10", "CAJA" } };
                 s.Clic("btnThirtyThirdAction");
                 var grid = s.Control<DataGridView>("ResultsGridFour");
                 Assert.Equal(new[] { "Ingreso: falta la aduana", "Ingreso: falta el documento", "Ítem 1: falta la partida arancelaria" }, Sesion.Errores(grid, 2));
 
-                Sesion.IrA(grid, 2, 3);
-                Assert.Equal("Items", ((Microsoft.Office.Interop.Excel.Worksheet)s.AddIn.Application.ActiveSheet).Name);
-                Assert.Equal(12, s.AddIn.Application.ActiveCell.Column);
+                // "Ir" abre el ítem; guardado con su partida, el error sale de la lista.
+                string item = null;
+                using (new Dialogos().Con("frmSICOINItem", f =>
+                {
+                    var d = (GESDES_Forms.frmSICOINItem)f;
+                    item = d.txtItem.Text;
+                    d.txtSubpartida.Text = "5208110000";
+                    ((Button)Sesion.Campo(f, "btnBrowseClass")).PerformClick();
+                }))
+                    Sesion.IrA(grid, 2, 3);
+                Assert.Equal("1", item);
+                Assert.Equal(5208110000.0, s.Hoja("Items").Range["L2"].Value2);
+                Assert.Equal(new[] { "Ingreso: falta la aduana", "Ingreso: falta el documento" }, Sesion.Errores(grid, 2));
             }
         }
     

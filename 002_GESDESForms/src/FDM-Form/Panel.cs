@@ -148,7 +148,7 @@ namespace GESDES_Forms
                             messageForm.Visible = false;
 
                         DialogResult rpta = MessageBox.Show(string.Concat("No se han detectado Errores en El Formulario ", CEtiqueta, ". Clic en 'Aceptar' para Generar el Archivo. Clic en 'Cancelar si quiere ajustar algun error manualmente?"), "Gessadu Pro", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                        if (rpta != DialogResult.OK)
+                        if (rpta == DialogResult.OK)
                         {
                             System.Diagnostics.Process.Start("Txt-DAV");
                         }

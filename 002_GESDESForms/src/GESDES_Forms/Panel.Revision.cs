@@ -225,7 +225,7 @@ namespace GESDES_Forms
                 {
                     itemErrors[i - 1, 0] = i;
                     itemErrors[i - 1, 1] = 12;
-                    ResultsGridFour.Rows.Add(-1, 12, "Ítem " + i + ": falta la partida arancelaria", "Ir", esIngreso);
+                    ResultsGridFour.Rows.Add(i, 12, "Ítem " + i + ": falta la partida arancelaria", "Ir", esIngreso);
                 }
             int errores = ResultsGridFour.Rows.Count;
             MostrarMensaje(mostrar && errores > 0, "Errores en el SICOIN", errores);

@@ -97,7 +97,7 @@ namespace GESDES_Forms
             notFoundItems = itemForm.partidasNoEncontradas;
             if (nroitem > 0)
             {
-                nroitem = nroitem + (32 - 1);
+                nroitem = nroitem + (45 - 1);
                 int col = Range.Column;
                 Workbook wb = AddInInstances.ThisAddIn.Application.ActiveWorkbook;
                 Worksheet ws = wb.Sheets[EmbeddedResourceStore.ResolveInt(10756)];
