@@ -87,7 +87,9 @@ namespace Microsoft.Office.Interop.Excel
         public void Activate() => Application.ActiveWorkbook = this;
         public void SaveCopyAs(object Filename)
         {
-            using (var archivo = System.IO.File.Create(Convert.ToString(Filename))) Libro.SaveAs(archivo);
+            var copia = new System.IO.MemoryStream();   // ClosedXML keeps the stream it saves to as the workbook's source
+            Libro.SaveAs(copia);
+            System.IO.File.WriteAllBytes(Convert.ToString(Filename), copia.ToArray());
         }
     }
 
@@ -338,6 +340,10 @@ namespace Microsoft.Office.Interop.Excel
         private static int[] Esquinas(_Worksheet hoja, object celda)
         {
             if (celda is Range r) return new[] { r.Row, r.Column, r.Fila2, r.Col2 };
+            // A name defined in the workbook (Range("H") with a name "H") stands for its range, as in Excel.
+            var nombre = hoja.Hoja.Workbook.DefinedNames.FirstOrDefault(n => n.Name == Convert.ToString(celda))?.Ranges.FirstOrDefault();
+            if (nombre != null) return new[] { nombre.RangeAddress.FirstAddress.RowNumber, nombre.RangeAddress.FirstAddress.ColumnNumber,
+                nombre.RangeAddress.LastAddress.RowNumber, nombre.RangeAddress.LastAddress.ColumnNumber };
             var partes = Convert.ToString(celda, CultureInfo.InvariantCulture).Replace("$", "").Trim().Split(':');
             var p = Punto(partes[0], true);
             var q = Punto(partes[partes.Length - 1], false);
