@@ -107,7 +107,7 @@ namespace GESDES.Tests.Panel
                 }))
                     Sesion.IrA(grid, 2, 3);
                 Assert.Equal("1", item);
-                Assert.Equal(5208110000.0, s.Hoja("Items").Range["L2"].Value2);
+                Assert.Equal("5208110000", s.Hoja("Items").Range["L2"].Value2);
                 Assert.Equal(new[] { "Ingreso: falta la aduana", "Ingreso: falta el documento" }, Sesion.Errores(grid, 2));
             }
         }
