@@ -15,7 +15,8 @@ namespace ExcelHost
         private static void Main(string[] args)
         {
             Application.EnableVisualStyles();
-            Application.Run(new Ventana(Iniciar(args.FirstOrDefault())));
+            // As Excel: each workbook the command line names opens; the last one stays in front.
+            Application.Run(new Ventana(args.DefaultIfEmpty().Select(Iniciar).Last()));
         }
 
         // As Excel: one Application and one add-in per process, started on the first workbook; later workbooks open in it.

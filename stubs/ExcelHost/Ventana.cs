@@ -1,5 +1,6 @@
 // Stand-in for Excel's window: the add-in's ribbon groups as rows of buttons, the active sheet as an editable grid
-// with its sheet tabs (the selected cell is ActiveCell), and the visible task pane docked at the right.
+// with its sheet tabs (the selected cell is ActiveCell) beside a menu of the open workbooks, and the visible task pane
+// docked at the right.
 using System;
 using System.Drawing;
 using System.Linq;
@@ -64,6 +65,11 @@ namespace ExcelHost
             var libro = addIn.Application.ActiveWorkbook;
             Text = "GESDES - " + libro.Name;
             pestanas.Items.Clear();
+            // The open workbooks: the one chosen comes to the front (the active workbook), as from Excel's View > Switch Windows.
+            var libros = new ToolStripDropDownButton(libro.Name);
+            foreach (Excel.Workbook w in addIn.Application.Workbooks)
+                libros.DropDownItems.Add(new ToolStripMenuItem(w.Name, null, (s, a) => { w.Activate(); cambios = true; }) { Checked = w == libro });
+            pestanas.Items.AddRange(new ToolStripItem[] { libros, new ToolStripSeparator() });
             foreach (Excel.Worksheet h in libro.Sheets)
                 if (h.Visible == Excel.XlSheetVisibility.xlSheetVisible)
                     pestanas.Items.Add(new ToolStripButton(h.Name, null, (s, a) => { h.Activate(); cambios = true; }) { Checked = h == Hoja });

@@ -28,7 +28,9 @@ namespace GESDES.Tests.Panel
             using (d) s.Clic("btnThirtySeventhAction");
         }
 
-        // FDM -> DAV (ítems numerados en la columna A) -> SICOIN; un DAV sin ítems no se copia y lo dice por su nombre.
+        // FDM -> DAV (ítems numerados en la columna A) -> SICOIN, cada unidad en las palabras de la lista del destino (o
+        // vacía si no la tiene); DUI -> FDM: de la partida de 12 dígitos van los 10 primeros, el estado (13) y la unidad (16)
+        // de la DUI son del embalaje y no se copian, y el FDM numera sus ítems. Un DAV sin ítems no se copia y lo dice.
         [Fact]
         public void CopiaLosItemsDelFdmAlDavYDelDavAlSicoin()
         {
@@ -42,18 +44,26 @@ namespace GESDES.Tests.Panel
                 Excel.Workbook fdmLibro = Abrir(s, "FDM");
                 fdmLibro.Sheets["DAts_17"].Range["B2"].Value2 = "REF-1";
                 Excel.Worksheet fdm = fdmLibro.Sheets["FDM"];
-                fdm.Cells[45, 2].Value2 = "COMPUTADORA"; fdm.Cells[45, 4].Value2 = "8471300000"; fdm.Cells[45, 13].Value2 = "4";
-                fdm.Cells[46, 2].Value2 = "TELEVISOR"; fdm.Cells[46, 4].Value2 = "8528720000";
+                fdm.Cells[45, 2].Value2 = "CALZADO"; fdm.Cells[45, 4].Value2 = "8471300000"; fdm.Cells[45, 13].Value2 = "4";
+                fdm.Cells[46, 2].Value2 = "JUGUETES"; fdm.Cells[46, 4].Value2 = "8528720000";
+                fdm.Cells[45, 6].Value2 = "1 - NUEVO"; fdm.Cells[45, 14].Value2 = "PAR"; fdm.Cells[46, 14].Value2 = "KILOGRAMO";
                 Copiar(s, fdmLibro, "DAV");
                 Excel.Worksheet dav = s.Libro.Sheets["DAV"];
-                Assert.Equal(new[] { "1", "8471300000", "COMPUTADORA", "4" },
+                Assert.Equal(new[] { "1", "8471300000", "CALZADO", "4" },
                     new[] { 1, 3, 9, 8 }.Select(c => Convert.ToString(dav.Cells[16, c].Value2)));
-                Assert.Equal(new[] { "2", "TELEVISOR" }, new[] { 1, 9 }.Select(c => Convert.ToString(dav.Cells[17, c].Value2)));
+                Assert.Equal(new[] { "2", "JUGUETES", "KILOGRAMOS" }, new[] { 1, 9, 6 }.Select(c => Convert.ToString(dav.Cells[17, c].Value2)));
+                Assert.Equal(new[] { "PARES", "1 - NUEVO" }, new[] { 6, 12 }.Select(c => Convert.ToString(dav.Cells[16, c].Value2)));
 
                 Copiar(s, s.Libro, "SICOIN");
                 Excel.Worksheet items = sicoin.Sheets["Items"];
                 Assert.Equal(new[] { "8471300000", "4" }, new[] { 12, 10 }.Select(c => Convert.ToString(items.Cells[2, c].Value2)));
-                Assert.Equal("8528720000", Convert.ToString(items.Cells[3, 12].Value2));
+                Assert.Equal(new[] { "8528720000", "KG - KILOGRAMO|KG" }, new[] { 12, 11 }.Select(c => Convert.ToString(items.Cells[3, c].Value2)));
+                Assert.Equal("", "" + items.Cells[2, 11].Value2);
+
+                Excel.Worksheet dui = Abrir(s, "DUI").Sheets["Hoja DUI"];
+                dui.Cells[16, 1].Value2 = "1"; dui.Cells[16, 2].Value2 = "847130000010"; dui.Cells[16, 13].Value2 = "EB"; dui.Cells[16, 16].Value2 = "CAJA";
+                Copiar(s, dui.Parent, "FDM");
+                Assert.Equal(new[] { "1", "8471300000", "", "" }, new[] { 1, 4, 6, 14 }.Select(c => "" + fdm.Cells[45, c].Value2));
             }
         }
     }

@@ -11,6 +11,8 @@ namespace GESDES.Tests.Ribbon
     [Collection("WinForms")]
     public class CopiarDatosTests
     {
+        public CopiarDatosTests() { if (GESDES_Forms.Datos.lstEstado == null) GESDES_Forms.Datos.CargarListas(); }   // las listas del destino
+
         [Fact]
         public void ElDialogoOfreceLosOtrosFormulariosYDevuelveElElegido()
         {
@@ -39,18 +41,18 @@ namespace GESDES.Tests.Ribbon
         {
             Excel.Workbook wb = Ventanas.Libro("DAV", "FDM");
             Excel.Worksheet dav = wb.Sheets["DAV"], fdm = wb.Sheets["FDM"];
-            dav.Cells[16, 3].Value2 = "8471300000"; dav.Cells[16, 9].Value2 = "COMPUTADORA"; dav.Cells[16, 8].Value2 = "4"; dav.Cells[16, 6].Value2 = "U"; dav.Cells[16, 7].Value2 = "2024";
-            dav.Cells[17, 3].Value2 = "8528720000"; dav.Cells[17, 9].Value2 = "TELEVISOR"; dav.Cells[17, 8].Value2 = "2";
+            dav.Cells[16, 3].Value2 = "8471300000"; dav.Cells[16, 9].Value2 = "CALZADO"; dav.Cells[16, 8].Value2 = "4"; dav.Cells[16, 6].Value2 = "UNIDAD"; dav.Cells[16, 7].Value2 = "2024";
+            dav.Cells[17, 3].Value2 = "8528720000"; dav.Cells[17, 9].Value2 = "JUGUETES"; dav.Cells[17, 8].Value2 = "2";
             dav.Cells[19, 3].Value2 = "9999999999";
 
             new ExcelWorkbookData().CopiarDatosDAV_HojaFDM();
 
             Assert.Equal("8471300000", Ventanas.Celda(fdm, 45, 4));
-            Assert.Equal("COMPUTADORA", Ventanas.Celda(fdm, 45, 2));
+            Assert.Equal("CALZADO", Ventanas.Celda(fdm, 45, 2));
             Assert.Equal("4", Ventanas.Celda(fdm, 45, 13));
-            Assert.Equal("U", Ventanas.Celda(fdm, 45, 14));
+            Assert.Equal("UNIDAD", Ventanas.Celda(fdm, 45, 14));
             Assert.Equal("2024", Ventanas.Celda(fdm, 45, 9));
-            Assert.Equal("TELEVISOR", Ventanas.Celda(fdm, 46, 2));
+            Assert.Equal("JUGUETES", Ventanas.Celda(fdm, 46, 2));
             Assert.Null(Ventanas.Celda(fdm, 48, 4));
         }
 
@@ -68,7 +70,7 @@ namespace GESDES.Tests.Ribbon
             new ExcelWorkbookData().CopiarDatosSICOIN_HojaDUI();
 
             Assert.Equal("2", Ventanas.Celda(dui, 17, 1));
-            Assert.Equal("8703", Ventanas.Celda(dui, 17, 2));
+            Assert.Null(Ventanas.Celda(dui, 17, 2));   // la DUI pide 12 dígitos
             Assert.Equal("AUTO 3", Ventanas.Celda(dui, 17, 3));
             Assert.Equal("MARCA", Ventanas.Celda(dui, 17, 6));
             Assert.Equal("M3", Ventanas.Celda(dui, 17, 9));
@@ -76,20 +78,20 @@ namespace GESDES.Tests.Ribbon
         }
 
         [Fact]
-        public void DelDavAlSicoinLaUnidadEsLaDelArancelDeLaPartida()
+        public void DelDavAlSicoinLaUnidadArancelariaEsLaDelArancelDeLaPartida()
         {
             Excel.Workbook wb = Ventanas.Libro("DAV", "Items");
             Excel.Worksheet dav = wb.Sheets["DAV"], sic = wb.Sheets["Items"];
             dav.Cells[16, 3].Value2 = "8471300000"; dav.Cells[16, 6].Value2 = "U";
-            dav.Cells[17, 3].Value2 = "1111111111"; dav.Cells[17, 6].Value2 = "KG";
+            dav.Cells[17, 3].Value2 = "1111111111"; dav.Cells[17, 6].Value2 = "KILOGRAMOS";
 
             var datos = new ExcelWorkbookData();
-            datos.TargetValues = new Dictionary<string, string> { { "8471300000", "PZA|10|" }, { "1111111111", "" } };
+            datos.TargetValues = new Dictionary<string, string> { { "8471300000", "U|10|" }, { "1111111111", "" } };
             datos.SourceValues = new Dictionary<string, string> { { "1111111111", "" } };
             datos.CopiarDatosDAV_HojaSICOIN();
 
-            Assert.Equal("PZA", Ventanas.Celda(sic, 2, 11));
-            Assert.Equal("KG", Ventanas.Celda(sic, 3, 11));
+            Assert.Equal("U", Ventanas.Celda(sic, 2, 14));
+            Assert.Equal("KG - KILOGRAMO|KG", Ventanas.Celda(sic, 3, 11));
             Assert.Equal("1111111111", Ventanas.Celda(sic, 3, 12));
         }
 

@@ -17,20 +17,34 @@ namespace Support
         {
             public string Hoja;
             public int PrimeraFila;
+            public int Digitos;   // de la partida, como la pide su diálogo
             public Dictionary<string, int> Columnas;
         }
 
-        // Columnas por dato, según frmDAVItem, frmFDMItem, frmDUIItem y frmSICOINItem.
+        // Columnas por dato, según frmDAVItem, frmFDMItem, frmDUIItem y frmSICOINItem. La columna 13 de la DUI (estado del
+        // embalaje) y la 16 (su unidad, clases de bulto) no son el estado ni la unidad de las otras: no se copian.
         private static readonly Dictionary<string, Formato> formatos = new Dictionary<string, Formato>
         {
-            { "DAV", new Formato { Hoja = "DAV", PrimeraFila = 16, Columnas = new Dictionary<string, int> {
-                { "item", 1 }, { "partida", 3 }, { "anio", 7 }, { "mercaderia", 9 }, { "descripcion", 10 }, { "unidad", 6 }, { "cantidad", 8 } } } },
-            { "FDM", new Formato { Hoja = "FDM", PrimeraFila = 45, Columnas = new Dictionary<string, int> {
-                { "mercaderia", 2 }, { "partida", 4 }, { "estado", 6 }, { "anio", 9 }, { "pais", 10 }, { "cantidad", 13 }, { "unidad", 14 }, { "valor", 16 } } } },
-            { "DUI", new Formato { Hoja = "Hoja DUI", PrimeraFila = 16, Columnas = new Dictionary<string, int> {
-                { "item", 1 }, { "partida", 2 }, { "descripcion", 3 }, { "mercaderia", 5 }, { "marca", 6 }, { "modelo", 9 }, { "estado", 13 }, { "pais", 14 }, { "cantidad", 15 }, { "unidad", 16 } } } },
-            { "SICOIN", new Formato { Hoja = "Items", PrimeraFila = 2, Columnas = new Dictionary<string, int> {
-                { "partida", 12 }, { "descripcion", 5 }, { "marca", 6 }, { "modelo", 7 }, { "pais", 8 }, { "estado", 9 }, { "cantidad", 10 }, { "unidad", 11 }, { "valor", 17 } } } },
+            { "DAV", new Formato { Hoja = "DAV", PrimeraFila = 16, Digitos = 10, Columnas = new Dictionary<string, int> {
+                { "item", 1 }, { "partida", 3 }, { "anio", 7 }, { "mercaderia", 9 }, { "descripcion", 10 }, { "estado", 12 }, { "unidad", 6 }, { "cantidad", 8 } } } },
+            { "FDM", new Formato { Hoja = "FDM", PrimeraFila = 45, Digitos = 10, Columnas = new Dictionary<string, int> {
+                { "item", 1 }, { "mercaderia", 2 }, { "partida", 4 }, { "estado", 6 }, { "anio", 9 }, { "pais", 10 }, { "cantidad", 13 }, { "unidad", 14 }, { "valor", 16 } } } },
+            { "DUI", new Formato { Hoja = "Hoja DUI", PrimeraFila = 16, Digitos = 12, Columnas = new Dictionary<string, int> {
+                { "item", 1 }, { "partida", 2 }, { "descripcion", 3 }, { "mercaderia", 5 }, { "marca", 6 }, { "modelo", 9 }, { "pais", 14 }, { "cantidad", 15 },
+                { "cantidadArancel", 18 }, { "unidadArancel", 19 }, { "valor", 24 }, { "bultos", 25 }, { "pesoNeto", 27 } } } },
+            { "SICOIN", new Formato { Hoja = "Items", PrimeraFila = 2, Digitos = 10, Columnas = new Dictionary<string, int> {
+                { "partida", 12 }, { "descripcion", 5 }, { "marca", 6 }, { "modelo", 7 }, { "pais", 8 }, { "estado", 9 }, { "cantidad", 10 }, { "unidad", 11 },
+                { "cantidadArancel", 13 }, { "unidadArancel", 14 }, { "pesoNeto", 15 }, { "valor", 17 }, { "bultos", 18 } } } },
+        };
+
+        // La misma unidad como la lista cada diálogo (DAV, FDM, SICOIN); "" donde su lista no la tiene.
+        private static readonly string[][] unidades =
+        {
+            new[] { "KILOGRAMOS", "KILOGRAMO", "KG - KILOGRAMO|KG" }, new[] { "", "GRAMO", "G - GRAMO|G" },
+            new[] { "TONELADAS", "TONELADA METRICA", "T - TONELADA METRICA|T" }, new[] { "", "LITRO", "L - LITRO|L" },
+            new[] { "", "METRO CUBICO", "M3 - METRO CUBICO|M3" }, new[] { "METROS", "METRO", "M - METRO|M" },
+            new[] { "", "METRO CUADRADO", "M2 - METRO CUADRADO|M2" }, new[] { "UNIDAD", "UNIDAD", "U - UNIDAD|U" },
+            new[] { "PARES", "PAR", "" }, new[] { "CAJAS", "CAJA", "" }, new[] { "BOLSAS", "BOLSA", "" }, new[] { "ROLLOS", "ROLLO", "" },
         };
 
         public void CopiarDatosSICOIN_HojaDAV() { Copiar("SICOIN", "DAV"); }
@@ -45,7 +59,7 @@ namespace Support
 
         /// <summary>
         /// DAV a SICOIN: TargetValues son las partidas verificadas en el arancel (partida, "unidad|tasas...|otras unidades");
-        /// la unidad SICOIN de cada ítem es la unidad del arancel de su partida.
+        /// la unidad arancelaria SICOIN de cada ítem es la unidad del arancel de su partida.
         /// </summary>
         public void CopiarDatosDAV_HojaSICOIN() { Copiar("DAV", "SICOIN"); }
 
@@ -64,17 +78,41 @@ namespace Support
             {
                 foreach (KeyValuePair<string, int> columna in a.Columnas)
                 {
-                    int colOrigen;
-                    if (columna.Key == "item")
-                        worksheet2.Cells[a.PrimeraFila + n, columna.Value].Value2 = (n + 1).ToString();
-                    else if (de.Columnas.TryGetValue(columna.Key, out colOrigen))
-                        worksheet2.Cells[a.PrimeraFila + n, columna.Value].Value2 = worksheet1.Cells[de.PrimeraFila + n, colOrigen].Value2;
+                    int colOrigen;   // un dato que el origen no tiene queda vacío
+                    worksheet2.Cells[a.PrimeraFila + n, columna.Value].Value2 = columna.Key == "item" ? (n + 1).ToString()
+                        : !de.Columnas.TryGetValue(columna.Key, out colOrigen) ? ""
+                        : Valor(origen, destino, columna.Key, worksheet1.Cells[de.PrimeraFila + n, colOrigen].Value2);
                 }
                 string verificada;
                 if (destino == "SICOIN" && TargetValues != null &&
                     TargetValues.TryGetValue(Texto(worksheet1, de.PrimeraFila + n, de.Columnas["partida"]), out verificada) && verificada.Contains("|"))
-                    worksheet2.Cells[a.PrimeraFila + n, a.Columnas["unidad"]].Value2 = verificada.Split('|')[0];
+                    worksheet2.Cells[a.PrimeraFila + n, a.Columnas["unidadArancel"]].Value2 =
+                        Valor(origen, destino, "unidadArancel", verificada.Split('|')[0]);
             }
+        }
+
+        // El valor como lo lista y lo lee el diálogo del destino; "" (para que el usuario lo elija) si no lista lo mismo.
+        private static object Valor(string origen, string destino, string campo, object celda)
+        {
+            string valor = ValueConverter.ConvertiraCadena2(celda).Trim();
+            string[] lista;
+            switch (campo)
+            {
+                case "partida":   // la DUI lleva 12 dígitos, las otras 10: los 10 primeros de la DUI
+                    valor = valor.Substring(0, Math.Min(valor.Length, formatos[destino].Digitos));
+                    return valor.Length == formatos[destino].Digitos && ValueConverter.IsOnlyNumbers(valor) ? valor : "";
+                case "unidad":
+                    string[] tipos = { "DAV", "FDM", "SICOIN" };
+                    string[] unidad = Array.Find(unidades, u => valor != "" && u[Array.IndexOf(tipos, origen)] == valor);
+                    return unidad == null ? "" : unidad[Array.IndexOf(tipos, destino)];
+                case "estado": lista = destino == "SICOIN" ? GESDES_Forms.Datos.lstEstadoUso : GESDES_Forms.Datos.lstEstado; break;
+                case "mercaderia":   // texto libre en la DUI
+                    if (destino == "DUI") return valor;
+                    lista = GESDES_Forms.Datos.lstMercaderia2; break;
+                case "unidadArancel": lista = GESDES_Forms.Datos.unidadArancel; break;
+                default: return celda;
+            }
+            return Array.IndexOf(lista, valor) >= 0 ? valor : "";
         }
 
         private Excel.Worksheet BuscarHoja(string nombre)
