@@ -8,7 +8,7 @@ namespace GESDES.Tests.Panel
     // Los botones del panel que abren un diálogo: el panel lo llena desde la hoja y, si se guarda, escribe la hoja.
     // El diálogo se atiende como un usuario: se lee lo que muestra, se cambia un campo y se guarda (o se cierra).
     [Collection("WinForms")]
-    public class DialogosTests
+    public class DialogosTests : IClassFixture<Servicios.ServidorFixture>
     {
         private static T Campo<T>(object o, string nombre) => (T)Sesion.Campo(o, nombre);
 
