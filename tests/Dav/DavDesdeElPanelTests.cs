@@ -143,6 +143,10 @@ namespace GESDES.Tests.Dav
                     foreach (int fila in new[] { 17, 16 }) { dav.Range["C" + fila].Select(); s.Clic("btnEighthAction"); }
                 Assert.Equal(Celda(dav, 17, "I") + "|1 - NUEVO", visto);
                 Assert.Equal(new[] { nombre, "1 - NUEVO" }, new[] { "I", "L" }.Select(c => Celda(dav, 16, c)));
+                // El ítem 4, sin nombre comercial, abierto después del 1 muestra el combo vacío y Guardar lo pide.
+                using (new Dialogos().Con("frmDAVItem", f => { Clic(f, "buttonAction1"); visto = Campo<ComboBox>(f, "cbNombreComercial").Text + "|" + Error(f, "errorProvider", Campo<ComboBox>(f, "cbNombreComercial")); f.Close(); }))
+                { dav.Range["C19"].Select(); s.Clic("btnEighthAction"); }
+                Assert.Equal("|Indique el nombre comercial.", visto);
             }
         }
 

@@ -181,13 +181,15 @@ namespace GESDES.Tests.Dui
                     leido = f.cbEstado.Text + "|" + f.cbPaisOrigen.Text;
                     HojaDui.Clic(f, "buttonSearchPartida");
                     leido += "|" + f.txtItem.Text;                        // grabado, pasa al ítem 3
+                    HojaDui.Clic(f, "buttonSearchPartida");
+                    leido += "|" + f.cbUnidad.Text + "|" + f.cbUnidadArancel.Text;   // el 4, vacío: ni la unidad ni la del arancel del 3
                     HojaDui.Clic(f, "buttonClearPartida");
                 }))
                 {
                     dui.Range["B17"].Select();
                     s.Clic("btnSixteenthAction");
                 }
-                Assert.Equal("EB:EMBALADO|US - EE.UU.|3", leido);
+                Assert.Equal("EB:EMBALADO|US - EE.UU.|3|UM DUI|", leido);
                 Assert.Equal(fila, dui.Range["A17", "AL17"].Value2);
             }
             HojaDui.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", Id);

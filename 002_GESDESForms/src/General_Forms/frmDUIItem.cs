@@ -14,6 +14,7 @@ namespace GESDES_Forms
             string ItemCarga = "";
 
             ClearErrors();
+            cbEstado.SelectedIndex = cbPaisOrigen.SelectedIndex = cbUnidad.SelectedIndex = cbUnidadArancel.SelectedIndex = cbCantRITEX.SelectedIndex = cbCantRITEX2.SelectedIndex = cbEmbalaje.SelectedIndex = cbRegimen1.SelectedIndex = cbAcuerdo.SelectedIndex = -1;
             itemLoaded = true;
             currentItem = fila;
 

@@ -99,6 +99,7 @@ namespace GESDES_Forms
             datosItem.ItemText = "";
 
             ClearErrors();
+            cbEstado.SelectedIndex = -1;
 
             currentRow = fila;
             txtItem.Text = Convert.ToString(currentRow - 15);
@@ -110,10 +111,11 @@ namespace GESDES_Forms
             txtFecFactura.Text = datosItem.ItemText;
 
             datosItem.ItemText = ValueConverter.ConvertiraCadena(worksheet.Cells[currentRow, 9].Value, "");
-            if (cbNombreComercial.Text == datosItem.ItemText)
+            if (cbNombreComercial.Text == datosItem.ItemText && datosItem.ItemText != "")
                 SelectRow(fila - 15);
             else
                 cbNombreComercial.Text = (datosItem.ItemText == "") ? "" : datosItem.ItemText;
+            if (datosItem.ItemText == "") cbNombreComercial.SelectedIndex = cbNombreComercial.SelectedIndex = -1;   // dos veces: con DataSource la primera vuelve al 0
 
             txtNombreComercial.Text = ValueConverter.ConvertiraCadena(worksheet.Cells[currentRow, 10].Value, "");
 
