@@ -66,8 +66,8 @@ namespace Support
         private void Copiar(string origen, string destino)
         {
             workbook = AddInInstances.ThisAddIn.Application.ActiveWorkbook;
-            worksheet1 = BuscarHoja(formatos[origen].Hoja);
-            worksheet2 = BuscarHoja(formatos[destino].Hoja);
+            worksheet1 = BuscarHoja(workbook, formatos[origen].Hoja);
+            worksheet2 = BuscarHoja(workbook, formatos[destino].Hoja);
             if (worksheet1 == null || worksheet2 == null)
             {
                 MessageBox.Show("El libro no tiene la hoja " + formatos[worksheet1 == null ? origen : destino].Hoja, "Copiar datos");
@@ -115,7 +115,7 @@ namespace Support
             return Array.IndexOf(lista, valor) >= 0 ? valor : "";
         }
 
-        private Excel.Worksheet BuscarHoja(string nombre)
+        internal static Excel.Worksheet BuscarHoja(Excel.Workbook workbook, string nombre)
         {
             foreach (Excel.Worksheet hoja in workbook.Sheets)
                 if (hoja.Name == nombre) return hoja;

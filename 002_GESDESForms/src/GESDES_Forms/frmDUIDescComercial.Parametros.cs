@@ -73,12 +73,7 @@ namespace GESDES_Forms
         // La hoja en el libro activo o, si no, en otro libro abierto (el último abierto primero).
         private Excel.Worksheet Hoja(string nombre)
         {
-            Excel.Workbooks libros = AddInInstances.ThisAddIn.Application.Workbooks;
-            for (int i = libros.Count + 1; i >= 1; i--)
-                foreach (Excel.Worksheet hoja in (i > libros.Count ? activeWorkbook : libros[i]).Sheets)
-                    if (string.Equals(hoja.Name, nombre, StringComparison.OrdinalIgnoreCase))
-                        return hoja;
-            return null;
+            return ExcelWorkbookData.BuscarHoja(activeWorkbook, nombre);
         }
 
         /// <summary>
