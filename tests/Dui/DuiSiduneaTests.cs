@@ -154,6 +154,7 @@ namespace GESDES.Tests.Dui
                         f.txtBultos.Text = "2";
                         f.txtPesoBruto.Text = "40";
                         f.txtPesoNeto.Text = "35";
+                        f.cbEmbalaje.SelectedItem = "ARMAZON"; f.cbRegimen1.SelectedItem = "Definitivo"; f.cbRegimen2.SelectedItem = "NO APLICA";
                         HojaDui.Clic(f, "buttonSearchPartida");
                         if (i == 2 && error == null) { error = HojaDui.Error(f, f.txtPartida); i--; }
                     }
@@ -172,13 +173,13 @@ namespace GESDES.Tests.Dui
                 Assert.Null(dui.Cells[19, 2].Value2);
                 Assert.Equal(19, s.AddIn.Application.ActiveCell.Row);    // "NPM" cierra en el ítem siguiente, el 4
 
-                // El ítem 2, abierto de nuevo, muestra su estado y su país y se graba sin cambios.
+                // El ítem 2, abierto de nuevo, muestra su estado, su país, su embalaje y sus regímenes y se graba sin cambios.
                 object[,] fila = dui.Range["A17", "AL17"].Value2;
                 string leido = null;
                 using (new GESDES.Tests.Panel.Dialogos().Con("frmDUIItem", form =>
                 {
                     var f = (frmDUIItem)form;
-                    leido = f.cbEstado.Text + "|" + f.cbPaisOrigen.Text;
+                    leido = string.Join("|", f.cbEstado.Text, f.cbPaisOrigen.Text, f.cbEmbalaje.Text, f.cbRegimen1.Text, f.cbRegimen2.Text);
                     HojaDui.Clic(f, "buttonSearchPartida");
                     leido += "|" + f.txtItem.Text;                        // grabado, pasa al ítem 3
                     HojaDui.Clic(f, "buttonSearchPartida");
@@ -189,7 +190,7 @@ namespace GESDES.Tests.Dui
                     dui.Range["B17"].Select();
                     s.Clic("btnSixteenthAction");
                 }
-                Assert.Equal("EB:EMBALADO|US - EE.UU.|3|UM DUI|", leido);
+                Assert.Equal("EB:EMBALADO|US - EE.UU.|ARMAZON|Definitivo|NO APLICA|3|UM DUI|", leido);
                 Assert.Equal(fila, dui.Range["A17", "AL17"].Value2);
             }
             HojaDui.Sidunea("DELETE FROM TblEntAra WHERE CODPOSARA = @p0", Id);

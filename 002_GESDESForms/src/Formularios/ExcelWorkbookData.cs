@@ -26,9 +26,10 @@ namespace Support
         private static readonly Dictionary<string, Formato> formatos = new Dictionary<string, Formato>
         {
             { "DAV", new Formato { Hoja = "DAV", PrimeraFila = 16, Digitos = 10, Columnas = new Dictionary<string, int> {
-                { "item", 1 }, { "partida", 3 }, { "anio", 7 }, { "mercaderia", 9 }, { "descripcion", 10 }, { "estado", 12 }, { "unidad", 6 }, { "cantidad", 8 } } } },
+                { "item", 1 }, { "partida", 3 }, { "anio", 7 }, { "mercaderia", 9 }, { "descripcion", 10 }, { "estado", 12 }, { "unidad", 6 }, { "cantidad", 8 },
+                { "pais", 27 }, { "paisEmbarque", 28 }, { "paisAdquisicion", 29 }, { "valor", 4 } } } },
             { "FDM", new Formato { Hoja = "FDM", PrimeraFila = 45, Digitos = 10, Columnas = new Dictionary<string, int> {
-                { "item", 1 }, { "mercaderia", 2 }, { "partida", 4 }, { "estado", 6 }, { "anio", 9 }, { "pais", 10 }, { "cantidad", 13 }, { "unidad", 14 }, { "valor", 16 } } } },
+                { "item", 1 }, { "mercaderia", 2 }, { "partida", 4 }, { "estado", 6 }, { "anio", 9 }, { "pais", 10 }, { "paisEmbarque", 11 }, { "paisAdquisicion", 12 }, { "cantidad", 13 }, { "unidad", 14 }, { "valor", 16 } } } },
             { "DUI", new Formato { Hoja = "Hoja DUI", PrimeraFila = 16, Digitos = 12, Columnas = new Dictionary<string, int> {
                 { "item", 1 }, { "partida", 2 }, { "descripcion", 3 }, { "mercaderia", 5 }, { "marca", 6 }, { "modelo", 9 }, { "pais", 14 }, { "cantidad", 15 },
                 { "cantidadArancel", 18 }, { "unidadArancel", 19 }, { "valor", 24 }, { "bultos", 25 }, { "pesoNeto", 27 } } } },
@@ -110,6 +111,8 @@ namespace Support
                     if (destino == "DUI") return valor;
                     lista = GESDES_Forms.Datos.lstMercaderia2; break;
                 case "unidadArancel": lista = GESDES_Forms.Datos.unidadArancel; break;
+                case "pais": case "paisEmbarque": case "paisAdquisicion":   // el código de 2 letras de "CN - CHINA"
+                    return Array.Exists(GESDES_Forms.Datos.pais, p => p.StartsWith(valor + " - ")) ? valor : "";
                 default: return celda;
             }
             return Array.IndexOf(lista, valor) >= 0 ? valor : "";
