@@ -21,8 +21,9 @@ namespace Support
             public Dictionary<string, int> Columnas;
         }
 
-        // Columnas por dato, según frmDAVItem, frmFDMItem, frmDUIItem y frmSICOINItem. La columna 13 de la DUI (estado del
-        // embalaje) y la 16 (su unidad, clases de bulto) no son el estado ni la unidad de las otras: no se copian.
+        // Columnas por dato, según frmDAVItem (con frmDAVMoneda, AA-AC, y frmDAVAdicionDeduccion, D), frmFDMItem, frmDUIItem
+        // y frmSICOINItem. La columna 13 de la DUI (estado del embalaje) y la 16 (su unidad, clases de bulto) no son el estado
+        // ni la unidad de las otras: no se copian.
         private static readonly Dictionary<string, Formato> formatos = new Dictionary<string, Formato>
         {
             { "DAV", new Formato { Hoja = "DAV", PrimeraFila = 16, Digitos = 10, Columnas = new Dictionary<string, int> {
