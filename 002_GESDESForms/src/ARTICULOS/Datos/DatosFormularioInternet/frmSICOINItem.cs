@@ -12,9 +12,10 @@ namespace GESDES_Forms
 		private void OnItemNumberEnter(object sender, System.EventArgs e)
 		{
 
-			int nroItem = Convert.ToInt32(this.itemNumberInput.Text);
+			int nroItem;
+			if(!int.TryParse(this.itemNumberInput.Text, out nroItem)) return;
 			
-			if(nroItem + 1 == currentRow)
+			if(nroItem + 1 != currentRow)
 			{
 				bool v = false;
 
