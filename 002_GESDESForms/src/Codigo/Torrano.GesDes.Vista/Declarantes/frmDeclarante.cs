@@ -84,7 +84,7 @@ namespace GESDES_Forms
         {
             guardar = false;
             InitializeComponent();
-            btnGuardarDeclarante.Enabled = false;
+            btnGuardarDeclarante.Enabled = true;
             btnActualizarDeclarante.Enabled = false;
             btnEliminarDeclarante.Enabled = false;
             btnGuardarDeclarante.Tag = 0;
@@ -1165,6 +1165,7 @@ namespace GESDES_Forms
                     {
                         LimpiarDatos();
 
+                        idDeclarante = Convert.ToInt32(declaranteEncontrado.CVEENTDEC);
                         cbTipoDocumento.Text = declaranteEncontrado.TIPDOCDEC.Trim();
                         txtNumDocumento.Text = declaranteEncontrado.NUMDOCDEC;
                         string[] lugares = Array.FindAll(Datos.procedencia, item => item == declaranteEncontrado.PRODOCDEC);
@@ -1240,7 +1241,7 @@ namespace GESDES_Forms
 
         private void btnActualizarDeclarante_Click(object sender, EventArgs e)
         {
-            if (idDeclarante >= 0 && ValidarDatos() == true)
+            if (idDeclarante >= 0 && ValidarDatos() == false)
             {
                 GESDESServiceClient cliente = new GESDESServiceClient();
                 try
@@ -1249,7 +1250,8 @@ namespace GESDES_Forms
                     SetearDatosDeclarante(ref entidadDeclarante);
                     if (cliente.ModificarDeclarante(entidadDeclarante) == true)
                     {
-                        DataGridViewRow row = tablaDeclarantes.Rows[tablaDeclarantes.SelectedRows[0].Index];
+                        DataGridViewRow row = tablaDeclarantes.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["CVEENTDEC"].Value) == idDeclarante.ToString())
+                            ?? tablaDeclarantes.Rows[tablaDeclarantes.Rows.Add()];
                         row.Cells["CVEENTDEC"].Value = entidadDeclarante.CVEENTDEC;
                         row.Cells["CVEENTIMP"].Value = entidadDeclarante.CVEENTIMP;
                         row.Cells["colTipoDocumento"].Value = entidadDeclarante.TIPDOCDEC.Trim();
@@ -1329,8 +1331,9 @@ namespace GESDES_Forms
                             entidadDeclarante = listaDeclarantes.Where(x => x.CVEENTDEC == idDeclarante).FirstOrDefault();
                             listaDeclarantes.Remove(entidadDeclarante);
 
-                            DataGridViewRow row = tablaDeclarantes.Rows[tablaDeclarantes.SelectedRows[0].Index];
-                            tablaDeclarantes.Rows.Remove(row);
+                            DataGridViewRow row = tablaDeclarantes.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells["CVEENTDEC"].Value) == idDeclarante.ToString());
+                            if (row != null)
+                                tablaDeclarantes.Rows.Remove(row);
                             tablaDeclarantes.Refresh();
 
                             if (tablaDeclarantes.Rows.Count > 0)
