@@ -100,6 +100,8 @@ namespace GESDES_Forms
             if (ValidarDatos() == true)
             {
                 WriteValuesToSheet();
+                if (rowCount == -1)
+                    return;
                 guardar = true;
                 Close();
             }
