@@ -426,11 +426,11 @@ namespace GESDES_Forms
                     if (v.Contains("-"))
                     {
                         string[] posicion = fdm.Split('|');
-                        int del = Convert.ToInt32(pod1), aux = Convert.ToInt32(v[0]), aux2 = Convert.ToInt32(v[1]);
+                        int del = Convert.ToInt32(pod1), aux = Convert.ToInt32(v.Split('-')[0]), aux2 = Convert.ToInt32(v.Split('-')[1]);
 
                         // Validar que esta en el rango para retornar valor correcto
                         if (del >= aux && del <= aux2)
-                            return true;
+                            return false;
                     }
                     else
                     {
