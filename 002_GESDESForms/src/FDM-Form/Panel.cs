@@ -49,7 +49,7 @@ namespace GESDES_Forms
         {
             messageForm.Visible = true;
             int fila = e.RowIndex;
-            if (fila >= 0)
+            if (fila >= 0 && e.ColumnIndex >= 0)
             {
                 if (GridSalida.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewButtonCell)
                 {
@@ -235,7 +235,7 @@ namespace GESDES_Forms
             if (FormatoHoja > 0)
             {
                 workbook = AddInInstances.ThisWorkbook.Application.ActiveWorkbook;
-                if (workbook.Sheets.Count <= 0 && FormatoHoja != 0)
+                if (workbook.Sheets.Count < FormatoHoja && FormatoHoja != 0)
                 {
                     MessageBox.Show("Revisar el formato de la Hoja Activa");
                     formatoCorrecto = false;
