@@ -44,8 +44,8 @@ namespace GESDES_Forms
 
             // Total factura y FOB se prorratean con su índice 0 (OnSaveClick elige el del FOB); los demás importes con el
             // índice 1, el que eligen las SyncXSelection al escribir un importe (y 0 al vaciarlo).
-            cbTotalFactura.SelectedIndex = 1;
-            cbTotalFOB.SelectedIndex = 1;
+            cbTotalFactura.SelectedIndex = 0;
+            cbTotalFOB.SelectedIndex = 0;
             var importes = new[] { (cbAdiDeducciones, txtAdiDeducciones), (cbPagosIndirectos, txtPagosIndirectos),
                 (cbDescuentos, txtDescuentos), (cbOtrosPagos, txtOtrosPagos), (cbTransporte, txtTransporte), (cbSeguro, txtSeguro),
                 (cbOtraAdicion1, txtOtraAdicion1), (cbOtraAdicion2, txtOtraAdicion2), (cbOtraAdicion3, txtOtraAdicion3),
