@@ -485,7 +485,7 @@ namespace GESDES_Forms
                     string cadenaItem = Convert.ToString(item);
                     var arrayString = cadenaItem.Split('-');
                     string cod = arrayString[0].Trim();
-                    string des = item.Substring(cod.Length).Trim();
+                    string des = item.Substring(cod.Length).Trim().TrimStart('-').Trim();
                     this.dgvResultado.Rows.Add(cod, des);
 
                 }
@@ -584,10 +584,10 @@ namespace GESDES_Forms
                     case "acuerdo":
                     case "estadoDUI2":
                         //Tomar solo el valor del codigo del combobox
-                        valorcelda = this.cbBuscar.SelectedValue.ToString();
+                        valorcelda = Convert.ToString(this.cbBuscar.SelectedValue);
                         break;
                     case "deposito":
-                        valorcelda = this.cbBuscar.SelectedValue.ToString();
+                        valorcelda = Convert.ToString(this.cbBuscar.SelectedValue);
                         var arrayString = Convert.ToString(valorcelda).Split('-');
                         valorcelda = arrayString[0].Trim();
                         break;
