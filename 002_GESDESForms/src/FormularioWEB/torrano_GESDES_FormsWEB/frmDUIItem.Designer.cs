@@ -2331,6 +2331,7 @@ namespace GESDES_Forms
             this.Controls.Add(this.buttonSearchPartida);
             this.Controls.Add(this.groupDescription);
             this.Controls.Add(this.groupPartida);
+            this.buttonClearPartida.BringToFront();
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.HelpButton = true;
             this.MaximizeBox = false;
