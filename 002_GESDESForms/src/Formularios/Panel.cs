@@ -64,6 +64,7 @@ namespace GESDES_Forms
                         if (DeductionForm.anterior)
                         {
                             anterior = true;
+                            break;
                         }
                     } while (anterior);
                 }
