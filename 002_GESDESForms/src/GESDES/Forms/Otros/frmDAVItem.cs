@@ -23,7 +23,7 @@ namespace GESDES_Forms
 			
 			if (!int.TryParse(textBoxSearch.Text, out itemNumber))
 				return;
-			if (itemNumber + 15 != currentRow)
+			if (itemNumber + 15 == currentRow)
 				return;
 			
 			proceed = true;
