@@ -1824,6 +1824,7 @@ namespace GESDES_Forms
             for (int i = 0; i < partes.Length - 1; i++)
             {
                 bool esO = false;
+                bool previo = cumple;
                 string[] condiciones = partes[i].Split('&');
                 if (condiciones.Length == 1)
                 {
@@ -1832,6 +1833,7 @@ namespace GESDES_Forms
                 }
                 for (int j = 0; j < condiciones.Length - 1; j++)
                 {
+                    if (esO) cumple = previo;
                     string valor = Convert.ToString(ObtenerValor(condiciones[j].Substring(0, 2)));
                     string operador = condiciones[j][2].ToString();
                     string referencia;
