@@ -228,6 +228,7 @@ namespace GESDES_Forms
                         case 6:
                             {
                                 combo = cbCampo813;
+                                code = Convert.ToInt32(cbNombreComercial.SelectedValue);
                                 match = (code == EmbeddedResourceStore.ResolveInt(214056) ? 1 : 0) == EmbeddedResourceStore.ResolveInt(214060);
                                 if (!match)
                                 {
@@ -247,6 +248,7 @@ namespace GESDES_Forms
                         case 7:
                             {
                                 combo = cbCampo814;
+                                code = Convert.ToInt32(cbNombreComercial.SelectedValue);
                                 match = (code == EmbeddedResourceStore.ResolveInt(214076) ? 1 : 0) == EmbeddedResourceStore.ResolveInt(214080);
                                 if (!match)
                                 {
@@ -301,6 +303,7 @@ namespace GESDES_Forms
                         case 9:
                             {
                                 combo = cbCampo816;
+                                code = Convert.ToInt32(cbNombreComercial.SelectedValue);
                                 match = (code == EmbeddedResourceStore.ResolveInt(214136) ? 1 : 0) == EmbeddedResourceStore.ResolveInt(214140);
                                 if (!match)
                                 {
@@ -320,6 +323,7 @@ namespace GESDES_Forms
                         case 10:
                             {
                                 combo = cbCampo817;
+                                code = Convert.ToInt32(cbNombreComercial.SelectedValue);
                                 match = (code == EmbeddedResourceStore.ResolveInt(214156) ? 1 : 0) == EmbeddedResourceStore.ResolveInt(214160);
                                 if (!match)
                                 {
