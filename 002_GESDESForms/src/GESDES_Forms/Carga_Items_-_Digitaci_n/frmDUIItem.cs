@@ -35,7 +35,7 @@ namespace GESDES_Forms
                 //Control de seguridad para evitar loops infinitos
                 if (validar == true)
                 {
-                    if (_newItem == currentItem) this.Close();
+                    if (_newItem == currentItem) { this.Close(); return; }
                 }
 
                 if (_newItem == currentItem) currentItem = currentItem + 1;
