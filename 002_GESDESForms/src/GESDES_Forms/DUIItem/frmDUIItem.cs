@@ -22,8 +22,8 @@ namespace GESDES_Forms
             if (this.ValidateItemRow(this.currentItem))
             {
                 DialogResult dialogResult = MessageBox.Show("Los cambios en los campos estan incompletos. ¿Desea ignorar los cambios?", "Validacion de datos.", MessageBoxButtons.OKCancel);
-                if (dialogResult == DialogResult.OK)
-                    block = this.SaveDuiItem(this.currentItem);
+                if (dialogResult != DialogResult.OK)
+                    block = true;
             }
 
             if (!block)
@@ -40,8 +40,8 @@ namespace GESDES_Forms
             if (this.ValidateItemRow(this.currentItem))
             {
                 DialogResult dialogResult = MessageBox.Show("Los cambios en los campos estan incompletos. ¿Desea ignorar los cambios?", "Validacion de datos.", MessageBoxButtons.OKCancel);
-                if (dialogResult == DialogResult.OK)
-                    block = this.SaveDuiItem(this.currentItem);
+                if (dialogResult != DialogResult.OK)
+                    block = true;
             }
 
             if (!block)
@@ -58,8 +58,8 @@ namespace GESDES_Forms
             if (this.ValidateItemRow(this.currentItem))
             {
                 DialogResult dialogResult = MessageBox.Show("Los cambios en los campos estan incompletos. ¿Desea ignorar los cambios?", "Validacion de datos.", MessageBoxButtons.OKCancel);
-                if (dialogResult == DialogResult.OK)
-                    block = this.SaveDuiItem(this.currentItem);
+                if (dialogResult != DialogResult.OK)
+                    block = true;
             }
 
             if (!block)
@@ -72,8 +72,8 @@ namespace GESDES_Forms
             if (this.ValidateItemRow(this.currentItem))
             {
                 DialogResult dialogResult = MessageBox.Show("Los cambios en los campos estan incompletos. ¿Desea ignorar los cambios?", "Validacion de datos.", MessageBoxButtons.OKCancel);
-                if (dialogResult == DialogResult.OK)
-                    block = this.SaveDuiItem(this.currentItem);
+                if (dialogResult != DialogResult.OK)
+                    block = true;
             }
 
             if (!block)
