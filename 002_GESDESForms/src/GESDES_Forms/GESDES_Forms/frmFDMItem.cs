@@ -48,7 +48,7 @@ namespace GESDES_Forms
                 case "cbCampo74":
                     cbox = cbCampo74;
                     id = Convert.ToInt32(cbNombreComercial.SelectedValue);
-                    if (!(id == 12 || id == 15))
+                    if (id == 12 || id == 15)
                     {
                         if (cbCampo72.SelectedIndex >= 0 && !cbCampo72.SelectedItem.ToString().Contains("+"))
                         {
@@ -58,7 +58,7 @@ namespace GESDES_Forms
                         else
                             lista = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), "cbCampo74", "cbCampo72", "SIN_SELECCION");
                     }
-                    else if (!(id == 29 || id == 43))
+                    else if (id == 29 || id == 43)
                     {
                         if (cbCampo73.SelectedIndex >= 0 && !cbCampo73.SelectedItem.ToString().Contains("+"))
                         {
@@ -77,7 +77,7 @@ namespace GESDES_Forms
                     id = Convert.ToInt32(cbNombreComercial.SelectedValue);
                     int[] lista2 = new int[5];
                     lista2[0] = 34; lista2[1] = 38; lista2[2] = 41; lista2[3] = 49; lista2[4]=58;
-                    if (!(id == 36 || id == 44 || id == 59))
+                    if (id == 36 || id == 44 || id == 59)
                     {
                         if (cbCampo74.SelectedIndex >= 0 && !cbCampo74.SelectedItem.ToString().Contains("+"))
                         {
@@ -104,7 +104,7 @@ namespace GESDES_Forms
                 case "cbCampo811":               
                     cbox = cbCampo811;
                     id = Convert.ToInt32(cbNombreComercial.SelectedValue);                    
-                    if (!(id == 16 || id == 19 ))
+                    if (id == 16 || id == 19 )
                     {
                         if (cbCampo73.SelectedIndex >= 0 && !cbCampo73.SelectedItem.ToString().Contains("+"))
                         {
