@@ -246,7 +246,7 @@ namespace GESDES_Forms
                         ((Range) ((_Worksheet) worksheet).Range["U4", "U4"]).Value2 = iGV;
                         ((Range) ((_Worksheet) worksheet).Range["U1", "U1"]).Value2 = iPM;
                         length = totales.GetLength(0);
-                        str4 = "B2:B" + (length + 2);
+                        str4 = "B" + length;
                         ((Range) ((_Worksheet) worksheet).Range["A1", str4]).Value2 = totales;
                         if ((this.messageForm != null) && this.messageForm.Visible)
                         {
@@ -303,7 +303,7 @@ namespace GESDES_Forms
             StreamWriter writer = new StreamWriter(stream, encoding, 0xfa0);
             if (pContenido.Length > 0x2d3a)
             {
-                writer.Write(pContenido.Substring(0x2d25, 7));
+                writer.Write(pContenido);
             }
             else
             {
