@@ -62,7 +62,7 @@ namespace GESDES_Forms
                             index = ValueConverter.CompareText(ref hojaDui, "K11");
                             for (var i = 0; i < index; i++)
                             {
-                                var nroDui = Convert.ToInt32(hojaDui.Cells[i + 11, 1].Numero_Item);
+                                var nroDui = Convert.ToInt32(hojaDui.Cells[i + 11, 1].Value2);
                                 if (DUIsEnHojaDUI.IndexOf(nroDui) < 0)
                                     DUIsEnHojaDUI.Add(nroDui);
                             }
