@@ -352,25 +352,25 @@ namespace GESDES_Forms
         {
             string cod_modelo = "";
             // ¿ es Listado de Minas
-            if (((string)sheet.Cells[2, 2].Value2 ?? "").StartsWith("12"))
+            if ((Convert.ToString((object)sheet.Cells[2, 2].Value2) ?? "").StartsWith("12"))
             {
                 cod_modelo = "Listado de Minas";
                 return cod_modelo;
             }
             // ¿ es Mantenimiento
-            if (((string)sheet.Cells[2, 3].Value2 ?? "").StartsWith("RFI"))
+            if ((Convert.ToString((object)sheet.Cells[2, 3].Value2) ?? "").StartsWith("RFI"))
             {
                 cod_modelo = "Mantenimiento";
                 return cod_modelo;
             }
             // ¿ es Fehacientes
-            if (((string)sheet.Cells[2, 4].Value2 ?? "").StartsWith("RFI"))
+            if ((Convert.ToString((object)sheet.Cells[2, 4].Value2) ?? "").StartsWith("RFI"))
             {
                 cod_modelo = "Fehacientes";
                 return cod_modelo;
             }
             // ¿ es SondaLog
-            if (((string)sheet.Cells[5, 2].Value2 ?? "").StartsWith("5"))
+            if ((Convert.ToString((object)sheet.Cells[5, 2].Value2) ?? "").StartsWith("5"))
             {
                 cod_modelo = "SondaLog";
                 return cod_modelo;
