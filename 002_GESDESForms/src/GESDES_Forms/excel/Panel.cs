@@ -177,7 +177,7 @@ namespace GESDES_Forms
                     }
                 }
 
-                celda = "A" + (ultimaFila + 2);
+                celda = "A" + (ultimaFila + 1);
 
                 Excel.Range destino = hoja.get_Range("H1", celda);
                 destino.Value2 = valores;
@@ -251,6 +251,7 @@ namespace GESDES_Forms
                 return false;
             
             cadena = ValueConverter.SustituyeCaracteres(solicitante.get_Range("L14", "L14").Value2, " ");
+            valor = ValueConverter.ConvertiraDoble(cadena);
 
             cadena = Convert.ToString(solicitante.get_Range("L14", "L14").Value2);
 
