@@ -89,8 +89,10 @@ namespace GESDES_Forms
             sum = Math.Round(sum, decimalPlaces);
 
             //ACOMODAR LOS QUE ME SOBREN
-            while (sum != amount)
+            bool adjusted = true;
+            while (sum != amount && adjusted)
             {
+                adjusted = false;
                 index = EmbeddedResourceStore.ResolveInt(148966);
                 do
                 {
@@ -108,6 +110,7 @@ namespace GESDES_Forms
                         share = ValueConverter.ConvertiraDoble(cellValues[index, column]);
                         if (share > adjustmentAmount)
                         {
+                            adjusted = true;
                             if (sum > amount)
                             {
                                 sum = sum - adjustmentAmount;
@@ -126,7 +129,7 @@ namespace GESDES_Forms
                     }
 
                     index += EmbeddedResourceStore.ResolveInt(148998);
-                } while (valueText != "" && sum != amount && index <= totItems);
+                } while (sum != amount && index <= totItems);
             }
         }
 
