@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using Torrano.GESDES.Datos.COM;
 using GDESPACHO.Common;
@@ -150,10 +151,10 @@ namespace GESDES_Forms
                             else
                             {
                                 cadVal = txtTotalFOB.Text;
-                                subTotalInt = Convert.ToDouble(cadVal, ValueConverter.Culture);
+                                bool okFOB = double.TryParse(cadVal, NumberStyles.Float | NumberStyles.AllowThousands, ValueConverter.Culture, out subTotalInt);
 
                                 cadVal = txtTotalFactura.Text;
-                                subTotalDec = Convert.ToDouble(cadVal, ValueConverter.Culture);
+                                bool okFactura = double.TryParse(cadVal, NumberStyles.Float | NumberStyles.AllowThousands, ValueConverter.Culture, out subTotalDec);
 
                                 subTotalInt = subTotalInt - subTotalDec;
                                 subTotalInt = Math.Round(Math.Abs(subTotalInt), decimalPlaces);
@@ -161,7 +162,7 @@ namespace GESDES_Forms
                                 subTotalInt = importeDecimal - subTotalInt;
                                 subTotalInt = Math.Round(Math.Abs(subTotalInt), decimalPlaces);
 
-                                if (subTotalInt > 0)
+                                if (okFOB && okFactura && subTotalInt > 0)
                                 {
                                     errorProvider.SetError(txtAdiDeducciones, "La adición/deducción no cuadra con el total factura y el total FOB");
                                     todoOK = false;
