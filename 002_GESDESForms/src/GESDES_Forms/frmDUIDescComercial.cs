@@ -89,7 +89,10 @@ namespace GESDES_Forms
                     this.cbPosDescComercial.Items.RemoveAt(0);
                     this.cbDato6.Enabled = false;
                 }
-                this.cbPosDescComercial.SelectedIndex = 0;
+                if (this.cbPosDescComercial.Items.Count > 0)
+                {
+                    this.cbPosDescComercial.SelectedIndex = 0;
+                }
             }
         }
 
@@ -347,7 +350,10 @@ namespace GESDES_Forms
                 {
                     separator = new char[] { '.' };
                     parts = cadena.Split(separator);
-                    cadena = cadena.Replace(parts[0], "").Trim();
+                    if (parts[0] != "")
+                    {
+                        cadena = cadena.Replace(parts[0], "").Trim();
+                    }
                 }
                 this.plainValues[i, 0x17] = cadena;
             }
@@ -469,7 +475,10 @@ namespace GESDES_Forms
                 {
                     separator = new char[] { '.' };
                     parts = cadena.Split(separator);
-                    cadena = cadena.Replace(parts[0], "").Trim();
+                    if (parts.Length > 1)
+                    {
+                        cadena = cadena.Replace(parts[0], "").Trim();
+                    }
                     this.plainValues[i, 0x13] = cadena;
                 }
                 this.plainValues[i, 20] = cadena;
