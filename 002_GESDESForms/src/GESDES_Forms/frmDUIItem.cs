@@ -19,7 +19,9 @@ namespace GESDES_Forms
 
         private void ConfirmItemChange(object sender, EventArgs e)
         {
-            int Num = Convert.ToInt32(this.txtCurrentItem.Text);
+            int Num;
+            if (!int.TryParse(this.txtCurrentItem.Text, out Num))
+                return;
 
             if ((Num + 15) == this.currentItem)
                 return;
