@@ -210,6 +210,11 @@ namespace GESDES_Forms
                     }
                 }
             }
+            else
+            {
+                errProv.SetError(txtTotalFOB, "   El Total FOB es incorrecto.");
+                valido = false;
+            }
 
             //Bultos
             tmp = txtBultos.Text;
@@ -615,6 +620,8 @@ namespace GESDES_Forms
                         break;
                 }
             }
+            if (toFOB == 0)
+                return;
             sForP = 0;
             do
             {
@@ -642,7 +649,7 @@ namespace GESDES_Forms
                     sForP += to;
                 }
                 fil += 1;
-            } while (tmp != "" && fil <= totItems);
+            } while (tmp != "" && fil <= totItems + 23);
             if (!integer)
                 sForP = System.Math.Round(sForP, 2);
             else
@@ -663,7 +670,7 @@ namespace GESDES_Forms
                         total2 = ValueConverter.ConvertiraDoble(arr[fil, column]);
                         if (!integer)
                         {
-                            if (total2 > 0.01)
+                            if (total2 > 0.01 || sForP < total)
                             {
                                 if (sForP > total)
                                 {
@@ -682,7 +689,7 @@ namespace GESDES_Forms
                         }
                         else
                         {
-                            if (total2 > 1)
+                            if (total2 > 1 || sForP < total)
                             {
                                 if (sForP > total)
                                 {
@@ -701,7 +708,7 @@ namespace GESDES_Forms
                         }
                     }
                     fil += 1;
-                } while (tmp != "" && sForP != total && fil <= totItems);
+                } while (tmp != "" && sForP != total && fil <= totItems + 23);
             }
         }
 
