@@ -110,6 +110,8 @@ namespace GESDES_Forms
         
         frmImportador frmImportador1;
 
+        private string nivComercialInicial;
+
         public frmDAVImportador()
         {
             components = null;
@@ -2277,7 +2279,7 @@ namespace GESDES_Forms
                 ErrorProvider1.SetError(cbNivComercial, "Seleccione Nivel Comercial" + "\n\n" + "(dato obligatorio)");
                 bValido = false;
             }
-            if (cbNivComercial.SelectedIndex == 0)
+            if (cbNivComercial.SelectedIndex == 5)
             {
                 ErrorProvider1.SetError(txtEspecNivComercial, "");
                 sDatos = txtEspecNivComercial.Text;
@@ -2392,6 +2394,7 @@ namespace GESDES_Forms
             if ((txtNumDocumento.Tag.ToString() != txtNumDocumento.Text)) return true;
             if ((cbLugarDocumento.Tag.ToString() != cbLugarDocumento.Text)) return true;
             if ((txtNomImportador.Tag.ToString() != txtNomImportador.Text)) return true;
+            if ((nivComercialInicial != cbNivComercial.Text)) return true;
             if ((txtEspecNivComercial.Tag.ToString() != txtEspecNivComercial.Text)) return true;
             if ((txtDirImportador.Tag.ToString() != txtDirImportador.Text)) return true;
             if ((txtCiuImportador.Tag.ToString() != txtCiuImportador.Text)) return true;
@@ -2422,6 +2425,7 @@ namespace GESDES_Forms
             txtNumDocumento.Tag = txtNumDocumento.Text;
             cbLugarDocumento.Tag = cbLugarDocumento.Text;
             txtNomImportador.Tag = txtNomImportador.Text;
+            nivComercialInicial = cbNivComercial.Text;
             txtEspecNivComercial.Tag = txtEspecNivComercial.Text;
             txtDirImportador.Tag = txtDirImportador.Text;
             txtCiuImportador.Tag = txtCiuImportador.Text;
