@@ -51,10 +51,10 @@ namespace GESDES_Forms
             if (this._worker.CancellationPending)
             {
                 e.Result = "Proceso cancelado por el usuario.";
+                bool flag = this._resetEvent.Set();
             }
             else
             {
-                e.Cancel = true;
                 bool flag = this._resetEvent.Set();
             }
         }
