@@ -70,7 +70,7 @@ namespace GESDES_Forms
                 foreach (formulario cTipo in listaFormularios)
                 {
                     DateTime dFecha = DateTime.Parse(cTipo.fecha.ToString());
-                    string sFecha = dFecha.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+                    string sFecha = dFecha.ToShortDateString();
 
                     gdwFormularios.Rows.Add(new object[] {"",
 				    Convert.ToInt32(cTipo.id.ToString()),
@@ -327,7 +327,7 @@ namespace GESDES_Forms
 
             string sValorCelda;
             Microsoft.Office.Interop.Excel.Worksheet hojaActiva = activeWorkbook.Sheets[1];
-            string sValorCopia = hojaActiva.Cells[1, 1].Value2.ToString();
+            string sValorCopia = Convert.ToString(hojaActiva.Cells[1, 1].Value2);
 
             hojaActiva = activeWorkbook.Sheets[2];
             hojaActiva.Cells[1, 9].Value2 = sValorCopia;
@@ -418,9 +418,9 @@ namespace GESDES_Forms
             cHojaDUI = cRanger.Value;
             StringBuilder csb = new StringBuilder();
 
-            for (int i = 1; i <= cHojaDUI.GetLength(1); i++)
+            for (int i = 1; i <= cHojaDUI.GetLength(0); i++)
             {
-                sValorCelda = ValueConverter.ConvertiraCadena2(cHojaDUI[1, i]);
+                sValorCelda = ValueConverter.ConvertiraCadena2(cHojaDUI[i, 1]);
                 if (i == 1 )
                 {
                     AgregarCelda(csb, sValorCelda, true, false);
@@ -444,7 +444,7 @@ namespace GESDES_Forms
                     }
                     else
                     {
-                        if (i == cHojaDUI.GetLength(1))
+                        if (i == cHojaDUI.GetLength(0))
                         {
                             AgregarCelda(csb, sValorCelda, false, true);
                         }
@@ -641,6 +641,9 @@ namespace GESDES_Forms
         private byte[] cargarHojaDOC_sicoin()
         {
             Microsoft.Office.Interop.Excel.Workbook activeWorkbook = AddInInstances.ThisAddIn.Application.ActiveWorkbook;
+            if (activeWorkbook.Sheets.Count < 4)
+                return null;
+
             Microsoft.Office.Interop.Excel.Worksheet hojaDOCSicoin = activeWorkbook.Sheets[4];
 
             int iFila = 1;
