@@ -468,7 +468,7 @@ namespace GESDES_Forms
         {
             if (!(this.idDocumento < 0 || this.ValidarDatos() == false))
             {
-                this.guardar = false;
+                this.guardar = true;
                 DataGridViewRow r = dgrvDocumentos.Rows[dgrvDocumentos.SelectedRows[0].Index];
                 r.Cells[0].Value = cbCodDoc.Text;
                 r.Cells[1].Value = txtEmiDoc.Text;
@@ -490,7 +490,7 @@ namespace GESDES_Forms
                     DialogResult result = System.Windows.Forms.MessageBox.Show("Está seguro de eliminar el registro", "Confirme la eliminación", MessageBoxButtons.YesNo);
                     if (result != DialogResult.No)
                     {
-                        guardar = false;
+                        guardar = true;
                         dgrvDocumentos.Rows.Remove(row);
                         this.dgrvDocumentos.Refresh();
                         if (dgrvDocumentos.Rows.Count > 0)
