@@ -135,7 +135,8 @@ namespace GESDES_Forms
             }
             catch (Exception exce)
             {
-                throw exce;
+                MessageBox.Show(exce.Message, "SIDUNEA", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                ValueConverter.CompareText(MethodBase.GetCurrentMethod(), exce.Message);
             }
         }
 
