@@ -1959,7 +1959,8 @@ namespace GESDES_Forms
                     }
                     else
                     {
-                        if (cbTipoIntermediacion.SelectedIndex == cbTipoIntermediacion.Items.Count - 1)
+                        epError.SetError(this.txtTipoIntermediacion, "");
+                        if (cbTipoIntermediacion.SelectedIndex == cbTipoIntermediacion.Items.Count - 1 && txtTipoIntermediacion.Text.Trim() == "")
                         {
                             epError.SetError(this.txtTipoIntermediacion, "Debe Ingresar el Tipo de la Intermediacion");
                             if (boError == false)
@@ -2193,8 +2194,14 @@ namespace GESDES_Forms
                                 sValor = ValueConverter.TrimGuionesVerticales_FechaHora(sValor);
                                 if ((sValor != ""))
                                 {
-                                    FechaValidar = Convert.ToDateTime(sValor);
-                                    if (FechaValidar <= DateTime.Now)
+                                    if (DateTime.TryParse(sValor, out FechaValidar) == false)
+                                    {
+                                        epError.SetError(this.txtFecha, "Debe Ingresar una Fecha Valida");
+                                        if (boError == false)
+                                            txtFecha.Select();
+                                        boError = true;
+                                    }
+                                    else if (FechaValidar <= DateTime.Now)
                                     {
                                     }
                                     else
