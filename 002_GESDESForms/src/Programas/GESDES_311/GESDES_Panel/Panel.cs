@@ -12,7 +12,7 @@ namespace GESDES_Forms
         
         private bool CheckWorkbookRows() { //Valida la hoja actual ingresando y se trabaja con la hoja activa
             workbook = Support.AddInInstances.GetAddIn().Application.ActiveWorkbook;
-            Microsoft.Office.Interop.Excel.Worksheet sheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Sheets[79];
+            Microsoft.Office.Interop.Excel.Worksheet sheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.ActiveSheet;
             string value = System.Convert.ToString(sheet.get_Range("A5", "A5").Value2);
             value = ((value == null) 
                         ? ""
@@ -82,7 +82,7 @@ namespace GESDES_Forms
         
         private void HandleGridCellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e) { //Evento del datagrid para un click en una celda
             messageForm.Visible = false;
-            bool flag = (e.RowIndex < 0);
+            bool flag = ((e.RowIndex < 0) || (e.ColumnIndex < 0));
             if ((flag == false)) {
                 flag = (DetailGrid.Rows[e.RowIndex].Cells[e.ColumnIndex] is System.Windows.Forms.DataGridViewButtonCell);
                 if (flag) {
@@ -90,7 +90,7 @@ namespace GESDES_Forms
                     flag = (code < 200);
                     if (flag) {
                         int column = System.Convert.ToInt32(DetailGrid.Rows[e.RowIndex].Cells[2].Value);
-                        Microsoft.Office.Interop.Excel.Worksheet sheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Sheets[35];
+                        Microsoft.Office.Interop.Excel.Worksheet sheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.ActiveSheet;
                         Microsoft.Office.Interop.Excel.Range cell = (Microsoft.Office.Interop.Excel.Range)sheet.Cells[5, column];
                         cell.Select();
                     }
