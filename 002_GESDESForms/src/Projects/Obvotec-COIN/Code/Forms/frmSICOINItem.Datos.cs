@@ -101,7 +101,7 @@ namespace GESDES_Forms
             else if (partidasNoEncontradas != null && partidasNoEncontradas.ContainsKey(partida))
                 Marcar(txtSubpartida, 12, "La subpartida no existe en el arancel");
 
-            Numero(txtCanArancelaria, 13, true, false);
+            double canArancel = Numero(txtCanArancelaria, 13, true, false);
             Requerido(cbUnidadArancel, 14, "Seleccione la unidad arancelaria");
             double peso = Numero(txtPesoNeto, 15, true, false);
             Codigo(cbTipoMoneda, 16, 3, "Seleccione la moneda");
@@ -112,7 +112,7 @@ namespace GESDES_Forms
             // En una salida las cantidades de salida son obligatorias y no pasan de las del ingreso.
             Tope(txtCanSalida, 20, cantidad, "la cantidad");
             Tope(txtPesoSalida, 21, peso, "el peso neto");
-            Numero(txtCanPartidaSalida, 22, !ingreso, false);
+            Tope(txtCanPartidaSalida, 22, canArancel, "la cantidad arancelaria");
             Tope(txtBultosSalida, 23, bultos, "los bultos");
             return columnaError == 0;
         }
