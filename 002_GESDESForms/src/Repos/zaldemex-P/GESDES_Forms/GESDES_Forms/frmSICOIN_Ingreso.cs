@@ -131,7 +131,7 @@ namespace GESDES_Forms
             strMensaje = (strMensaje == "SELECCIONE UNO" ? "" : strMensaje.Trim());
             strMensaje = ValueConverter.LimpiaEspacios(strMensaje);
 
-            if(strMensaje == "" && cbSobreMedio.SelectedIndex == 0)
+            if(strMensaje == "" && cbSobreMedio.SelectedIndex > 0)
             {
                 this.errForma.SetError(this.cbTipoMercancia, "Selecione Tipo de Mercancia.While.");
                 v_result = false;
