@@ -113,7 +113,7 @@ namespace GESDES_Forms
                 {
                     int anio;
                     anio = DateTime.Now.Year;
-                    if ((cadena.Substring(0, 4) == anio.ToString()) || (cadena.Substring(0, 4) == (anio - 1).ToString()))
+                    if (cadena.Length >= 8 && ((cadena.Substring(0, 4) == anio.ToString()) || (cadena.Substring(0, 4) == (anio - 1).ToString())))
                     {
                         if (cadena.Substring(4, 4) != cbAduana.Text.Substring(0, 4))
                         {
@@ -125,7 +125,7 @@ namespace GESDES_Forms
                             EP.SetError(txtTramiteIngreso, "BAS no identificado");
                             valor = true;
                         }
-                        else if (funciones.ValidaNIT(cadena.Substring(14)) == false)
+                        else if (cadena.Length < 14 || funciones.ValidaNIT(cadena.Substring(14)) == false)
                         {
                             EP.SetError(txtTramiteIngreso, "El formato es incorrecto");
                             valor = true;
