@@ -44,7 +44,7 @@ namespace GESDES_Forms
 
             string estado = cbEstado.Text;
             estado = estado == "Select" ? "" : estado.Trim();
-            string estadoRemoto = Convert.ToString((worksheet.Cells[r, 8].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 8].Value2)).Trim();
+            string estadoRemoto = Convert.ToString((worksheet.Cells[r, 12].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 12].Value2)).Trim();
             if (estado != estadoRemoto)
             {
                 return true;
