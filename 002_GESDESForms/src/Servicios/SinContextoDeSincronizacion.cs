@@ -25,8 +25,11 @@ namespace GESDES_Forms
 
         public object BeforeSendRequest(ref Message request, System.ServiceModel.IClientChannel channel)
         {
-            contextoAnterior = SynchronizationContext.Current;
+            var anterior = SynchronizationContext.Current;
+            contextoAnterior = anterior;
             SynchronizationContext.SetSynchronizationContext(null);
+            // Si la llamada termina sin respuesta, el contexto se repone cuando el hilo de la ventana vuelve a procesar mensajes.
+            anterior?.Post(_ => { if (SynchronizationContext.Current == null) SynchronizationContext.SetSynchronizationContext(anterior); }, null);
             return null;
         }
 
