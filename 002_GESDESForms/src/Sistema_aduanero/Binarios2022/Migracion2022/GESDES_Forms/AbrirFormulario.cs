@@ -59,7 +59,7 @@ namespace GESDES_Forms
           DateTime dFecha = DateTime.Parse(dr.fecha.ToString());
           string nFecha = dFecha.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
 
-          this.dgvFormulario.Rows.Add("", Convert.ToInt32(dr.id), dr.referencia.ToString(), Convert.ToDateTime(nFecha), Convert.ToString(dr.importador), Convert.ToString(dr.proveedor));
+          this.dgvFormulario.Rows.Add("", Convert.ToInt32(dr.id), dr.referencia.ToString(), DateTime.ParseExact(nFecha, "dd/MM/yyyy", CultureInfo.InvariantCulture), Convert.ToString(dr.importador), Convert.ToString(dr.proveedor));
         }
 
         //Asigna ordenamiento por fecha
@@ -152,7 +152,7 @@ namespace GESDES_Forms
               DateTime dFecha = DateTime.Parse(dr.fecha.ToString());
               string nFecha = dFecha.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
 
-              int index = this.dgvFormulario.Rows.Add("", dr.id.ToString(), dr.referencia.ToString(), nFecha, dr.importador.ToString(), dr.proveedor.ToString());
+              int index = this.dgvFormulario.Rows.Add("", dr.id.ToString(), dr.referencia.ToString(), nFecha, Convert.ToString(dr.importador), Convert.ToString(dr.proveedor));
             }
             System.Windows.Forms.DialogResult result3 = MessageBox.Show("Se encontraron " + consultForms.Count + " coincidencias.");
           }
