@@ -104,7 +104,7 @@ namespace GESDES_Forms
                     case NOMBRE_HOJA4:
                         if (copiarDatos.UseDav == true)
                         {
-                            if (messageForm == null || !messageForm.Visible)
+                            if (messageForm != null && !messageForm.Visible)
                             {
                                 messageForm.Visible = true;
                             }
@@ -127,7 +127,7 @@ namespace GESDES_Forms
                         }
                         if (copiarDatos.UseFdm == true)
                         {
-                            if (messageForm == null || !messageForm.Visible)
+                            if (messageForm != null && !messageForm.Visible)
                             {
                                 messageForm.Visible = true;
                             }
