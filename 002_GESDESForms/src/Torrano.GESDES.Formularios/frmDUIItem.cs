@@ -69,40 +69,40 @@ namespace GESDES_Forms
             switch (cbAcuerdo.SelectedIndex)
             {
                 case 0:
-                    t = worksheet.Cells[c, 30].Value = string.Empty;
+                    t = string.Empty;
                     break;
                 case 1:
-                    t = worksheet.Cells[c, 30].Value = "Reintegro";
+                    t = "Reintegro";
                     break;
                 case 2:
-                    t = worksheet.Cells[c, 30].Value = "SDIN-AN";
+                    t = "SDIN-AN";
                     break;
                 case 3:
-                    t = worksheet.Cells[c, 30].Value = "SDIN-PA";
+                    t = "SDIN-PA";
                     break;
                 case 4:
-                    t = worksheet.Cells[c, 30].Value = "SDIN-RD";
+                    t = "SDIN-RD";
                     break;
                 case 5:
-                    t = worksheet.Cells[c, 30].Value = "SDIN-RS";
+                    t = "SDIN-RS";
                     break;
                 case 6:
-                    t = worksheet.Cells[c, 30].Value = "SDIN-SU";
+                    t = "SDIN-SU";
                     break;
                 case 7:
-                    t = worksheet.Cells[c, 30].Value = "SDIN-VJ";
+                    t = "SDIN-VJ";
                     break;
                 case 8:
-                    t = worksheet.Cells[c, 30].Value = "SDIN-AS";
+                    t = "SDIN-AS";
                     break;
                 case 9:
-                    t = worksheet.Cells[c, 30].Value = "SDIN-ET";
+                    t = "SDIN-ET";
                     break;
                 case 10:
-                    t = worksheet.Cells[c, 30].Value = "SDIN-SO";
+                    t = "SDIN-SO";
                     break;
                 case 11:
-                    t = worksheet.Cells[c, 30].Value = "SDIN-CC";
+                    t = "SDIN-CC";
                     break;
             }
             t2 = Convert.ToString(worksheet.Cells[c, 30].Value); t2 = (t2 == null ? "" : t2.Trim());
