@@ -41,7 +41,7 @@ namespace GESDES_Forms
 
             for (int contador = 258; contador <= 404; contador += 7)
             {
-                if (contador % 14 == 0)
+                if ((contador - 258) % 14 == 0)
                 {
                     vstrValor = ValueConverter.ConvertiraCadena((object)worksheet.Cells[currentRow, contador].Value, "0");
                     totalValor += Convert.ToDouble(vstrValor, ValueConverter.Culture);
@@ -51,7 +51,7 @@ namespace GESDES_Forms
 
             for (int contador = 261; contador <= 404; contador += 7)
             {
-                if (contador % 14 == 0)
+                if ((contador - 261) % 14 == 0)
                 {
                     vstrValor = ValueConverter.ConvertiraCadena((object)worksheet.Cells[currentRow, contador].Value, "0");
                     totalValor -= Convert.ToDouble(vstrValor, ValueConverter.Culture);
@@ -67,7 +67,7 @@ namespace GESDES_Forms
             vstrValor = ValueConverter.ConvertiraCadena((object)worksheet.Cells[currentRow, 229].Value, "(No se ha definido)");
             if (!vstrValor.Equals("(No se ha definido)"))
             {
-                this.txtValorUnitario.Text = Math.Round((totalValor / Convert.ToDouble(vstrValor)), 2).ToString();
+                this.txtValorUnitario.Text = Math.Round((totalValor / Convert.ToDouble(vstrValor, ValueConverter.Culture)), 2).ToString();
 
             }
             else
@@ -88,7 +88,7 @@ namespace GESDES_Forms
             vstrAux = ValueConverter.ConvertiraCadena((object)worksheet.Cells[2169, intCasilla + 3].Value, "(No se ha definido)");
             if (!vstrAux.Equals("(No se ha definido)"))
             {
-                dbTotalCalculadoEnCcy = Convert.ToDouble(vstrAux);
+                dbTotalCalculadoEnCcy = Convert.ToDouble(vstrAux, ValueConverter.Culture);
             }
             else
                 dbTotalCalculadoEnCcy = 0.0;
