@@ -471,7 +471,7 @@ namespace GESDES_Forms
             // 
             this.label29.AutoSize = true;
             this.label29.ForeColor = System.Drawing.Color.White;
-            this.label29.Location = new System.Drawing.Point(248, 97);
+            this.label29.Location = new System.Drawing.Point(248, 181);
             this.label29.Name = "label29";
             this.label29.Size = new System.Drawing.Size(90, 13);
             this.label29.TabIndex = 1189;
@@ -483,7 +483,7 @@ namespace GESDES_Forms
             this.txtGastosTransporte.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtGastosTransporte.ForeColor = System.Drawing.Color.Black;
             this.hpAyudaResolucion.SetHelpString(this.txtGastosTransporte, "DAV-PPTO");
-            this.txtGastosTransporte.Location = new System.Drawing.Point(342, 94);
+            this.txtGastosTransporte.Location = new System.Drawing.Point(342, 178);
             this.txtGastosTransporte.MaxLength = 50;
             this.txtGastosTransporte.Name = "txtGastosTransporte";
             this.hpAyudaResolucion.SetShowHelp(this.txtGastosTransporte, true);
@@ -891,7 +891,7 @@ namespace GESDES_Forms
             this.txtNumDocumento.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtNumDocumento.ForeColor = System.Drawing.Color.Black;
             this.hpAyudaResolucion.SetHelpString(this.txtNumDocumento, "Indique el número correspondiente al documento de la pregunta anerior");
-            this.txtNumDocumento.Location = new System.Drawing.Point(112, 71);
+            this.txtNumDocumento.Location = new System.Drawing.Point(112, 173);
             this.txtNumDocumento.MaxLength = 20;
             this.txtNumDocumento.Name = "txtNumDocumento";
             this.hpAyudaResolucion.SetShowHelp(this.txtNumDocumento, true);
@@ -1131,7 +1131,7 @@ namespace GESDES_Forms
             // 
             this.label17.AutoSize = true;
             this.label17.ForeColor = System.Drawing.Color.White;
-            this.label17.Location = new System.Drawing.Point(35, 75);
+            this.label17.Location = new System.Drawing.Point(35, 177);
             this.label17.Name = "label17";
             this.label17.Size = new System.Drawing.Size(71, 13);
             this.label17.TabIndex = 1182;
