@@ -20,13 +20,13 @@ namespace GESDES_Forms
             foreach (ComboBox cb in new[] { cbMoneda1, cbMoneda2, cbMoneda3 }) { cb.Items.Clear(); cb.Items.AddRange(Datos.Moneda); }
             foreach (ComboBox cb in new[] { cbPaisOrigen, cbPaisEmbarque, cbPaisAdquisicion }) { cb.Items.Clear(); cb.Items.AddRange(Datos.pais); }
 
-            String Moneda1 = Convert.ToString(worksheet.Cells[renglon, etiquetasXML.Bloque5_Col2]);
+            String Moneda1 = Convert.ToString(((Range)worksheet.Cells[renglon, etiquetasXML.Bloque5_Col2]).Value2);
             this.txtValoresEstimados.Text = ValueConverter.ConvertiraCadena(Moneda1, "");
 
             string CodigoMoneda;
 
             //Bloque 1
-            CodigoMoneda = Convert.ToString(worksheet.Cells[renglon, etiquetasXML.Bloque1_Col3]);
+            CodigoMoneda = Convert.ToString(((Range)worksheet.Cells[renglon, etiquetasXML.Bloque1_Col3]).Value2);
             CodigoMoneda = ValueConverter.ConvertiraCadena(CodigoMoneda, "");
 
             string[] searchStrings1 = Array.FindAll(Datos.Moneda, (string s) => s.Contains(CodigoMoneda));
@@ -35,12 +35,12 @@ namespace GESDES_Forms
             else
                 cbMoneda1.Text = "N/A";
             
-            txtTipoCambio1.Text = ValueConverter.ConvertiraCadena2(Convert.ToString(worksheet.Cells[renglon, etiquetasXML.Bloque1_Col4]));
-            txtFecha1.Text = ValueConverter.ConvertiraCadena(Convert.ToString(worksheet.Cells[renglon, etiquetasXML.Bloque1_Col1]), "");
-            txtNumCasilla1.Text = ValueConverter.ConvertiraCadena(Convert.ToString(worksheet.Cells[renglon, etiquetasXML.Bloque1_Col2]), "");
+            txtTipoCambio1.Text = ValueConverter.ConvertiraCadena2(Convert.ToString(((Range)worksheet.Cells[renglon, etiquetasXML.Bloque1_Col4]).Value2));
+            txtFecha1.Text = ValueConverter.ConvertiraCadena(Convert.ToString(((Range)worksheet.Cells[renglon, etiquetasXML.Bloque1_Col1]).Value2), "");
+            txtNumCasilla1.Text = ValueConverter.ConvertiraCadena(Convert.ToString(((Range)worksheet.Cells[renglon, etiquetasXML.Bloque1_Col2]).Value2), "");
 
             //Bloque 2
-            CodigoMoneda = Convert.ToString(worksheet.Cells[renglon, etiquetasXML.Bloque2_Col3]);
+            CodigoMoneda = Convert.ToString(((Range)worksheet.Cells[renglon, etiquetasXML.Bloque2_Col3]).Value2);
             CodigoMoneda = ValueConverter.ConvertiraCadena(CodigoMoneda, "");
 
             string[] searchStrings2 = Array.FindAll(Datos.Moneda, (string s) => s.Contains(CodigoMoneda));
@@ -49,12 +49,12 @@ namespace GESDES_Forms
             else
                 cbMoneda2.Text = "N/A";
 
-            txtTipoCambio2.Text = ValueConverter.ConvertiraCadena2(Convert.ToString(worksheet.Cells[renglon, etiquetasXML.Bloque2_Col4]));
-            txtFecha2.Text = ValueConverter.ConvertiraCadena(Convert.ToString(worksheet.Cells[renglon, etiquetasXML.Bloque2_Col1]), "");
-            txtNumCasilla2.Text = ValueConverter.ConvertiraCadena(Convert.ToString(worksheet.Cells[renglon, etiquetasXML.Bloque2_Col2]), "");
+            txtTipoCambio2.Text = ValueConverter.ConvertiraCadena2(Convert.ToString(((Range)worksheet.Cells[renglon, etiquetasXML.Bloque2_Col4]).Value2));
+            txtFecha2.Text = ValueConverter.ConvertiraCadena(Convert.ToString(((Range)worksheet.Cells[renglon, etiquetasXML.Bloque2_Col1]).Value2), "");
+            txtNumCasilla2.Text = ValueConverter.ConvertiraCadena(Convert.ToString(((Range)worksheet.Cells[renglon, etiquetasXML.Bloque2_Col2]).Value2), "");
 
             //Bloque 3
-            CodigoMoneda = Convert.ToString(worksheet.Cells[renglon, etiquetasXML.Bloque3_Col3]);
+            CodigoMoneda = Convert.ToString(((Range)worksheet.Cells[renglon, etiquetasXML.Bloque3_Col3]).Value2);
             CodigoMoneda = ValueConverter.ConvertiraCadena(CodigoMoneda, "");
 
             string[] searchStrings3 = Array.FindAll(Datos.Moneda, (string s) => s.Contains(CodigoMoneda));
@@ -63,12 +63,12 @@ namespace GESDES_Forms
             else
                 cbMoneda3.Text = "N/A";
 
-            txtTipoCambio3.Text = ValueConverter.ConvertiraCadena2(Convert.ToString(worksheet.Cells[renglon, etiquetasXML.Bloque3_Col4]));
-            txtFecha3.Text = ValueConverter.ConvertiraCadena(Convert.ToString(worksheet.Cells[renglon, etiquetasXML.Bloque3_Col1]), "");
-            txtNumCasilla3.Text = ValueConverter.ConvertiraCadena(Convert.ToString(worksheet.Cells[renglon, etiquetasXML.Bloque3_Col2]), "");
+            txtTipoCambio3.Text = ValueConverter.ConvertiraCadena2(Convert.ToString(((Range)worksheet.Cells[renglon, etiquetasXML.Bloque3_Col4]).Value2));
+            txtFecha3.Text = ValueConverter.ConvertiraCadena(Convert.ToString(((Range)worksheet.Cells[renglon, etiquetasXML.Bloque3_Col1]).Value2), "");
+            txtNumCasilla3.Text = ValueConverter.ConvertiraCadena(Convert.ToString(((Range)worksheet.Cells[renglon, etiquetasXML.Bloque3_Col2]).Value2), "");
 
             //PAIS ORIGEN
-            CodigoMoneda = Convert.ToString(worksheet.Cells[renglon, etiquetasXML.Bloque6_Col1]);
+            CodigoMoneda = Convert.ToString(((Range)worksheet.Cells[renglon, etiquetasXML.Bloque6_Col1]).Value2);
             CodigoMoneda = ValueConverter.ConvertiraCadena(CodigoMoneda, "");
 
             string[] searchStrings4 = Array.FindAll(Datos.pais, (string s) => s.Contains(CodigoMoneda));
@@ -78,7 +78,7 @@ namespace GESDES_Forms
                 cbPaisOrigen.Text = "N/A";
 
             //PAIS EMBARQUE
-            CodigoMoneda = Convert.ToString(worksheet.Cells[renglon, etiquetasXML.Bloque6_Col2]);
+            CodigoMoneda = Convert.ToString(((Range)worksheet.Cells[renglon, etiquetasXML.Bloque6_Col2]).Value2);
             CodigoMoneda = ValueConverter.ConvertiraCadena(CodigoMoneda, "");
 
             string[] searchStrings5 = Array.FindAll(Datos.pais, (string s) => s.Contains(CodigoMoneda));
@@ -88,7 +88,7 @@ namespace GESDES_Forms
                 cbPaisEmbarque.Text = "N/A";
 
             //PAIS ADQUISICION
-            CodigoMoneda = Convert.ToString(worksheet.Cells[renglon, etiquetasXML.Bloque6_Col3]);
+            CodigoMoneda = Convert.ToString(((Range)worksheet.Cells[renglon, etiquetasXML.Bloque6_Col3]).Value2);
             CodigoMoneda = ValueConverter.ConvertiraCadena(CodigoMoneda, "");
 
             string[] searchStrings6 = Array.FindAll(Datos.pais, (string s) => s.Contains(CodigoMoneda));
