@@ -90,7 +90,7 @@ namespace GESDES_Forms
                         {
                             continuar = true;
                         }
-                        else if (NroItemAD != 0 || NroItemMoneda != 0)
+                        else
                         {
                             regresar = false;
                             continuar = false;
