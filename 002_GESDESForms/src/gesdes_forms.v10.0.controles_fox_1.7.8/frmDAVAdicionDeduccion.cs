@@ -56,7 +56,7 @@ namespace GESDES_Forms
             else txtValorFOB.Text = "0";
 
             cad = ValueConverter.ConvertiraCadena2(excelSheet.Cells[activeRowIndex, 8].Value);
-            if (cad != "") runningTotal = Convert.ToDouble(cad);
+            if (cad != "") runningTotal = Convert.ToDouble(cad, ValueConverter.Culture);
             else runningTotal = 0;
             ComputeUnitFob();
 
@@ -85,7 +85,7 @@ namespace GESDES_Forms
 
 
             cad = ValueConverter.ConvertiraCadena2(excelSheet.Cells[4, 6].Value);
-            if (cad != "") baseAmount = Convert.ToDouble(cad);
+            if (cad != "") baseAmount = Convert.ToDouble(cad, ValueConverter.Culture);
             else baseAmount = 0;
 
             lista = Datos.adiDeduccion;
