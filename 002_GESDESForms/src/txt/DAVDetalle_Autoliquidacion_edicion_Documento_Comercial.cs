@@ -181,6 +181,7 @@ namespace GESDES_Forms
 				int separador = 1;
 				string num = null;
 				string text = null;
+				string codigo = null;
 				double num2 = 0.0;
 				double num3 = 0.0;
 				int num4 = -1;
@@ -191,7 +192,7 @@ namespace GESDES_Forms
 				}
 				else
 				{
-					adjustmentAmount = 10.0;
+					adjustmentAmount = Math.Pow(10.0, -decimalPlaces);
 				}
 				double num5 = 0.0;
 				if (pCodigoAdicion != "")
@@ -208,12 +209,12 @@ namespace GESDES_Forms
 					{
 						if (pCodigoAdicion != "")
 						{
-							cellValues[separador, pColumna - 2] = pCodigoAdicion;
+							cellValues[separador, pColumna - 3] = pCodigoAdicion;
 						}
 						else
 						{
-							num = Convert.ToString(cellValues[separador, pColumna - 3]);
-							num4 = ((pColumna >= 31) ? Array.IndexOf(Datos.lstCodigoDeduccion, num) : Array.IndexOf(Datos.lstCodigoAdicion, num));
+							codigo = Convert.ToString(cellValues[separador, pColumna - 3]);
+							num4 = ((pColumna >= 31) ? Array.IndexOf(Datos.lstCodigoDeduccion, codigo) : Array.IndexOf(Datos.lstCodigoAdicion, codigo));
 							if (num4 >= 0)
 							{
 								num5 += Convert.ToDouble(text, ValueConverter.Culture);
@@ -238,8 +239,8 @@ namespace GESDES_Forms
 					text = ((text == null) ? "" : text.Trim());
 					if (num != "" && text != "")
 					{
-						num = Convert.ToString(cellValues[separador, pColumna - 3]);
-						num4 = ((pColumna >= 31) ? Array.IndexOf(Datos.lstCodigoDeduccion, num) : Array.IndexOf(Datos.lstCodigoAdicion, num));
+						codigo = Convert.ToString(cellValues[separador, pColumna - 3]);
+						num4 = ((pColumna >= 31) ? Array.IndexOf(Datos.lstCodigoDeduccion, codigo) : Array.IndexOf(Datos.lstCodigoAdicion, codigo));
 						if (num4 >= 0)
 						{
 							num3 = Convert.ToDouble(text, ValueConverter.Culture);
@@ -261,6 +262,7 @@ namespace GESDES_Forms
 				num7 = Math.Round(num7, decimalPlaces);
 				while (num7 != pAdicionDeduccion)
 				{
+					bool ajustado = false;
 					separador = 1;
 					while (true)
 					{
@@ -286,6 +288,7 @@ namespace GESDES_Forms
 								}
 								num7 = Math.Round(num7, decimalPlaces);
 								cellValues[separador, pColumna] = num2.ToString(ValueConverter.Culture);
+								ajustado = true;
 							}
 						}
 						separador = checked(separador + 1);
@@ -293,6 +296,10 @@ namespace GESDES_Forms
 						{
 							break;
 						}
+					}
+					if (!ajustado)
+					{
+						break;
 					}
 				}
 			}
