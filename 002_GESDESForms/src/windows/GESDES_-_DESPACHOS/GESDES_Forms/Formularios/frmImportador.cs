@@ -626,7 +626,7 @@ namespace GESDES_Forms
                                 this.cbTipoDocumento.Text = this.tipoDocumento;
                             }
 
-                            this.txtNumDocumento.Text = this.idImportador;
+                            this.txtNumDocumento.Text = valor;
 
                             if (this.tipoDocumento == "")
                                 this.cbLugarDocumento.SelectedIndex = 1;
