@@ -74,6 +74,7 @@ namespace GESDES.AccesoDatos {
     private string[] recuperarDato(string SQL, params object[] parametros) {
       OdbcCommand Comando = new OdbcCommand();
       OdbcConnection.ReleaseObjectPool();
+      Conectar(m_rutaDatosSidunea);
       Comando.Connection = miConexion;      
       Comando.CommandText = SQL;
       foreach (object parametro in parametros) {
