@@ -121,6 +121,7 @@ modifica.MONDETFAC = u.MONDETFAC;
             }
             catch (Exception)
             {
+                throw;
             }
 
         }
