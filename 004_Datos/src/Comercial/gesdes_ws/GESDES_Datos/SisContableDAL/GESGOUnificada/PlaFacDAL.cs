@@ -287,13 +287,14 @@ using GESDES.Utils;
                     }
                     catch (Exception)
                     {
-
+                        throw;
                     }
                 }  
                 oDB.CommitTransaction();
             }
             catch (Exception)
             {
+                throw;
             }
            
         }
