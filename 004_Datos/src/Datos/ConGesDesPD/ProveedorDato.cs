@@ -46,6 +46,8 @@ namespace GESDES.Datos.ConGesDesPD
                 try
                 {
                     Exception = null;
+                    if (DataSet == null)
+                        DataSet = new EsquemaBD();
                     AdaptadorDato.SelectCommand.Connection.ConnectionString = CadenaConexion;
                     RegistrosAfectados = AdaptadorDato.Fill(DataSet);
                     booDatosCargado = true;
