@@ -37,7 +37,7 @@ namespace GESDES.Datos.SiduneaPD
             }
             else
             {
-                strSQL = "SELECT * FROM TblEntMon WHERE CveEntMon= '" + idMoneda.ToString() + "'";
+                strSQL = "SELECT * FROM TblEntMon WHERE CveEntMon= '" + MySqlHelper.EscapeString(idMoneda.ToString()) + "'";
             }
 
             Query = strSQL;
