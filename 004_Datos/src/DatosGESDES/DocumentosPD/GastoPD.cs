@@ -267,6 +267,7 @@ namespace GESDES.Datos.GesDesPD
 		{
             bool booIncluirDetalleAux = false;
             bool booMostrarTodos = false;
+            string strQueryTodos = base.Query;
 
             try
             {
@@ -325,7 +326,10 @@ namespace GESDES.Datos.GesDesPD
                     incluirDetalles = false;
 
                     if (booMostrarTodos)
+                    {
+                        base.Query = strQueryTodos;
                         ConstruirAdaptadorDato(null,"");
+                    }
                         
                 }
             }
