@@ -148,11 +148,21 @@ namespace GESDES.Datos.GesDesPD
             Parametros[1].Value = chrdata;
 
 
-            MySqlHelper.ExecuteNonQuery(this.CadenaConexion, CommandType.Text, strSQLInsertarArchivo, Parametros);
-
             string strSQLUltimoConsecutivo = "select last_insert_id();";
 
-            lngCveArchivo = Convert.ToInt32(MySqlHelper.ExecuteScalar(this.CadenaConexion, CommandType.Text, strSQLUltimoConsecutivo));
+            using (MySqlConnection cnArchivo = new MySqlConnection(this.CadenaConexion))
+            {
+                cnArchivo.Open();
+                MySqlCommand cmdArchivo = new MySqlCommand(strSQLInsertarArchivo, cnArchivo);
+                cmdArchivo.CommandType = CommandType.Text;
+                foreach (MySqlParameter parametro in Parametros)
+                    cmdArchivo.Parameters.Add(parametro);
+                cmdArchivo.ExecuteNonQuery();
+
+                cmdArchivo.Parameters.Clear();
+                cmdArchivo.CommandText = strSQLUltimoConsecutivo;
+                lngCveArchivo = Convert.ToInt32(cmdArchivo.ExecuteScalar());
+            }
 
             //Se inserta el registro en la tabla que relaciona el adjunto con el archivo
 
