@@ -102,6 +102,7 @@ namespace GESDES.Datos.GesDesPD
             }
             catch (Exception ex)
             {
+                throw;
                 
             }
             return ucarpeta;
