@@ -431,7 +431,6 @@ namespace GESDES.Datos.GesDesPD
                     borrador = row;
                 }
                 borrador.Delete();
-                borrador.AcceptChanges();
                 this.adAdaptadorDato.Update(new System.Data.DataRow[] { borrador });
             }
             catch (MySqlException e)
@@ -527,6 +526,11 @@ namespace GESDES.Datos.GesDesPD
                     whB = whB + "(`" + nomColum + "`=?" + nomColum + ") AND ";
                     whC = whC + "(`" + nomColum + "`=?Original_" + nomColum + ") AND ";
                 }
+                else
+                {
+                    whB = whA.Replace("?Original_", "?") + " AND ";
+                    whC = whA + " AND ";
+                }
             }
             else
             {
@@ -591,6 +595,8 @@ namespace GESDES.Datos.GesDesPD
                                 AdapDato.InsertCommand.Parameters.Add("?" + nomColum, MySqlDbType.Blob, 0, nomColum);
                                 AdapDato.DeleteCommand.Parameters.Add("?Original_" + nomColum, MySqlDbType.Blob, 0, nomColum);
                             }
+                            else
+                                AgregarParametrosSinTipo(AdapDato, nomColum);
                             break;
                         //si es string
                         case "SYSTEM.STRING":
@@ -601,10 +607,10 @@ namespace GESDES.Datos.GesDesPD
                             break;
                         //si es datetime
                         case "SYSTEM.DATETIME":
-                            AdapDato.UpdateCommand.Parameters.Add("?" + nomColum, MySqlDbType.Date, 0, nomColum);
-                            AdapDato.UpdateCommand.Parameters.Add("?Original_" + nomColum, MySqlDbType.Date, 0, nomColum);
-                            AdapDato.InsertCommand.Parameters.Add("?" + nomColum, MySqlDbType.Date, 0, nomColum);
-                            AdapDato.DeleteCommand.Parameters.Add("?Original_" + nomColum, MySqlDbType.Date, 0, nomColum);
+                            AdapDato.UpdateCommand.Parameters.Add("?" + nomColum, MySqlDbType.DateTime, 0, nomColum);
+                            AdapDato.UpdateCommand.Parameters.Add("?Original_" + nomColum, MySqlDbType.DateTime, 0, nomColum);
+                            AdapDato.InsertCommand.Parameters.Add("?" + nomColum, MySqlDbType.DateTime, 0, nomColum);
+                            AdapDato.DeleteCommand.Parameters.Add("?Original_" + nomColum, MySqlDbType.DateTime, 0, nomColum);
                             break;
                         //si es double
                         case "SYSTEM.DOUBLE":
@@ -635,6 +641,7 @@ namespace GESDES.Datos.GesDesPD
                             AdapDato.DeleteCommand.Parameters.Add("?Original_" + nomColum, MySqlDbType.Byte, 0, nomColum);
                             break;
                         default:
+                            AgregarParametrosSinTipo(AdapDato, nomColum);
                             break;
                     }
                     //completando los parametros
@@ -647,6 +654,14 @@ namespace GESDES.Datos.GesDesPD
                 }
                 ++y;
             }
+        }
+
+        private static void AgregarParametrosSinTipo(MySqlDataAdapter AdapDato, string nomColum)
+        {
+            AdapDato.UpdateCommand.Parameters.Add(new MySqlParameter { ParameterName = "?" + nomColum, SourceColumn = nomColum });
+            AdapDato.UpdateCommand.Parameters.Add(new MySqlParameter { ParameterName = "?Original_" + nomColum, SourceColumn = nomColum });
+            AdapDato.InsertCommand.Parameters.Add(new MySqlParameter { ParameterName = "?" + nomColum, SourceColumn = nomColum });
+            AdapDato.DeleteCommand.Parameters.Add(new MySqlParameter { ParameterName = "?Original_" + nomColum, SourceColumn = nomColum });
         }
     }
 }
