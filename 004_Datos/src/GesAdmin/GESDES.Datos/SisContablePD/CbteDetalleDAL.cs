@@ -162,7 +162,7 @@ namespace GESDES.Datos.SisContablePD
                 db.Delete("cbtedetalle", "ID_CBTE=" + id);
                 db.CommitTransaction();
             }
-            catch (Exception excepcion) { }
+            catch (Exception) { throw; }
         }
     }
 }
