@@ -36,7 +36,7 @@ namespace GESDES.Datos.SiduneaPD
 			} 
 			else // muestra una fila determinada.
 			{
-				cmdSeleccionSql = "SELECT * FROM TblAduLst WHERE CveTblAdu= '" + idAduana.ToString()+"'";
+				cmdSeleccionSql = "SELECT * FROM TblAduLst WHERE CveTblAdu= '" + MySqlHelper.EscapeString(idAduana.ToString())+"'";
 			}
 
 			this.Query = cmdSeleccionSql;
