@@ -30,7 +30,7 @@ namespace GESDES.Datos.SiduneaPD
 			} 
 			else // muestra una fila determinada.
 			{
-				cmdSeleccionSql = "SELECT * FROM TblEntDoc WHERE CveEntDoc= '" + idDocumento.ToString() + "'";
+				cmdSeleccionSql = "SELECT * FROM TblEntDoc WHERE CveEntDoc= '" + MySqlHelper.EscapeString(idDocumento.ToString()) + "'";
 			}
 
 			this.Query = cmdSeleccionSql;
