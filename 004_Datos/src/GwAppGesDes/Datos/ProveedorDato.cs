@@ -154,7 +154,7 @@ namespace GESDES.Datos.SiduneaPD
 			{
 				cn.Open();
 				string Res  = "";
-				Res = cmd.ExecuteScalar().ToString();
+				Res = Convert.ToString(cmd.ExecuteScalar());
 				return Res;
 			}
 			catch (MySqlException e)
@@ -380,10 +380,10 @@ namespace GESDES.Datos.SiduneaPD
 						}
 						break;
 					case "SYSTEM.DATETIME":
-						AdapDato.UpdateCommand.Parameters.Add("?" + cmd, MySqlDbType.Date, 0, cmd);
-						AdapDato.UpdateCommand.Parameters.Add("?Original_" + cmd, MySqlDbType.Date, 0, cmd);
-						AdapDato.InsertCommand.Parameters.Add("?" + cmd, MySqlDbType.Date, 0, cmd);
-						AdapDato.DeleteCommand.Parameters.Add("?Original_" + cmd, MySqlDbType.Date, 0, cmd);
+						AdapDato.UpdateCommand.Parameters.Add("?" + cmd, MySqlDbType.DateTime, 0, cmd);
+						AdapDato.UpdateCommand.Parameters.Add("?Original_" + cmd, MySqlDbType.DateTime, 0, cmd);
+						AdapDato.InsertCommand.Parameters.Add("?" + cmd, MySqlDbType.DateTime, 0, cmd);
+						AdapDato.DeleteCommand.Parameters.Add("?Original_" + cmd, MySqlDbType.DateTime, 0, cmd);
 						break;
 					case "SYSTEM.DOUBLE":
 						AdapDato.UpdateCommand.Parameters.Add("?" + cmd, MySqlDbType.Double, 0, cmd);
@@ -404,6 +404,10 @@ namespace GESDES.Datos.SiduneaPD
 						AdapDato.DeleteCommand.Parameters.Add("?Original_" + cmd, MySqlDbType.Int16, 0, cmd);
 						break;
 					default:
+						AdapDato.UpdateCommand.Parameters.Add(NuevoParametro("?" + cmd, cmd));
+						AdapDato.UpdateCommand.Parameters.Add(NuevoParametro("?Original_" + cmd, cmd));
+						AdapDato.InsertCommand.Parameters.Add(NuevoParametro("?" + cmd, cmd));
+						AdapDato.DeleteCommand.Parameters.Add(NuevoParametro("?Original_" + cmd, cmd));
 						break;
 				}
 				AdapDato.UpdateCommand.Parameters["?Original_" + cmd].SourceVersion = DataRowVersion.Original;
@@ -414,6 +418,14 @@ namespace GESDES.Datos.SiduneaPD
 				AdapDato.DeleteCommand.Parameters["?Original_" + cmd].Value = DBNull.Value;
 			}
 		} // fin commandbuilder
+
+		private MySqlParameter NuevoParametro(string nombre, string columna)
+		{
+			MySqlParameter par = new MySqlParameter();
+			par.ParameterName = nombre;
+			par.SourceColumn = columna;
+			return par;
+		}
 
 		public virtual void GuardarDatos()
 		{
