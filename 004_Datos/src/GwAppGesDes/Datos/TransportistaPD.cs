@@ -34,7 +34,7 @@ namespace GESDES.Datos.SiduneaPD
             }
             else
             {
-                cmdSeleccionSql = "SELECT * FROM TblEntTra WHERE NitEntTra= '" + idTransportista.ToString() + "'";
+                cmdSeleccionSql = "SELECT * FROM TblEntTra WHERE NitEntTra= '" + MySqlHelper.EscapeString(idTransportista.ToString()) + "'";
             }
 
             this.Query = cmdSeleccionSql;
