@@ -15,9 +15,9 @@ namespace GESDES.Datos.GesDesPD
             {
                 context.Database.Connection.ConnectionString = Config.GetCadenaConexion();
                 string sqlMax = "SELECT MAX(CVECONGAD) FROM TBLCONGAD";
-                IEnumerable<int> maxId = context.Database.SqlQuery<int>(sqlMax);
+                IEnumerable<int?> maxId = context.Database.SqlQuery<int?>(sqlMax);
 
-                int nextId = maxId.FirstOrDefault();
+                int nextId = maxId.FirstOrDefault() ?? 0;
                 nextId += 1;
                 return nextId;
             }
