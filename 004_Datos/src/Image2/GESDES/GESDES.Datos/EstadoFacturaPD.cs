@@ -40,7 +40,7 @@ namespace GESDES.Datos.GesDesPD
             {
                 idEstadoFactura.ToString();
                 cmdQuery = "SELECT * FROM TblEstFac WHERE " +
-                    "CVEESTFAC='" + idEstadoFactura.ToString() + "'";
+                    "CVEESTFAC=@cveestfac";
             }
 
             Query = cmdQuery;
@@ -48,6 +48,8 @@ namespace GESDES.Datos.GesDesPD
             MySqlCommand sql = null;
             sql = new MySqlCommand(cmdQuery, Conexion);
             sql.CommandType = System.Data.CommandType.Text;
+            if (idEstadoFactura != null)
+                sql.Parameters.AddWithValue("@cveestfac", idEstadoFactura.ToString());
             AdaptadorDato = new MySqlDataAdapter(sql);
             AdaptadorDato.TableMappings.Add("Table", "TblEstFac");
         }
