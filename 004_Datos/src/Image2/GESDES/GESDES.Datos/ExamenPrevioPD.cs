@@ -31,7 +31,7 @@ namespace GESDES.Datos.GesDesPD
             else
             {
                 aux = (string[])idExamenPrevio;
-                cmdQuery = "SELECT * FROM V_EXAMENPREVIO WHERE CVEENTDES=" + aux[0];
+                cmdQuery = "SELECT * FROM V_EXAMENPREVIO WHERE CVEENTDES=@CVEENTDES";
             }
 
 
@@ -40,6 +40,8 @@ namespace GESDES.Datos.GesDesPD
             MySqlCommand sql = null;
             sql = new MySqlCommand(cmdQuery, Conexion);
             sql.CommandType = System.Data.CommandType.Text;
+            if (idExamenPrevio != null)
+                sql.Parameters.AddWithValue("@CVEENTDES", aux[0]);
             AdaptadorDato = new MySqlDataAdapter(sql);
             AdaptadorDato.TableMappings.Add("Table", "V_EXAMENPREVIO");
         }
