@@ -32,7 +32,7 @@ namespace GESDES.Datos.SiduneaPD
             }
             else
             {
-                cmdQuery = "SELECT REGREGEXT,DESREGEXT FROM TBLREGEXT" +
+                cmdQuery = "SELECT CVEREGEXT,DESREGEXT FROM TBLREGEXT" +
                     " WHERE CVEREGEXT= '" + (idRegimenExt).ToString() + "'";
             }
 
