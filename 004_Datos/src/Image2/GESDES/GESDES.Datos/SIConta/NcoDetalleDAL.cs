@@ -130,7 +130,7 @@ namespace GESDES.Datos.SisContablePD
                 objDB.CommitTransaction();
             }
             catch (System.Exception)
-            { }
+            { throw; }
         }
     }
 }
