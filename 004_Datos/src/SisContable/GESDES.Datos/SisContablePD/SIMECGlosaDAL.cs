@@ -112,7 +112,7 @@ namespace GESDES.Datos.SisContablePD
                 DSGlosa.Add("FACTOR", ucbte.FACTOR.ToString());
                 myDb.Insert("glosa", DSGlosa);
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
             return ucbte;
 
         }
