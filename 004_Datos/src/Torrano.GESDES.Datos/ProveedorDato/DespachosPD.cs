@@ -83,7 +83,7 @@ namespace GESDES.Datos.GesDesPD
 					if (arDatos.Length == 1)
 						sSQL = "SELECT * FROM TblEntDes WHERE CveEntDes= " + arDatos[0];
 					else
-						sSQL = "SELECT * FROM TblEntDes WHERE NUMAGEDES= '" + arDatos[1] + "'";
+						sSQL = "SELECT * FROM TblEntDes WHERE NUMAGEDES= '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(arDatos[1]) + "'";
 				}
 				this.Query = sSQL;
 			}
@@ -230,6 +230,7 @@ namespace GESDES.Datos.GesDesPD
 			this.adAdaptadorImpuestos.Fill(this.DataSet);
 			this.adAdaptadorDocumentos.Fill(this.DataSet);
 			this.adAdaptadorMercaderias.Fill(this.DataSet);
+			this.adAdaptadorGastos.Fill(this.DataSet);
 			this.DataSet.EnforceConstraints = true;
 			this.adAdaptadorItems.SelectCommand.Connection.Close();
 		}
@@ -456,6 +457,7 @@ namespace GESDES.Datos.GesDesPD
 		{
 			bool bRestaurar = false;
 			bool bRestaurarTodo = false;
+			string sQueryAnterior = this.Query;
 			try
 			{
 				if (this.incluirDetalles == false)
@@ -556,7 +558,10 @@ namespace GESDES.Datos.GesDesPD
 				{
 					this.incluirDetalles = false;
 					if (bRestaurarTodo)
+					{
+						this.Query = sQueryAnterior;
 						this.ConstruirAdaptadorDato(null, "");
+					}
 				}
 			}
 		}
