@@ -45,7 +45,7 @@ namespace GESDES.Datos.GesDesPD
             }
 			else
             {
-				sSQL = "SELECT * FROM TblRelXML WHERE NOMCAMXML= '" + idRelacionXML.ToString() + "'";
+				sSQL = "SELECT * FROM TblRelXML WHERE NOMCAMXML= @NOMCAMXML";
             }
 			this.Query = sSQL;
 			this.Tabla = "TblRelXML";
@@ -53,6 +53,8 @@ namespace GESDES.Datos.GesDesPD
 			MySqlCommand cmdCharges = null;
 			cmdCharges = new MySqlCommand(sSQL, this.Conexion);
 			cmdCharges.CommandType = System.Data.CommandType.Text;
+			if (idRelacionXML != null)
+				cmdCharges.Parameters.AddWithValue("@NOMCAMXML", idRelacionXML.ToString());
 
 			this.AdaptadorDato = new MySqlDataAdapter(cmdCharges);
 			this.AdaptadorDato.TableMappings.Add("Table", "TblRelXML");
