@@ -93,6 +93,7 @@ namespace GESDES.Datos.SisContablePD
             }
             catch (Exception)
             {
+                throw;
             }
             return uconta;
         }
@@ -132,10 +133,10 @@ namespace GESDES.Datos.SisContablePD
             {
                 db.Database.Connection.ConnectionString = Config.GetCadConexionSisConta();
 
-                conta Eliminar = (from a in db.conta where a.CBTE == ID select a).Select(r => r).FirstOrDefault();
-                if (Eliminar != null)
+                List<conta> Eliminar = (from a in db.conta where a.CBTE == ID select a).Select(r => r).ToList();
+                if (Eliminar.Count > 0)
                 {
-                    db.conta.Remove(Eliminar);
+                    db.conta.RemoveRange(Eliminar);
                     db.SaveChanges();
                 }
             }
