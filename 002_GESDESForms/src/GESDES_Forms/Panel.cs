@@ -23,7 +23,7 @@ namespace GESDES_Forms
             messageForm.Visible = true;
             int columnaMensajeError = 2;
             int columnaError = 1;
-            if (e.RowIndex >= 2)
+            if (e.RowIndex >= 2 && e.ColumnIndex >= 0)
             {
                 if (!(ResultsGridThree.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewButtonCell))
                 {

@@ -87,7 +87,7 @@ namespace GESDES_Forms
             // Mostrar el panel de mensajes versión 2 si estaba oculto.
             messageForm.Visible = true;
 
-            if (e.RowIndex < 0) return;
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
 
             if (!(ResultsGridFour.Rows[e.RowIndex].Cells[e.ColumnIndex] is System.Windows.Forms.DataGridViewButtonCell)) return;
 
