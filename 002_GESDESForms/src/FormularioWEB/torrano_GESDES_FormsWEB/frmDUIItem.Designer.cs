@@ -2332,6 +2332,7 @@ namespace GESDES_Forms
             this.Controls.Add(this.groupDescription);
             this.Controls.Add(this.groupPartida);
             this.buttonClearPartida.BringToFront();
+            this.buttonUnidadLookup.BringToFront();
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.HelpButton = true;
             this.MaximizeBox = false;
