@@ -119,7 +119,10 @@ namespace GESDES_Forms
                 {
                     this.cbPosDescComercial.Items.RemoveAt(0);
                 }
-                this.cbPosDescComercial.SelectedIndex = 0;
+                if (this.cbPosDescComercial.Items.Count > 0)
+                {
+                    this.cbPosDescComercial.SelectedIndex = 0;
+                }
             }
         }
 
@@ -146,7 +149,10 @@ namespace GESDES_Forms
                 {
                     this.cbPosDescComercial.Items.RemoveAt(0);
                 }
-                this.cbPosDescComercial.SelectedIndex = 0;
+                if (this.cbPosDescComercial.Items.Count > 0)
+                {
+                    this.cbPosDescComercial.SelectedIndex = 0;
+                }
             }
         }
 
@@ -170,7 +176,10 @@ namespace GESDES_Forms
                 {
                     this.cbPosDescComercial.Items.RemoveAt(0);
                 }
-                this.cbPosDescComercial.SelectedIndex = 0;
+                if (this.cbPosDescComercial.Items.Count > 0)
+                {
+                    this.cbPosDescComercial.SelectedIndex = 0;
+                }
             }
         }
 
@@ -350,7 +359,7 @@ namespace GESDES_Forms
                 {
                     separator = new char[] { '.' };
                     parts = cadena.Split(separator);
-                    if (parts[0] != "")
+                    if (parts.Length > 1 && parts[0] != "")
                     {
                         cadena = cadena.Replace(parts[0], "").Trim();
                     }
@@ -475,7 +484,7 @@ namespace GESDES_Forms
                 {
                     separator = new char[] { '.' };
                     parts = cadena.Split(separator);
-                    if (parts.Length > 1)
+                    if (parts.Length > 1 && parts[0] != "")
                     {
                         cadena = cadena.Replace(parts[0], "").Trim();
                     }
