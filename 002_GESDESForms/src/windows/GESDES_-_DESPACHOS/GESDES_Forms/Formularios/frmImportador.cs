@@ -308,7 +308,7 @@ namespace GESDES_Forms
 
 
             //OTRNIVCOMIMP
-            if (this.cbNivComercial.SelectedIndex == 3)//Indice 3 es equivalente a Otros
+            if (this.cbNivComercial.SelectedIndex == 5)//Indice 5 es equivalente a Otros
             {
                 this.errorProvider.SetError(this.txtEspecNivComercial, "");
                 texto = this.txtEspecNivComercial.Text;
@@ -693,7 +693,7 @@ namespace GESDES_Forms
                 //Selecciono un diferente item y limpio el textLibre
                 this.txtEspecNivComercial.Text = "";
     
-                if (this.cbNivComercial.SelectedIndex == 3)
+                if (this.cbNivComercial.SelectedIndex == 5)
                     this.txtEspecNivComercial.Enabled = true;
                 else
                     this.txtEspecNivComercial.Enabled = false;
