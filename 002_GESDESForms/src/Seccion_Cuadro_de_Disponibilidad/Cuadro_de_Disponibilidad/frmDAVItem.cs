@@ -16,7 +16,7 @@ namespace GESDES_Forms
                 return true;
             }
 
-            string NumFactura = Convert.ToString((worksheet.Cells[r, 4].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 4].Value2)).Trim();
+            string NumFactura = Convert.ToString((worksheet.Cells[r, 2].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 2].Value2)).Trim();
             if (NumFactura != txtNumFactura.Text)
             {
                 return true;
@@ -30,13 +30,13 @@ namespace GESDES_Forms
 
             string NomComercial = cbNombreComercial.Text;
             NomComercial = NomComercial == "Select" ? "" : NomComercial.Trim();
-            string NomComercialRemoto = Convert.ToString((worksheet.Cells[r, 6].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 6].Value2)).Trim();
+            string NomComercialRemoto = Convert.ToString((worksheet.Cells[r, 9].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 9].Value2)).Trim();
             if (NomComercial != NomComercialRemoto)
             {
                 return true;
             }
 
-            string NomComercialTexto = Convert.ToString((worksheet.Cells[r, 6].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 6].Value2)).Trim();
+            string NomComercialTexto = Convert.ToString((worksheet.Cells[r, 10].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 10].Value2)).Trim();
             if (NomComercialTexto != txtNombreComercial.Text)
             {
                 return true;
@@ -50,19 +50,19 @@ namespace GESDES_Forms
                 return true;
             }
 
-            string estadoTexto = Convert.ToString((worksheet.Cells[r, 7].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 7].Value2)).Trim();
+            string estadoTexto = Convert.ToString((worksheet.Cells[r, 13].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 13].Value2)).Trim();
             if (estadoTexto != txtEstado.Text)
             {
                 return true;
             }
 
-            string anio = Convert.ToString((worksheet.Cells[r, 8].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 8].Value2)).Trim();
+            string anio = Convert.ToString((worksheet.Cells[r, 7].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 7].Value2)).Trim();
             if (anio != txtAnio.Text)
             {
                 return true;
             }
 
-            string cantidad = Convert.ToString((worksheet.Cells[r, 9].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 9].Value2)).Trim();
+            string cantidad = Convert.ToString((worksheet.Cells[r, 8].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 8].Value2)).Trim();
             if (cantidad != txtCantidad.Text)
             {
                 return true;
@@ -70,13 +70,13 @@ namespace GESDES_Forms
             
             string unidad = cbUnidad.Text;
             unidad = unidad == "Select" ? "" : unidad.Trim();
-            string unidadRemoto = Convert.ToString((worksheet.Cells[r, 10].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 10].Value2)).Trim();
+            string unidadRemoto = Convert.ToString((worksheet.Cells[r, 6].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 6].Value2)).Trim();
             if (unidad != unidadRemoto)
             {
                 return true;
             }
 
-            string especUnidad = Convert.ToString((worksheet.Cells[r, 11].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 11].Value2)).Trim();
+            string especUnidad = Convert.ToString((worksheet.Cells[r, 31].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 31].Value2)).Trim();
             if (especUnidad != txtEspecUnidad.Text)
             {
                 return true;
@@ -87,7 +87,7 @@ namespace GESDES_Forms
 
             if (txtCampo721.Enabled == true)
             {
-                string campo7_2_1 = Convert.ToString((worksheet.Cells[r, 25].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 25].Value2)).Trim();
+                string campo7_2_1 = Convert.ToString((worksheet.Cells[r, 46].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 46].Value2)).Trim();
                 if (campo7_2_1 != txtCampo721.Text)
                 {
                     return true;
@@ -97,7 +97,7 @@ namespace GESDES_Forms
             {
                 string campo7_2_1 = cbCampo72.Text;
                 campo7_2_1 = campo7_2_1 == "Select" ? "" : campo7_2_1.Trim();
-                string campo7_2_1Remoto = Convert.ToString((worksheet.Cells[r, 25].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 25].Value2)).Trim();
+                string campo7_2_1Remoto = Convert.ToString((worksheet.Cells[r, 46].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 46].Value2)).Trim();
                 if (campo7_2_1 != campo7_2_1Remoto)
                 {
                     return true;
@@ -106,7 +106,7 @@ namespace GESDES_Forms
 
             if (txtCampo731.Enabled == true)
             {
-                string campo7_3_1 = Convert.ToString((worksheet.Cells[r, 12].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 12].Value2)).Trim();
+                string campo7_3_1 = Convert.ToString((worksheet.Cells[r, 47].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 47].Value2)).Trim();
                 if (campo7_3_1 != txtCampo731.Text)
                 {
                     return true;
@@ -116,7 +116,7 @@ namespace GESDES_Forms
             {
                 string campo7_3_1 = cbCampo73.Text;
                 campo7_3_1 = campo7_3_1 == "Select" ? "" : campo7_3_1.Trim();
-                string campo7_3_1Remoto = Convert.ToString((worksheet.Cells[r, 12].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 12].Value2)).Trim();
+                string campo7_3_1Remoto = Convert.ToString((worksheet.Cells[r, 47].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 47].Value2)).Trim();
                 if (campo7_3_1 != campo7_3_1Remoto)
                 {
                     return true;
@@ -125,7 +125,7 @@ namespace GESDES_Forms
 
             if (txtCampo741.Enabled == true)
             {
-                string campo7_4_1 = Convert.ToString((worksheet.Cells[r, 13].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 13].Value2)).Trim();
+                string campo7_4_1 = Convert.ToString((worksheet.Cells[r, 48].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 48].Value2)).Trim();
                 if (campo7_4_1 != txtCampo741.Text)
                 {
                     return true;
@@ -135,7 +135,7 @@ namespace GESDES_Forms
             {
                 string campo7_4_1 = cbCampo74.Text;
                 campo7_4_1 = campo7_4_1 == "Select" ? "" : campo7_4_1.Trim();
-                string campo7_4_1Remoto = Convert.ToString((worksheet.Cells[r, 13].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 13].Value2)).Trim();
+                string campo7_4_1Remoto = Convert.ToString((worksheet.Cells[r, 48].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 48].Value2)).Trim();
                 if (campo7_4_1 != campo7_4_1Remoto)
                 {
                     return true;
@@ -144,7 +144,7 @@ namespace GESDES_Forms
 
             if (txtCampo751.Enabled == true)
             {
-                string campo7_5_1 = Convert.ToString((worksheet.Cells[r, 14].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 14].Value2)).Trim();
+                string campo7_5_1 = Convert.ToString((worksheet.Cells[r, 49].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 49].Value2)).Trim();
                 if (campo7_5_1 != txtCampo751.Text)
                 {
                     return true;
@@ -154,7 +154,7 @@ namespace GESDES_Forms
             {
                 string campo7_5_1 = cbCampo75.Text;
                 campo7_5_1 = campo7_5_1 == "Select" ? "" : campo7_5_1.Trim();
-                string campo7_5_1Remoto = Convert.ToString((worksheet.Cells[r, 14].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 14].Value2)).Trim();
+                string campo7_5_1Remoto = Convert.ToString((worksheet.Cells[r, 49].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 49].Value2)).Trim();
                 if (campo7_5_1 != campo7_5_1Remoto)
                 {
                     return true;
@@ -163,7 +163,7 @@ namespace GESDES_Forms
 
             if (txtCampo811.Enabled == true)
             {
-                string campo8_1_1 = Convert.ToString((worksheet.Cells[r, 15].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 15].Value2)).Trim();
+                string campo8_1_1 = Convert.ToString((worksheet.Cells[r, 50].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 50].Value2)).Trim();
                 if (campo8_1_1 != txtCampo811.Text)
                 {
                     return true;
@@ -173,7 +173,7 @@ namespace GESDES_Forms
             {
                 string campo8_1_1 = cbCampo811.Text;
                 campo8_1_1 = campo8_1_1 == "Select" ? "" : campo8_1_1.Trim();
-                string campo8_1_1Remoto = Convert.ToString((worksheet.Cells[r, 15].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 15].Value2)).Trim();
+                string campo8_1_1Remoto = Convert.ToString((worksheet.Cells[r, 50].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 50].Value2)).Trim();
                 if (campo8_1_1 != campo8_1_1Remoto)
                 {
                     return true;
@@ -182,7 +182,7 @@ namespace GESDES_Forms
 
             if (txtCampo812.Enabled == true)
             {
-                string campo8_1_2 = Convert.ToString((worksheet.Cells[r, 16].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 16].Value2)).Trim();
+                string campo8_1_2 = Convert.ToString((worksheet.Cells[r, 51].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 51].Value2)).Trim();
                 if (campo8_1_2 != txtCampo812.Text)
                 {
                     return true;
@@ -192,7 +192,7 @@ namespace GESDES_Forms
             {
                 string campo8_1_2 = cbCampo812.Text;
                 campo8_1_2 = campo8_1_2 == "Select" ? "" : campo8_1_2.Trim();
-                string campo8_1_2Remoto = Convert.ToString((worksheet.Cells[r, 16].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 16].Value2)).Trim();
+                string campo8_1_2Remoto = Convert.ToString((worksheet.Cells[r, 51].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 51].Value2)).Trim();
                 if (campo8_1_2 != campo8_1_2Remoto)
                 {
                     return true;
@@ -201,7 +201,7 @@ namespace GESDES_Forms
 
             if (txtCampo813.Enabled == true)
             {
-                string campo8_1_3 = Convert.ToString((worksheet.Cells[r, 17].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 17].Value2)).Trim();
+                string campo8_1_3 = Convert.ToString((worksheet.Cells[r, 52].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 52].Value2)).Trim();
                 if (campo8_1_3 != txtCampo813.Text)
                 {
                     return true;
@@ -211,7 +211,7 @@ namespace GESDES_Forms
             {
                 string campo8_1_3 = cbCampo813.Text;
                 campo8_1_3 = campo8_1_3 == "Select" ? "" : campo8_1_3.Trim();
-                string campo8_1_3Remoto = Convert.ToString((worksheet.Cells[r, 17].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 17].Value2)).Trim();
+                string campo8_1_3Remoto = Convert.ToString((worksheet.Cells[r, 52].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 52].Value2)).Trim();
                 if (campo8_1_3 != campo8_1_3Remoto)
                 {
                     return true;
@@ -220,7 +220,7 @@ namespace GESDES_Forms
 
             if (txtCampo814.Enabled == true)
             {
-                string campo8_1_4 = Convert.ToString((worksheet.Cells[r, 18].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 18].Value2)).Trim();
+                string campo8_1_4 = Convert.ToString((worksheet.Cells[r, 53].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 53].Value2)).Trim();
                 if (campo8_1_4 != txtCampo814.Text)
                 {
                     return true;
@@ -230,7 +230,7 @@ namespace GESDES_Forms
             {
                 string campo8_1_4 = cbCampo814.Text;
                 campo8_1_4 = campo8_1_4 == "Select" ? "" : campo8_1_4.Trim();
-                string campo8_1_4Remoto = Convert.ToString((worksheet.Cells[r, 18].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 18].Value2)).Trim();
+                string campo8_1_4Remoto = Convert.ToString((worksheet.Cells[r, 53].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 53].Value2)).Trim();
                 if (campo8_1_4 != campo8_1_4Remoto)
                 {
                     return true;
@@ -239,7 +239,7 @@ namespace GESDES_Forms
 
             if (txtCampo815.Enabled == true)
             {
-                string campo8_1_5 = Convert.ToString((worksheet.Cells[r, 19].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 19].Value2)).Trim();
+                string campo8_1_5 = Convert.ToString((worksheet.Cells[r, 54].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 54].Value2)).Trim();
                 if (campo8_1_5 != txtCampo815.Text)
                 {
                     return true;
@@ -249,7 +249,7 @@ namespace GESDES_Forms
             {
                 string campo8_1_5 = cbCampo815.Text;
                 campo8_1_5 = campo8_1_5 == "Select" ? "" : campo8_1_5.Trim();
-                string campo8_1_5Remoto = Convert.ToString((worksheet.Cells[r, 19].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 19].Value2)).Trim();
+                string campo8_1_5Remoto = Convert.ToString((worksheet.Cells[r, 54].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 54].Value2)).Trim();
                 if (campo8_1_5 != campo8_1_5Remoto)
                 {
                     return true;
@@ -258,7 +258,7 @@ namespace GESDES_Forms
 
             if (txtCampo816.Enabled == true)
             {
-                string campo8_1_6 = Convert.ToString((worksheet.Cells[r, 20].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 20].Value2)).Trim();
+                string campo8_1_6 = Convert.ToString((worksheet.Cells[r, 55].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 55].Value2)).Trim();
                 if (campo8_1_6 != txtCampo816.Text)
                 {
                     return true;
@@ -268,7 +268,7 @@ namespace GESDES_Forms
             {
                 string campo8_1_6 = cbCampo816.Text;
                 campo8_1_6 = campo8_1_6 == "Select" ? "" : campo8_1_6.Trim();
-                string campo8_1_6Remoto = Convert.ToString((worksheet.Cells[r, 20].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 20].Value2)).Trim();
+                string campo8_1_6Remoto = Convert.ToString((worksheet.Cells[r, 55].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 55].Value2)).Trim();
                 if (campo8_1_6 != campo8_1_6Remoto)
                 {
                     return true;
@@ -277,7 +277,7 @@ namespace GESDES_Forms
 
             if (txtCampo817.Enabled == true)
             {
-                string campo8_1_7 = Convert.ToString((worksheet.Cells[r, 21].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 21].Value2)).Trim();
+                string campo8_1_7 = Convert.ToString((worksheet.Cells[r, 56].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 56].Value2)).Trim();
                 if (campo8_1_7 != txtCampo817.Text)
                 {
                     return true;
@@ -287,7 +287,7 @@ namespace GESDES_Forms
             {
                 string campo8_1_7 = cbCampo817.Text;
                 campo8_1_7 = campo8_1_7 == "Select" ? "" : campo8_1_7.Trim();
-                string campo8_1_7Remoto = Convert.ToString((worksheet.Cells[r, 21].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 21].Value2)).Trim();
+                string campo8_1_7Remoto = Convert.ToString((worksheet.Cells[r, 56].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 56].Value2)).Trim();
                 if (campo8_1_7 != campo8_1_7Remoto)
                 {
                     return true;
@@ -296,7 +296,7 @@ namespace GESDES_Forms
 
             if (txtCampo818.Enabled == true)
             {
-                string campo8_1_8 = Convert.ToString((worksheet.Cells[r, 22].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 22].Value2)).Trim();
+                string campo8_1_8 = Convert.ToString((worksheet.Cells[r, 57].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 57].Value2)).Trim();
                 if (campo8_1_8 != txtCampo818.Text)
                 {
                     return true;
@@ -306,7 +306,7 @@ namespace GESDES_Forms
             {
                 string campo8_1_8 = cbCampo818.Text;
                 campo8_1_8 = campo8_1_8 == "Select" ? "" : campo8_1_8.Trim();
-                string campo8_1_8Remoto = Convert.ToString((worksheet.Cells[r, 22].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 22].Value2)).Trim();
+                string campo8_1_8Remoto = Convert.ToString((worksheet.Cells[r, 57].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 57].Value2)).Trim();
                 if (campo8_1_8 != campo8_1_8Remoto)
                 {
                     return true;
@@ -315,7 +315,7 @@ namespace GESDES_Forms
 
             if (txtCampo819.Enabled == true)
             {
-                string campo8_1_9 = Convert.ToString((worksheet.Cells[r, 23].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 23].Value2)).Trim();
+                string campo8_1_9 = Convert.ToString((worksheet.Cells[r, 58].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 58].Value2)).Trim();
                 if (campo8_1_9 != txtCampo819.Text)
                 {
                     return true;
@@ -325,7 +325,7 @@ namespace GESDES_Forms
             {
                 string campo8_1_9 = cbCampo819.Text;
                 campo8_1_9 = campo8_1_9 == "Select" ? "" : campo8_1_9.Trim();
-                string campo8_1_9Remoto = Convert.ToString((worksheet.Cells[r, 23].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 23].Value2)).Trim();
+                string campo8_1_9Remoto = Convert.ToString((worksheet.Cells[r, 58].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 58].Value2)).Trim();
                 if (campo8_1_9 != campo8_1_9Remoto)
                 {
                     return true;
@@ -334,7 +334,7 @@ namespace GESDES_Forms
 
             if (txtCampo8110.Enabled == true)
             {
-                string campo8_1_10 = Convert.ToString((worksheet.Cells[r, 24].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 24].Value2)).Trim();
+                string campo8_1_10 = Convert.ToString((worksheet.Cells[r, 59].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 59].Value2)).Trim();
                 if (campo8_1_10 != txtCampo8110.Text)
                 {
                     return true;
@@ -344,7 +344,7 @@ namespace GESDES_Forms
             {
                 string campo8_1_10 = cbCampo8110.Text;
                 campo8_1_10 = campo8_1_10 == "Select" ? "" : campo8_1_10.Trim();
-                string campo8_1_10Remoto = Convert.ToString((worksheet.Cells[r, 24].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 24].Value2)).Trim();
+                string campo8_1_10Remoto = Convert.ToString((worksheet.Cells[r, 59].Value2)) == null ? "" : Convert.ToString((worksheet.Cells[r, 59].Value2)).Trim();
                 if (campo8_1_10 != campo8_1_10Remoto)
                 {
                     return true;
