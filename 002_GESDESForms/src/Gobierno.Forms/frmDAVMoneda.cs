@@ -36,7 +36,7 @@ namespace GESDES_Forms
                 cadena = txtTipoCambio1.Text;
                 if ((cadena.CompareText()))
                 {
-                    valoresEst = Convert.ToDouble(cadena);
+                    valoresEst = Convert.ToDouble(cadena, ValueConverter.Culture);
                     if (valoresEst < 0 || (valoresEst > 9999))
                     {
                         errorProvider.SetError(txtTipoCambio1, "El Tipo de Cambio del Moneda 1 debe ser mayor que 0 y menor que 9999.");
@@ -103,7 +103,7 @@ namespace GESDES_Forms
                 cadena = txtTipoCambio2.Text;
                 if ((cadena.CompareText()))
                 {
-                    valoresEst = Convert.ToDouble(cadena);
+                    valoresEst = Convert.ToDouble(cadena, ValueConverter.Culture);
                     if (valoresEst < 0 || (valoresEst > 9999))
                     {
                         errorProvider.SetError(txtTipoCambio2, "El Tipo de Cambio del Moneda 2 debe ser mayor que 0 y menor que 9999.");
@@ -173,7 +173,7 @@ namespace GESDES_Forms
                 cadena = txtTipoCambio3.Text;
                 if ((cadena.CompareText()))
                 {
-                    valoresEst = Convert.ToDouble(cadena);
+                    valoresEst = Convert.ToDouble(cadena, ValueConverter.Culture);
                     if (valoresEst < 0 || (valoresEst > 9999))
                     {
                         errorProvider.SetError(txtTipoCambio3, "El Tipo de Cambio del Moneda 3 debe ser mayor que 0 y menor que 9999.");
