@@ -154,7 +154,7 @@ namespace GESDES_Forms
 
             cadena = ValueConverter.ConvertiraCadena(excelSheet.Cells[4, indice + 1].Value, "0");
             if (cadena != "N/D")
-                val = Convert.ToDouble(cadena);
+                val = Convert.ToDouble(cadena, ValueConverter.Culture);
             else
                 val = 0;
 
@@ -163,7 +163,7 @@ namespace GESDES_Forms
             if (cadena != "N/D")
             {
                 if (baseAmount > 0)
-                    val = Math.Round(Convert.ToDouble(cadena) * val / baseAmount, 2);
+                    val = Math.Round(Convert.ToDouble(cadena, ValueConverter.Culture) * val / baseAmount, 2);
             }
 
             textBoxes[indice - 1].Text = val.ToString(ValueConverter.Culture);
