@@ -105,6 +105,7 @@ namespace GESDES.AccesoDatos {
     private string recuperarScalar(string SQL) {
       OdbcCommand Comando = new OdbcCommand();
       OdbcConnection.ReleaseObjectPool();
+      Conectar(m_rutaDatosSidunea);
       Comando.Connection = miConexion;
 
       Comando.CommandText = SQL;
