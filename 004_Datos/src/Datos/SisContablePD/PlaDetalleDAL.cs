@@ -17,6 +17,7 @@ namespace GESDES.Datos.SisContablePD
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }
@@ -34,6 +35,7 @@ namespace GESDES.Datos.SisContablePD
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }
