@@ -33,7 +33,7 @@ namespace GESDES.Datos.SiduneaPD
             else
             {
                 cmdQuery = "SELECT CVEREGEXT,DESREGEXT FROM TBLREGEXT" +
-                    " WHERE CVEREGEXT= '" + (idRegimenExt).ToString() + "'";
+                    " WHERE CVEREGEXT= '" + MySqlHelper.EscapeString((idRegimenExt).ToString()) + "'";
             }
 
             Query = cmdQuery;

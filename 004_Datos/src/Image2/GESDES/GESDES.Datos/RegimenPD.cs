@@ -37,7 +37,7 @@ namespace GESDES.Datos.SiduneaPD
             else
             {
                 cmdQuery = "SELECT CVETBLREG,DESTBLREG FROM TBLREGLST" + 
-                    " WHERE CVETBLREG= '" + (idRegimen).ToString() + "'";
+                    " WHERE CVETBLREG= '" + MySqlHelper.EscapeString((idRegimen).ToString()) + "'";
             }
 
             Query = cmdQuery;

@@ -25,7 +25,7 @@ namespace GESDES.Datos.SiduneaPD
             }
             else
             {
-                query = "SELECT CVETBLACU,DESTBLACU,CVETBLREG FROM TblAcuLst WHERE CveTblAcu= '" + idAcuerdo + "'";
+                query = "SELECT CVETBLACU,DESTBLACU,CVETBLREG FROM TblAcuLst WHERE CveTblAcu= '" + MySqlHelper.EscapeString(idAcuerdo.ToString()) + "'";
             }
              //Creamos el objeto Command
             MySqlCommand mycomando = null;

@@ -29,7 +29,7 @@ namespace GESDES.Datos.SiduneaPD
             }
             else
             {
-                query = "SELECT * FROM TblPaiLst WHERE CveTblPai= '" + idPais + "'";
+                query = "SELECT * FROM TblPaiLst WHERE CveTblPai= '" + MySqlHelper.EscapeString(idPais.ToString()) + "'";
             }
 
            
