@@ -343,6 +343,8 @@ namespace GESDES.Datos.SiduneaPD
 			{ cmd = this.ds.Tables[tabla].PrimaryKey[i].ColumnName.ToString().ToUpper();
 				updatePK += "(`" + cmd + "`=?" + cmd + ") AND ";
 				deletePK += "(`" + cmd + "`=?Original_" + cmd + ") AND ";}
+			if (this.ds.Tables[tabla].PrimaryKey.Length == 0) //sin clave primaria: se compara por todas las columnas
+			{ updatePK = delete1.Replace("?Original_", "?") + " AND "; deletePK = delete1 + " AND "; }
 			updatePK = updatePK.Remove(updatePK.Length-5, 5);
 			deletePK = deletePK.Remove(deletePK.Length-5, 5);
 			updCommand = updCommand + update1 + " WHERE " + delete1 + "; SELECT " + select1 + " FROM `" + Db + "`.`" + tabla + "` WHERE " + deletePK;
