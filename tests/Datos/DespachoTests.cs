@@ -40,6 +40,7 @@ namespace GESDES.Tests.Datos
             Fila(ds.TblEntIto, "CveEntDes", no, "CveEntIte", 1, "NusEntIto", 1);
             Fila(ds.TblEntDoc, "CveEntDes", no, "CveEntDoc", 1, "CODENTDOC", "380", "NUMENTDOC", "F-1");
             Fila(ds.TblDetDav, "CVEENTDES", no, "CORDETDAV", 1, "ESPMERDAV", "ALGODON");
+            Fila(ds.TblEntGas, "CveEntDes", no, "CveEntGas", "G1");
             pd.GuardarDatos();
 
             var leido = Abrir(no);
@@ -58,6 +59,7 @@ namespace GESDES.Tests.Datos
             leido.BorrarDatoFila(leido.DataSet.TblEntDes[0]);
             Assert.Equal(0L, BaseDatos.Escalar(Cs, "SELECT COUNT(*) FROM tblentite WHERE CVEENTDES=@p0", no));
             Assert.Equal(0L, BaseDatos.Escalar(Cs, "SELECT COUNT(*) FROM tbldetdav WHERE CVEENTDES=@p0", no));
+            Assert.Equal(0L, BaseDatos.Escalar(Cs, "SELECT COUNT(*) FROM tblentgas WHERE CVEENTDES=@p0", no));
             Assert.Null(BaseDatos.Escalar(Cs, "SELECT CVEENTDES FROM tblentdes WHERE CVEENTDES=@p0", no));
         }
 

@@ -87,6 +87,23 @@ namespace GESDES.Tests.Dav
         }
 
         [Fact]
+        public void Intermediacion_FechaDeDeclaracionNoValidaMarcaError()
+        {
+            var f = new frmDAVIntermediacion();
+            f.Show();
+            foreach (var cb in new[] { f.cbIntermediacion, f.cbRestriccion, f.cbCondiciones, f.cbCanones, f.cbReversiones })
+                cb.SelectedIndex = 2;
+            foreach (var cb in new[] { f.cbVinculacion, f.cbTipoVinculacion, f.cbInfluencia, f.cbValores })
+                cb.SelectedIndex = 1;
+            f.txtNumDeclaracion.Text = "123";
+            f.txtFecha.Text = "31/02/2020";
+            Clic(f, "btAceptar");
+
+            Assert.False(f.guardar);
+            Assert.NotEqual("", Error(f, "epError", f.txtFecha));
+        }
+
+        [Fact]
         public void Prorrateo_SinItemsNoAbreYConItemsCargaLosTotales()
         {
             Worksheet h = Nueva();

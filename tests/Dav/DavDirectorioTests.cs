@@ -190,6 +190,19 @@ namespace GESDES.Tests.Dav
                 Assert.Equal("EL ALTO", Importador(id).CIUENTIMP);
             }
             Filas.GesDes("DELETE FROM tblentimp WHERE CVEENTIMP = @p0", id);
+
+            // Cambiar solo el nivel comercial también es un cambio que se guarda.
+            id = "N" + Filas.Id;
+            using (var f = ImportadorDav(id))
+            {
+                f.Show();
+                Application.DoEvents();
+                f.cbNivComercial.SelectedIndex = 2;
+                Clic(f, "Button1");
+                Assert.True(f.guardar || Falla(Errores(f, "ErrorProvider1")));
+                Assert.NotNull(Importador(id));
+            }
+            Filas.GesDes("DELETE FROM tblentimp WHERE CVEENTIMP = @p0", id);
         }
 
         [Fact]

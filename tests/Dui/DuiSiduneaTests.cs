@@ -88,16 +88,19 @@ namespace GESDES.Tests.Dui
         }
 
         // A SIDUNEA rule keyed by the item's AA/AB data halves the GA base (an mcCalc expression) for that item only:
-        // item 1 GA 10% of 4802.40 / 2 = 240.12, IVA 14.94% of 4802.40 + 240.12 + 41.76 = 759.59; item 2 as without rules.
+        // item 1 GA 10% of 4802.40 / 2 = 240.12, IVA 14.94% of 4802.40 + 240.12 + 41.76 = 759.59; item 2, whose rule
+        // holds when either of its '|' conditions does (the second), GA 5% of 3201.60 / 2 = 80.04, IVA 494.44.
         [Fact]
         public void NotaValorAplicaLaReglaDeLaPartida()
         {
             HojaDui.Sidunea("REPLACE INTO TblRegSid (CVEREGSID, DESREGSID, DEFREGSID) VALUES (@p0, 'mitad de la base', @p1)",
                 "UR" + Id, "$U=1;$D=10;$T=$B/2;?#P='UR" + Id + "'&:@A(GA)[$T,$U,$D]");
+            HojaDui.Sidunea("REPLACE INTO TblRegSid (CVEREGSID, DESREGSID, DEFREGSID) VALUES (@p0, 'mitad de la base', @p1)",
+                "UO" + Id, "$U=1;$D=5;$T=$B/2;?#P='NO'|#P='UO" + Id + "'|:@A(GA)[$T,$U,$D]");
             Excel.Worksheet ws = HojaDui.Libro("Hoja DUI").Sheets["Hoja DUI"];
             ws.Range["A16", "S17"].Value2 = new object[,] {
                 { 1, null, null, 600, null, null, null, null, null, null, null, null, null, null, "UR" + Id, null, 10, null, "8471300000" },
-                { 1, null, null, 400, null, null, null, null, null, null, null, null, null, null, null, null, 5, null, "6403990000" } };
+                { 1, null, null, 400, null, null, null, null, null, null, null, null, null, null, "UO" + Id, null, 5, null, "6403990000" } };
             using (var f = new frmDUINotaValor
             {
                 nrosDUI = new List<int> { 1 },
@@ -114,7 +117,7 @@ namespace GESDES.Tests.Dui
                     cb.SelectedIndex = 0;
                 HojaDui.Clic(f, "button5");
                 Assert.Equal(new object[] { 240.12, 759.59 }, new[] { f.values[1, 28], f.values[1, 29] });
-                Assert.Equal(new object[] { 160.08, 506.39 }, new[] { f.values[2, 28], f.values[2, 29] });
+                Assert.Equal(new object[] { 80.04, 494.44 }, new[] { f.values[2, 28], f.values[2, 29] });
             }
         }
         // Tres ítems por el botón del panel (btnSixteenthAction): al dejar la partida, la unidad arancelaria llega del

@@ -83,9 +83,10 @@ namespace GESDES.Tests.Dui
                     Excel.Workbook libro = s.AddIn.Application.ActiveWorkbook;
                     // DAV: ítem A, partida C, cantidad H, nombre comercial I, marca (7.2) AT, país de embarque AB;
                     // FDM: mercancía B, partida D, país de embarque K, cantidad M, marca (7.2) R.
+                    // El ítem 2 del DAV y el del FDM, sin país de embarque: ACEPTAR los copia igual.
                     string celdas = origen == "DAV"
-                        ? "A16=1 C16=6403990000 H16=10 I16=CALZADO AT16=NIKE AB16=CN A17=2 C17=8471300000 H17=2 I17=COMPUTADORA AT17=DELL AB17=US"
-                        : "B45=TELEVISOR D45=8528720000 K45=KR M45=1 R45=LG";
+                        ? "A16=1 C16=6403990000 H16=10 I16=CALZADO AT16=NIKE AB16=CN A17=2 C17=8471300000 H17=2 I17=COMPUTADORA AT17=DELL"
+                        : "B45=TELEVISOR D45=8528720000 M45=1 R45=LG";
                     foreach (string c in celdas.Split(' '))
                         libro.Sheets[origen].Range[c.Split('=')[0]].Value2 = c.Split('=')[1];
                     if (origen == "FDM") libro.Sheets["DAts_17"].Range["B2"].Value2 = "REF-1";

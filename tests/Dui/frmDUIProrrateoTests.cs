@@ -37,7 +37,8 @@ namespace GESDES.Tests.Dui
             }
         }
 
-        // A bad amount, a fractional count asked as whole, and a FOB that differs from the items' are refused.
+        // A bad amount, a fractional count asked as whole, a FOB that differs from the items' and one that is not a number
+        // are refused.
         [Fact]
         public void ValidarDatosRechazaImportesMalos()
         {
@@ -61,6 +62,10 @@ namespace GESDES.Tests.Dui
                 form.txtTotalFOB.Text = "1400";
                 Assert.False(form.ValidarDatos(5));
                 Assert.Contains("no coincide", HojaDui.Error(form, form.txtTotalFOB));
+
+                form.txtTotalFOB.Text = "mil";
+                Assert.False(form.ValidarDatos(5));
+                Assert.Contains("FOB es incorrecto", HojaDui.Error(form, form.txtTotalFOB));
             }
         }
     }

@@ -53,6 +53,31 @@ namespace GESDES.Tests.Dui
             Assert.Null(ws.Cells[5, 1].Value2);
         }
 
+        // A row edited with "Guardar", and a row deleted, are written to the sheet when the form is closed.
+        [Fact]
+        public void ModificaYEliminaDocumentosYLosEscribeEnLaHoja()
+        {
+            var ws = Hoja();
+            using (var form = new frmDocumento { sheet = ws })
+            {
+                form.Show();
+                form.txtRefDoc.Text = "BL-999";
+                HojaDui.Clic(form, "btnGuardar");
+                HojaDui.Clic(form, "btnCerrar");
+            }
+            Assert.Equal("BL-999", ws.Cells[2, 3].Value2);
+
+            using (new Panel.Dialogos())   // "Está seguro de eliminar el registro" → sí
+            using (var form = new frmDocumento { sheet = ws })
+            {
+                form.Show();
+                HojaDui.Clic(form, "btnEliminar");   // the first row, BL-999
+                HojaDui.Clic(form, "btnCerrar");
+            }
+            Assert.Equal("POL-55", ws.Cells[2, 3].Value2);
+            Assert.Null(ws.Cells[3, 1].Value2);
+        }
+
         // A missing code, a wrong date and an amount out of range or with a thousands separator are refused.
         [Fact]
         public void ValidarDatosRechazaCodigoFechaEImporte()

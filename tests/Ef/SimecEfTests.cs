@@ -53,8 +53,10 @@ namespace GESDES.Tests.Ef
             SIMECContaDAL.Modificar(new conta { CBTE = cbte, ORDEN = "1", FECHA = new DateTime(2026, 4, 2), NCTA = "1102", DEBE = 90, HABER = 0 });
             Assert.Equal("1102", BaseDatos.Escalar(Simec, "SELECT NCTA FROM conta WHERE CBTE=@p0", cbte));
 
+            SIMECContaDAL.Crear(new conta { CBTE = cbte, ORDEN = "2", FECHA = new DateTime(2026, 4, 2), NCTA = "2101", DEBE = 0, HABER = 90 });
             SIMECContaDAL.Borrar(cbte);
             Assert.False(SIMECContaDAL.Existe(cbte, "1"));
+            Assert.False(SIMECContaDAL.Existe(cbte, "2"));
         }
     }
 }

@@ -86,6 +86,12 @@ namespace GESDES.Tests.Panel
             {
                 s.Cinta_Clic("SaveFormButton");
                 Assert.Contains("MessageBox: Formulario no pertenece al listado de formularios de calidad de la EMPRESA", d.Vistos);
+                // Con un número en B2 (la referencia de DValor) la hoja tampoco es del listado: se avisa igual.
+                s.Hoja("DValor").Range["B2"].Value2 = 2024;
+                s.Hoja("DValor").Activate();
+                d.Vistos.Clear();
+                s.Cinta_Clic("SaveFormButton");
+                Assert.Contains("MessageBox: Formulario no pertenece al listado de formularios de calidad de la EMPRESA", d.Vistos);
             }
         }
 

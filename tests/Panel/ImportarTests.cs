@@ -82,6 +82,16 @@ namespace GESDES.Tests.Panel
             {
                 s.Cinta_Clic("ShowTaskPaneButton");
                 s.Hoja("Presentacion").Range["A2"].Value2 = "OP-0";
+                // Un archivo elegido que no es un libro: se avisa el error y la presentación queda.
+                string texto = Path.Combine(Path.GetTempPath(), "importar-" + Guid.NewGuid().ToString("N") + ".xlsx");
+                File.WriteAllText(texto, "no es un libro");
+                using (var d = new Dialogos().Archivo(texto))
+                {
+                    s.Clic("btnTwentyFifthAction");
+                    Assert.Contains(d.Vistos, v => v.StartsWith("MessageBox: "));
+                }
+                Assert.Null(s.Hoja("Presentacion").Range["A3"].Value2);
+                File.Delete(texto);
                 foreach (bool conError in new[] { false, true })
                     using (var d = new Dialogos().Archivo(libro(conError)))
                     {

@@ -94,6 +94,27 @@ namespace GESDES.Tests.Ribbon
             Assert.Equal(referencia, Ventanas.Celda(dav, 3, 3));
         }
 
+        // Un formulario guardado un día 25 se lista con su fecha; un libro nuevo (A1 vacía) se guarda con la referencia escrita.
+        [Fact]
+        public void GuardarListaUnDia25YGuardaUnLibroSinA1()
+        {
+            string anterior = "RB4-" + Id, referencia = "RB5-" + Id;
+            using (var cliente = new GESDESServiceClient())
+                cliente.InsertarFormulario(new formulario { referencia = anterior, fecha = new DateTime(2026, 1, 25), importador = "", proveedor = "" });
+            Libro(null);
+            using (var m = new Mensajes())
+            using (var f = new frmGuardarFormulario())
+            {
+                f.Show();
+                var grilla = Ventanas.Campo<DataGridView>(f, "gdwFormularios");
+                Assert.Equal(new DateTime(2026, 1, 25), grilla.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[2].Value) == anterior).Cells[3].Value);
+                f.txtReferencia.Text = referencia;
+                Ventanas.Clic(f, "btnAceptar");
+                Assert.Equal(new[] { "Formulario Guardado con Éxito" }, m.Textos);
+            }
+            Assert.NotNull(Guardado(referencia));
+        }
+
         [Fact]
         public void SinReferenciaOConReferenciaRepetidaNoGuarda()
         {
@@ -144,6 +165,22 @@ namespace GESDES.Tests.Ribbon
                 Ventanas.Campo<TextBox>(f, "txtReferencia").Text = "NO-EXISTE-" + Id;
                 Ventanas.Clic(f, "btnBuscar");
                 Assert.Equal(new[] { "Favor digite una referencia.", "Referencia no registrada." }, m.Textos);
+            }
+        }
+
+        // Un formulario guardado un día 25 se lista con su fecha.
+        [Fact]
+        public void AbrirListaUnDia25()
+        {
+            string referencia = "RB6-" + Id;
+            using (var cliente = new GESDESServiceClient())
+                cliente.InsertarFormulario(new formulario { referencia = referencia, fecha = new DateTime(2026, 1, 25), importador = "", proveedor = "" });
+            Libro(referencia);
+            using (var f = new frmAbrirFormulario())
+            {
+                f.Show();
+                var grilla = Ventanas.Campo<DataGridView>(f, "dgvFormulario");
+                Assert.Equal(new DateTime(2026, 1, 25), grilla.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[2].Value) == referencia).Cells[3].Value);
             }
         }
     }

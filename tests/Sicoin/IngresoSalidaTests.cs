@@ -57,6 +57,14 @@ namespace GESDES.Tests.Sicoin
             Assert.Equal("Ingrese Documento.While.", Error(f, "errForma", f.txtDocumento));
             Assert.Equal("", Error(f, "errForma", f.cbAduana));
             f.Close();
+
+            Worksheet hoja = FormDUIIngreso("1234567", "DOC-1");
+            hoja.Range["B17"].Value2 = "";   // sobre elegido, sin tipo de mercancía
+            f = AbrirIngreso(hoja);
+            Clic(f, "btnAceptar");
+            Assert.False(f.guardar);
+            Assert.Equal("Selecione Tipo de Mercancia.While.", Error(f, "errForma", f.cbTipoMercancia));
+            f.Close();
         }
 
         // Como Panel.LoadSalidaFromSheet: "FormDUI" B19..B26.
@@ -105,6 +113,12 @@ namespace GESDES.Tests.Sicoin
             f.txtTramiteIngreso.Text = (anio - 3) + "001 BAS-000123";
             Clic(f, "btnOk");
             Assert.Equal("Formato Incorrecto", Error(f, "EP", f.txtTramiteIngreso));
+            f.txtTramiteIngreso.Text = anio + "0";   // a medio escribir
+            Clic(f, "btnOk");
+            Assert.Equal("Formato Incorrecto", Error(f, "EP", f.txtTramiteIngreso));
+            f.txtTramiteIngreso.Text = anio + "001 BAS-";
+            Clic(f, "btnOk");
+            Assert.Equal("El formato es incorrecto", Error(f, "EP", f.txtTramiteIngreso));
             f.Close();
         }
     }

@@ -63,6 +63,13 @@ namespace GESDES.Tests.Sicoin
             Assert.Equal("BOSCH", f.txtMarca.Text);
             Clic(f, "btnPrevious");
             Assert.Equal("ACME", f.txtMarca.Text);
+            using (new Panel.Dialogos())
+            {
+                Campo<System.Windows.Forms.TextBox>(f, "itemNumberInput").Text = "2";   // buscar el item 2
+                Clic(f, "btnSearch");
+            }
+            Assert.Equal("BOSCH", f.txtMarca.Text);
+            Clic(f, "btnPrevious");
             Clic(f, "btnBrowseUnit");
             Assert.True(f.cerrar);
             Assert.Equal(1, f.NroItem);
@@ -92,6 +99,10 @@ namespace GESDES.Tests.Sicoin
             f.partidasNoEncontradas.Add("5208110000", "");
             Assert.False(f.ValidarDatos());
             Assert.Equal("La subpartida no existe en el arancel", Error(f, "errorProvider", f.txtSubpartida));
+
+            f.txtCanPartidaSalida.Text = "1500";   // el ingreso tiene 1200 de cantidad arancelaria
+            Assert.False(f.ValidarDatos());
+            Assert.Equal("La salida no puede superar la cantidad arancelaria del ingreso", Error(f, "errorProvider", f.txtCanPartidaSalida));
             f.Close();
         }
 
