@@ -638,6 +638,8 @@ namespace GESDES_Forms
             if ((this.ValidarDatos() ? 1 : 0) != EmbeddedResourceStore.ResolveInt(256249))
             {
                 this.CopiarDatos();
+                if (this.cantidadItems == EmbeddedResourceStore.ResolveInt(256309))
+                    return;
                 this.guardar = EmbeddedResourceStore.ResolveInt(256253) != 0;
                 base.Close();
             }
