@@ -38,7 +38,7 @@ namespace GESDES_Forms
 
             do
             {
-                if (NroItemError != 0)
+                if (NroItemError != 0 || regresar)
                 {
                     ItemForm.validar = true;
                     ItemForm.ShowDialog();
@@ -88,7 +88,8 @@ namespace GESDES_Forms
 
                         if (DeductionForm.anterior)
                         {
-                            continuar = true;
+                            regresar = true;
+                            continuar = false;
                         }
                         else
                         {
