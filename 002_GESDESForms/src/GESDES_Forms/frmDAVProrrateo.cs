@@ -40,7 +40,7 @@ namespace GESDES_Forms
                 }
                 else
                 {
-                    cadVal = ValueConverter.ConvertiraCadena(worksheet.Cells[iRowTFacturaCIF, iColTFacturaCIF], "");
+                    cadVal = ValueConverter.ConvertiraCadena(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[iRowTFacturaCIF, iColTFacturaCIF]).Value2, "");
                     if (ValueConverter.CompareText(cadVal, decimalPlaces, false))
                     {
                         subTotalInt = Convert.ToDouble(cadVal, ValueConverter.Culture);
@@ -90,7 +90,7 @@ namespace GESDES_Forms
                 }
                 else
                 {
-                    cadVal = ValueConverter.ConvertiraCadena(worksheet.Cells[iRowTFOBCIF, iColTFOBCIF], "");
+                    cadVal = ValueConverter.ConvertiraCadena(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[iRowTFOBCIF, iColTFOBCIF]).Value2, "");
                     if (ValueConverter.CompareText(cadVal, decimalPlaces, false))
                     {
                         subTotalInt = Convert.ToDouble(cadVal, ValueConverter.Culture);

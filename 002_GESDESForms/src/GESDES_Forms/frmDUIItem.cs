@@ -71,7 +71,7 @@ namespace GESDES_Forms
                 do
                 {
                     d = d + 1;
-                    r = System.Convert.ToString(this.worksheet.Cells[d, (int)Function.ColumnasITEMS.FACTNRO]);
+                    r = System.Convert.ToString(((Microsoft.Office.Interop.Excel.Range)this.worksheet.Cells[d, (int)Function.ColumnasITEMS.FACTNRO]).Value2);
                     r = ((r == null) ? "" : r.Trim());
                 } while (!(r == ""));
 
