@@ -108,7 +108,7 @@ namespace GESDES_Forms
                     if (valueText != "")
                     {
                         share = ValueConverter.ConvertiraDoble(cellValues[index, column]);
-                        if (share > adjustmentAmount)
+                        if (share > adjustmentAmount || sum < amount)
                         {
                             adjusted = true;
                             if (sum > amount)
