@@ -147,6 +147,14 @@ namespace GESDES.Tests.Dav
                 using (new Dialogos().Con("frmDAVItem", f => { Clic(f, "buttonAction1"); visto = Campo<ComboBox>(f, "cbNombreComercial").Text + "|" + Error(f, "errorProvider", Campo<ComboBox>(f, "cbNombreComercial")); f.Close(); }))
                 { dav.Range["C19"].Select(); s.Clic("btnEighthAction"); }
                 Assert.Equal("|Indique el nombre comercial.", visto);
+                // "< Anterior" en las adiciones y deducciones vuelve al ítem.
+                int adiciones = 0, items = 0;
+                using (var d = new Dialogos().Con("frmDAVAdicionDeduccion", f => Clic(f, ++adiciones == 1 ? "clearButton" : "previousButton"))
+                    .Con("frmDAVItem", f => { if (++items == 1) Clic(f, "buttonAction1"); else f.Close(); }))
+                {
+                    dav.Range["C16"].Select(); s.Clic("btnEighthAction");
+                    Assert.Equal(new[] { "frmDAVItem", "frmDAVAdicionDeduccion", "frmDAVItem" }, d.Vistos);
+                }
             }
         }
 

@@ -153,8 +153,32 @@ namespace GESDES.Tests.Dav
                 Responder(() => Clic(f, "btnGuardarDeclarante"));
                 Assert.NotEqual("", Error(f, "errProviderDeclarante", f.txtNomDeclarante));
                 Assert.Null(Declarante(imp, "4" + Filas.Id));
+
+                // Con el nombre se da de alta; el declarante buscado se actualiza.
+                f.txtNomDeclarante.Text = "DECLARANTE NUEVO";
+                Responder(() => Clic(f, "btnGuardarDeclarante"));
+                Assert.NotNull(Declarante(imp, "4" + Filas.Id));
+                f.txtNumDocumento.Text = doc;
+                Clic(f, "btnBuscarDeclarante");
+                f.cbLugarDocumento.SelectedIndex = 1;   // la tabla no devuelve el lugar: se elige de nuevo
+                f.txtCiuDeclarante.Text = "SUCRE";
+                Responder(() => Clic(f, "btnActualizarDeclarante"));
+                Assert.Equal("SUCRE", Declarante(imp, doc).CIUENTDEC);
             }
-            Filas.GesDes("DELETE FROM tblentdec WHERE CVEENTIMP = @p0", imp);
+            // Buscado desde el directorio de otro importador (no está en su tabla, vacía), se actualiza ese declarante.
+            using (var g = new frmDeclarante { idImportador = "F" + Filas.Id })
+            {
+                g.Show();
+                Application.DoEvents();
+                g.txtNumDocumento.Text = doc;
+                Clic(g, "btnBuscarDeclarante");
+                g.cbLugarDocumento.SelectedIndex = 1;
+                g.txtCiuDeclarante.Text = "TARIJA";
+                Responder(() => Clic(g, "btnActualizarDeclarante"));
+                using (var c = new GESDESServiceClient())
+                    Assert.Equal("TARIJA", c.ObtenerDeclarantes().First(d => d.NUMDOCDEC == doc).CIUENTDEC);
+            }
+            Filas.GesDes("DELETE FROM tblentdec WHERE CVEENTIMP = @p0 OR CVEENTIMP = @p1", imp, "F" + Filas.Id);
         }
         static frmDAVImportador ImportadorDav(string id)
         {
