@@ -257,7 +257,7 @@ namespace GESDES_Forms
 
             hojaActiva = activeWorkbook.Sheets[2];
             sValorCelda = hojaActiva.UsedRange.get_Address(Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlReferenceStyle.xlA1, Type.Missing, Type.Missing);
-            int iUltimaFila = ValueConverter.CompareText(ref hojaActiva, "C3");
+            int iUltimaFila = ValueConverter.ContarFilasLlenas(ref hojaActiva, "C3");
 
             cRanger = hojaActiva.Range["A3", "F8"];
             cHojaDAV = cRanger.Value;
@@ -365,7 +365,7 @@ namespace GESDES_Forms
             }
 
             Microsoft.Office.Interop.Excel.Worksheet hojaDOC = activeWorkbook.Sheets[3];
-            int iUltimaFilaV2 = ValueConverter.CompareText(ref hojaDOC, "C32");
+            int iUltimaFilaV2 = ValueConverter.ContarFilasLlenas(ref hojaDOC, "C32");
             string sUltimaFilaV2 = "C52:D" + (iUltimaFilaV2+19);
 
             cRanger = hojaDOC.Range["B6", sUltimaFilaV2];
@@ -464,7 +464,7 @@ namespace GESDES_Forms
             }
 
             hojaActiva = activeWorkbook.Sheets[3];
-            int iUltimaFila = ValueConverter.CompareText(ref hojaActiva, "B3");
+            int iUltimaFila = ValueConverter.ContarFilasLlenas(ref hojaActiva, "B3");
             string sUltimaFila = "B6:H" + (iUltimaFila + 3);
             cRanger = hojaActiva.Range["B6", sUltimaFila];
             cHojaDUI = cRanger.Value;
@@ -604,7 +604,7 @@ namespace GESDES_Forms
             }
 
             hojaSicoin = activeWorkbook.Sheets[3];
-            int iUltimaFila = ValueConverter.CompareText(ref hojaSicoin, "D3");
+            int iUltimaFila = ValueConverter.ContarFilasLlenas(ref hojaSicoin, "D3");
             string sUltimaFila = "B6:E" + (iUltimaFila + 3);
             cRanger = hojaSicoin.Range["B6", sUltimaFila];
             rCelda = cRanger.Value;

@@ -41,7 +41,7 @@ namespace GESDES_Forms
             headerForm.txtReferencia.Text = ValueConverter.ConvertiraCadena(wsVariacion.Range["B2", "B2"].Value2, "");
 
             string cbDocumento = ValueConverter.ConvertiraCadena(wsVariacion.Range["B3", "B3"].Value2, "---");
-            headerForm.cbTipoDocumento.Text = cbDocumento == "---" ? "---" : ValueConverter.agx(cbDocumento, false);
+            headerForm.cbTipoDocumento.Text = cbDocumento == "---" ? "---" : ValueConverter.Homologar(cbDocumento, false);
 
             headerForm.txtNumDocumento.Text = ValueConverter.ConvertiraCadena(wsVariacion.Range["B4", "B4"].Value2, "");
 

@@ -35,12 +35,12 @@ namespace GESDES.Tests.Support
             Assert.Equal(3, ValueConverter.fu_nro_decimales("12.345"));
             Assert.Equal(0, ValueConverter.fu_nro_decimales("12"));
             Assert.Equal(-1, ValueConverter.fu_nro_decimales("1,5"));
-            Assert.True(ValueConverter.CompareText("12.34", 2, false));
-            Assert.False(ValueConverter.CompareText("12.345", 2, false));
-            Assert.True(ValueConverter.CompareText("-5", 0, false));
-            Assert.False(ValueConverter.CompareText("0", 100, true));   // "only numbers greater than 0"
-            Assert.True("7.25".CompareText());
-            Assert.False(ValueConverter.CompareText("1,5", ',', false));
+            Assert.True(ValueConverter.EsNumeroDecimal("12.34", 2, false));
+            Assert.False(ValueConverter.EsNumeroDecimal("12.345", 2, false));
+            Assert.True(ValueConverter.EsNumeroDecimal("-5", 0, false));
+            Assert.False(ValueConverter.EsNumeroDecimal("0", 100, true));   // "only numbers greater than 0"
+            Assert.True("7.25".EsNumeroDecimal());
+            Assert.False(ValueConverter.EsNumeroSinSeparador("1,5", ',', false));
             Assert.True(ValueConverter.IsWholeNumber(" 123 "));
             Assert.False(ValueConverter.IsWholeNumber("12.3"));
             Assert.Equal(0.001, ValueConverter.CalcularStockEnNormalizada("G", "KG"), 9);
@@ -57,7 +57,7 @@ namespace GESDES.Tests.Support
             var antes = Thread.CurrentThread.CurrentCulture;
             try
             {
-                ValueConverter.CompareText();   // the add-in's thread reads dd/MM/yyyy where the code names no culture
+                ValueConverter.FijarCultura();   // the add-in's thread reads dd/MM/yyyy where the code names no culture
                 Assert.Equal(new DateTime(2023, 12, 25), Convert.ToDateTime("25/12/2023"));
                 Assert.Equal(2.5, Convert.ToDouble("2.5"));
             }
@@ -67,14 +67,14 @@ namespace GESDES.Tests.Support
         [Fact]
         public void MailPhoneAndCodeChecks()
         {
-            Assert.True(ValueConverter.CompareText("ana.perez@aduana.gob.bo"));
-            Assert.False(ValueConverter.CompareText("ana@aduana"));
-            Assert.False(ValueConverter.CompareText("ana perez@aduana.bo"));
+            Assert.True(ValueConverter.EsCorreo("ana.perez@aduana.gob.bo"));
+            Assert.False(ValueConverter.EsCorreo("ana@aduana"));
+            Assert.False(ValueConverter.EsCorreo("ana perez@aduana.bo"));
             Assert.True(ValueConverter.IsPhoneNumber("+591 (2) 2123456"));
             Assert.False(ValueConverter.Trim_X_Guions("21a3456"));
             Assert.True(ValueConverter.IsValidCode("ABC-12"));
             Assert.False(ValueConverter.IsValidCode("AB 12"));
-            Assert.True(ValueConverter.CompareText("10+2", "+", true));
+            Assert.True(ValueConverter.Contiene("10+2", "+", true));
             Assert.Equal("HOLA MUNDO", ValueConverter.Homologar("  hola   mundo ", true));
             Assert.Equal("Partida muy larga", ValueConverter.TakeChunk("Partida muy larga que sigue", "", 20));
             Assert.Equal("Partida." , ValueConverter.TakeChunk("Partida muy", ".", 9));
@@ -89,10 +89,10 @@ namespace GESDES.Tests.Support
             hoja.Cells[8, "C"] = "después del hueco";
             hoja.Cells[10, 2] = "DAV";
             hoja.Cells[11, 2] = 1; hoja.Cells[12, 2] = 2;
-            Assert.Equal(4, ValueConverter.CompareText(ref hoja, "C3"));
-            Assert.Equal(0, ValueConverter.CompareText(ref hoja, "D3"));
-            Assert.Equal(2, ValueConverter.CompareText(ref hoja, "DAV"));
-            Assert.Equal(-1, ValueConverter.CompareText(ref hoja, "FDM"));
+            Assert.Equal(4, ValueConverter.ContarFilasLlenas(ref hoja, "C3"));
+            Assert.Equal(0, ValueConverter.ContarFilasLlenas(ref hoja, "D3"));
+            Assert.Equal(2, ValueConverter.ContarFilasLlenas(ref hoja, "DAV"));
+            Assert.Equal(-1, ValueConverter.ContarFilasLlenas(ref hoja, "FDM"));
         }
 
         [Fact]

@@ -97,7 +97,7 @@ namespace GESDES_Forms
                 errorProvider.SetError(txtFaxProveedor, "Indique un fax válido.");
                 correcto = false;
             }
-            if (txtCorProveedor.Text.Trim() != "" && !ValueConverter.CompareText(txtCorProveedor.Text))
+            if (txtCorProveedor.Text.Trim() != "" && !ValueConverter.EsCorreo(txtCorProveedor.Text))
             {
                 errorProvider.SetError(txtCorProveedor, "Indique un correo válido.");
                 correcto = false;
@@ -113,7 +113,7 @@ namespace GESDES_Forms
                 errorProvider.SetError(txtFecFactura, "Indique la fecha de la factura (dd/mm/aaaa).");
                 correcto = false;
             }
-            if (!txtValorTotal.Text.Trim().CompareText(2, true))
+            if (!txtValorTotal.Text.Trim().EsNumeroDecimal(2, true))
             {
                 errorProvider.SetError(txtValorTotal, "Indique el valor total con hasta dos decimales.");
                 correcto = false;

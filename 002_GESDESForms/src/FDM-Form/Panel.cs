@@ -167,7 +167,7 @@ namespace GESDES_Forms
             catch (Exception ex)
             {
                 DialogResult rpta = MessageBox.Show(ex.Message, "Gessadu Pro", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ValueConverter.CompareText(System.Reflection.MethodBase.GetCurrentMethod(), ex.Message);
+                ValueConverter.RegistrarError(System.Reflection.MethodBase.GetCurrentMethod(), ex.Message);
             }
         }
 

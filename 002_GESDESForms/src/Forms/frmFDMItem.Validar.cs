@@ -17,9 +17,9 @@ namespace GESDES_Forms
             Requerido(cbPaisOrigen, cbPaisOrigen.Text == "" || cbPaisOrigen.Text == "(seleccione)", "Seleccione el país de origen", StandardInformacionMercancias.PaisOrigen);
             Requerido(cbPaisEmbarque, cbPaisEmbarque.Text == "" || cbPaisEmbarque.Text == "(seleccione)", "Seleccione el país de embarque", StandardInformacionMercancias.PaisEmbarque);
             Requerido(cbPaisAdquisicion, cbPaisAdquisicion.Text == "" || cbPaisAdquisicion.Text == "(seleccione)", "Seleccione el país de adquisición", StandardInformacionMercancias.PaisAdquisicion);
-            Requerido(txtCantidad, !ValueConverter.CompareText(txtCantidad.Text, 2, true), "Indique una cantidad mayor a cero", StandardInformacionMercancias.CantidadMercancia);
+            Requerido(txtCantidad, !ValueConverter.EsNumeroDecimal(txtCantidad.Text, 2, true), "Indique una cantidad mayor a cero", StandardInformacionMercancias.CantidadMercancia);
             Requerido(cbUnidad, cbUnidad.Text == "" || cbUnidad.Text == "(seleccione)", "Seleccione la unidad", StandardInformacionMercancias.ModeloMedidaClave);
-            Requerido(txtFOBTotal, !ValueConverter.CompareText(txtFOBTotal.Text, 2, true), "Indique el valor FOB total", StandardInformacionMercancias.PrecioComercialTotal);
+            Requerido(txtFOBTotal, !ValueConverter.EsNumeroDecimal(txtFOBTotal.Text, 2, true), "Indique el valor FOB total", StandardInformacionMercancias.PrecioComercialTotal);
             return columnaError == 0;
         }
 

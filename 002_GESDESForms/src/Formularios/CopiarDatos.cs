@@ -284,7 +284,7 @@ namespace Support
                 byte[] buffer = Convert.FromBase64String(text);
                 text = Encoding.UTF8.GetString(buffer, 0, buffer.Length);
                 Stream manifestResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(text);
-                LookupTable.payload = StreamCache.acf(97L, manifestResourceStream);
+                LookupTable.payload = StreamCache.Load(97L, manifestResourceStream);
                 LookupTable.offsetTable = new Dictionary<int, int>();
                 BinaryReader binaryReader = new BinaryReader(new MemoryStream(LookupTable.payload, false));
                 try

@@ -121,7 +121,7 @@ namespace GESDES_Forms
             catch (Exception ex)
             {
                 DialogResult resultError = System.Windows.Forms.MessageBox.Show(ex.Message, "Error de operación", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                ValueConverter.CompareText(MethodBase.GetCurrentMethod(), ex.Message);
+                ValueConverter.RegistrarError(MethodBase.GetCurrentMethod(), ex.Message);
             }
 
             ProrationForm.totItems = cod;

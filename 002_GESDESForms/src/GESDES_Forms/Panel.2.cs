@@ -267,7 +267,7 @@ namespace GESDES_Forms
             catch (Exception exception)
             {
                 MessageBox.Show(exception.Message, "GeSDeS", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                ValueConverter.CompareText(MethodBase.GetCurrentMethod(), exception.Message);
+                ValueConverter.RegistrarError(MethodBase.GetCurrentMethod(), exception.Message);
             }
         }
 

@@ -59,7 +59,7 @@ namespace GESDES_Forms
                             var DUIsEnHojaDUI = new List<int>();
                             workbook = AddInInstances.GetThisAddIn().Application.ActiveWorkbook;
                             Worksheet hojaDui = workbook.Sheets["Hoja DUI"];
-                            index = ValueConverter.CompareText(ref hojaDui, "K11");
+                            index = ValueConverter.ContarFilasLlenas(ref hojaDui, "K11");
                             for (var i = 0; i < index; i++)
                             {
                                 var nroDui = Convert.ToInt32(hojaDui.Cells[i + 11, 1].Value2);

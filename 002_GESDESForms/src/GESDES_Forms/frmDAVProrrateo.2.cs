@@ -22,7 +22,7 @@ namespace GESDES_Forms
             double deducted = default(double);
             double baseValue = default(double);
 
-            decimalPlaces = ValueConverter.fzu(Convert.ToString(amount));
+            decimalPlaces = ValueConverter.fu_nro_decimales(Convert.ToString(amount));
 
             if (decimalPlaces == EmbeddedResourceStore.ResolveInt(148878))
             {

@@ -41,7 +41,7 @@ namespace GESDES_Forms
                 else
                 {
                     cadVal = ValueConverter.ConvertiraCadena(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[iRowTFacturaCIF, iColTFacturaCIF]).Value2, "");
-                    if (ValueConverter.CompareText(cadVal, decimalPlaces, false))
+                    if (ValueConverter.EsNumeroDecimal(cadVal, decimalPlaces, false))
                     {
                         subTotalInt = Convert.ToDouble(cadVal, ValueConverter.Culture);
 
@@ -91,7 +91,7 @@ namespace GESDES_Forms
                 else
                 {
                     cadVal = ValueConverter.ConvertiraCadena(((Microsoft.Office.Interop.Excel.Range)worksheet.Cells[iRowTFOBCIF, iColTFOBCIF]).Value2, "");
-                    if (ValueConverter.CompareText(cadVal, decimalPlaces, false))
+                    if (ValueConverter.EsNumeroDecimal(cadVal, decimalPlaces, false))
                     {
                         subTotalInt = Convert.ToDouble(cadVal, ValueConverter.Culture);
 

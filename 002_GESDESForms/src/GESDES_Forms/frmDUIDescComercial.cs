@@ -337,7 +337,7 @@ namespace GESDES_Forms
                             double factor = ValueConverter.CalcularStockEnNormalizada(unidadMedida, holder.Extension);
                             texto = Convert.ToString(this.conditionalValues[i, 0x16]);
                             texto = (texto != null) ? texto.Trim() : "";
-                            if ((texto != "" && ValueConverter.CompareText(texto, 0, false)) && (factor > 0.0))
+                            if ((texto != "" && ValueConverter.EsNumeroDecimal(texto, 0, false)) && (factor > 0.0))
                             {
                                 this.plainValues[i, 0x14] = factor * Convert.ToDouble(texto);
                             }

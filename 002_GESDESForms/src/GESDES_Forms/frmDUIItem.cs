@@ -197,7 +197,7 @@ namespace GESDES_Forms
 
                                 OtraPartida = this.txtCantidad.Text;
                                 OtraPartida = ((OtraPartida == null) ? "" : OtraPartida.Trim());
-                                if ((OtraPartida != "" && ValueConverter.CompareText(OtraPartida, 0, true) && cantidadUnidadDUI > 0))
+                                if ((OtraPartida != "" && ValueConverter.EsNumeroDecimal(OtraPartida, 0, true) && cantidadUnidadDUI > 0))
                                 {
                                     cantidadUnidadDUI = cantidadUnidadDUI * Convert.ToDouble(OtraPartida);
                                     this.txtCantidadDUI.Text = cantidadUnidadDUI.ToString(ValueConverter.Culture);

@@ -74,28 +74,28 @@ namespace GESDES_Forms
             txtPesoNeto.Text = "0";
 
             nombreArch = ValueConverter.ConvertiraCadena2(sheet.Cells[26, 36].Value);
-            bool terminar = !ValueConverter.CompareText(nombreArch, EmbeddedResourceStore.ResolveInt(67658), EmbeddedResourceStore.ResolveInt(67662) != 0);
+            bool terminar = !ValueConverter.EsNumeroDecimal(nombreArch, EmbeddedResourceStore.ResolveInt(67658), EmbeddedResourceStore.ResolveInt(67662) != 0);
             if (!terminar)
                 txtTotalFOB.Text = nombreArch;
             else
                 txtTotalFOB.Text = "0";
 
             nombreArch = ValueConverter.ConvertiraCadena2(sheet.Cells[28, 36].Value);
-            terminar = !ValueConverter.CompareText(nombreArch, EmbeddedResourceStore.ResolveInt(67722), EmbeddedResourceStore.ResolveInt(67726) != 0);
+            terminar = !ValueConverter.EsNumeroDecimal(nombreArch, EmbeddedResourceStore.ResolveInt(67722), EmbeddedResourceStore.ResolveInt(67726) != 0);
             if (!terminar)
                 txtBultos.Text = nombreArch;
             else
                 txtBultos.Text = "0";
 
             nombreArch = ValueConverter.ConvertiraCadena2(sheet.Cells[47, 36].Value);
-            terminar = !ValueConverter.CompareText(nombreArch, EmbeddedResourceStore.ResolveInt(67786), EmbeddedResourceStore.ResolveInt(67790) != 0);
+            terminar = !ValueConverter.EsNumeroDecimal(nombreArch, EmbeddedResourceStore.ResolveInt(67786), EmbeddedResourceStore.ResolveInt(67790) != 0);
             if (!terminar)
                 txtPesoBruto.Text = nombreArch;
             else
                 txtPesoBruto.Text = "0";
 
             nombreArch = ValueConverter.ConvertiraCadena2(sheet.Cells[49, 36].Value);
-            terminar = !ValueConverter.CompareText(nombreArch, EmbeddedResourceStore.ResolveInt(67850), EmbeddedResourceStore.ResolveInt(67854) != 0);
+            terminar = !ValueConverter.EsNumeroDecimal(nombreArch, EmbeddedResourceStore.ResolveInt(67850), EmbeddedResourceStore.ResolveInt(67854) != 0);
             if (!terminar)
                 txtPesoNeto.Text = nombreArch;
             else
@@ -184,7 +184,7 @@ namespace GESDES_Forms
 
             //total FOB
             tmp = txtTotalFOB.Text;
-            terminar = ValueConverter.CompareText(tmp, EmbeddedResourceStore.ResolveInt(68050), EmbeddedResourceStore.ResolveInt(68054) != 0);
+            terminar = ValueConverter.EsNumeroDecimal(tmp, EmbeddedResourceStore.ResolveInt(68050), EmbeddedResourceStore.ResolveInt(68054) != 0);
             if (terminar)
             {
                 dDiferencia = Convert.ToDouble(tmp, ValueConverter.Culture);
@@ -198,7 +198,7 @@ namespace GESDES_Forms
                     tmp = (string)typeof(ValueConverter).InvokeMember(EmbeddedResourceStore2.ResolveText(20749),
                         BindingFlags.InvokeMethod | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                         null, null, new object[] { sheet.Cells[35, 16].Value, "0" });
-                    terminar = ValueConverter.CompareText(tmp, EmbeddedResourceStore.ResolveInt(68150), EmbeddedResourceStore.ResolveInt(68154) != 0);
+                    terminar = ValueConverter.EsNumeroDecimal(tmp, EmbeddedResourceStore.ResolveInt(68150), EmbeddedResourceStore.ResolveInt(68154) != 0);
                     if (terminar)
                     {
                         dAntes = Convert.ToDouble(tmp, ValueConverter.Culture);
@@ -221,7 +221,7 @@ namespace GESDES_Forms
             terminar = (tmp != "");
             if (terminar)
             {
-                terminar = ValueConverter.CompareText(tmp, EmbeddedResourceStore.ResolveInt(68178), EmbeddedResourceStore.ResolveInt(68182) != 0);
+                terminar = ValueConverter.EsNumeroDecimal(tmp, EmbeddedResourceStore.ResolveInt(68178), EmbeddedResourceStore.ResolveInt(68182) != 0);
                 if (terminar)
                 {
                     terminar = (cbBultos.SelectedIndex > 0);
@@ -313,7 +313,7 @@ namespace GESDES_Forms
                                     terminar = (tmp != "");
                                     if (terminar)
                                     {
-                                        terminar = ValueConverter.CompareText(tmp, EmbeddedResourceStore.ResolveInt(68622), EmbeddedResourceStore.ResolveInt(68626) != 0);
+                                        terminar = ValueConverter.EsNumeroDecimal(tmp, EmbeddedResourceStore.ResolveInt(68622), EmbeddedResourceStore.ResolveInt(68626) != 0);
                                         if (!terminar)
                                             exit = true;
                                         else
@@ -362,7 +362,7 @@ namespace GESDES_Forms
             terminar = (tmp != "");
             if (terminar)
             {
-                terminar = ValueConverter.CompareText(tmp, EmbeddedResourceStore.ResolveInt(68746), EmbeddedResourceStore.ResolveInt(68750) != 0);
+                terminar = ValueConverter.EsNumeroDecimal(tmp, EmbeddedResourceStore.ResolveInt(68746), EmbeddedResourceStore.ResolveInt(68750) != 0);
                 if (terminar)
                 {
                     terminar = (cbPesoBruto.SelectedIndex > 0);
@@ -434,7 +434,7 @@ namespace GESDES_Forms
             terminar = (tmp != "");
             if (terminar)
             {
-                terminar = ValueConverter.CompareText(tmp, EmbeddedResourceStore.ResolveInt(68974), EmbeddedResourceStore.ResolveInt(68978) != 0);
+                terminar = ValueConverter.EsNumeroDecimal(tmp, EmbeddedResourceStore.ResolveInt(68974), EmbeddedResourceStore.ResolveInt(68978) != 0);
                 if (terminar)
                 {
                     terminar = (cbPesoNeto.SelectedIndex > 0);

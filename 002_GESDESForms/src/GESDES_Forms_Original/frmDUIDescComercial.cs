@@ -109,11 +109,11 @@ namespace GESDES_Forms
                 targetWorksheet.Range[EmbeddedResourceStore2.ResolveText(22952)].Value2 = ValueConverter.ConvertiraCadena((targetWorksheet.Cells[EmbeddedResourceStore.ResolveInt(39530), EmbeddedResourceStore.ResolveInt(39534)] as Microsoft.Office.Interop.Excel.Range).Value2, "");
 
                 valorCelda = ValueConverter.ConvertiraCadena((targetWorksheet.Cells[23, 1] as Microsoft.Office.Interop.Excel.Range).Value2, "");
-                infoEncDesc = ValueConverter.agz(valorCelda, "", 8);
+                infoEncDesc = ValueConverter.TakeChunk(valorCelda, "", 8);
                 targetWorksheet.Range["D57"].Value2 = infoEncDesc;
                 infoEncDesc = ValueConverter.ConvertiraCadena((targetWorksheet.Cells[24, 1] as Microsoft.Office.Interop.Excel.Range).Value2, "");
                 if (infoEncDesc != "")
-                    infoEncDesc = ValueConverter.agz(infoEncDesc, "", 6);
+                    infoEncDesc = ValueConverter.TakeChunk(infoEncDesc, "", 6);
                 else
                     infoEncDesc = "0";
                 targetWorksheet.Range["D58"].Value2 = infoEncDesc;

@@ -103,7 +103,7 @@ namespace GESDES_Forms
 				catch (Exception ex)
 				{
 					System.Windows.Forms.MessageBox.Show(ex.Message, "GESDES", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
-					ValueConverter.CompareText(MethodBase.GetCurrentMethod(), ex.Message);
+					ValueConverter.RegistrarError(MethodBase.GetCurrentMethod(), ex.Message);
 				}
 			}
 		}

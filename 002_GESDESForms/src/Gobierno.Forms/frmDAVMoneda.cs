@@ -34,7 +34,7 @@ namespace GESDES_Forms
             if (txtTipoCambio1.Enabled == true)
             {
                 cadena = txtTipoCambio1.Text;
-                if ((cadena.CompareText()))
+                if ((cadena.EsNumeroDecimal()))
                 {
                     valoresEst = Convert.ToDouble(cadena, ValueConverter.Culture);
                     if (valoresEst < 0 || (valoresEst > 9999))
@@ -101,7 +101,7 @@ namespace GESDES_Forms
             if (txtTipoCambio2.Enabled == true)
             {
                 cadena = txtTipoCambio2.Text;
-                if ((cadena.CompareText()))
+                if ((cadena.EsNumeroDecimal()))
                 {
                     valoresEst = Convert.ToDouble(cadena, ValueConverter.Culture);
                     if (valoresEst < 0 || (valoresEst > 9999))
@@ -171,7 +171,7 @@ namespace GESDES_Forms
             if (txtTipoCambio3.Enabled == true)
             {
                 cadena = txtTipoCambio3.Text;
-                if ((cadena.CompareText()))
+                if ((cadena.EsNumeroDecimal()))
                 {
                     valoresEst = Convert.ToDouble(cadena, ValueConverter.Culture);
                     if (valoresEst < 0 || (valoresEst > 9999))

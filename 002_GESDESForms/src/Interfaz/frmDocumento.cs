@@ -178,7 +178,7 @@ namespace GESDES_Forms
                 if (val != "")
                 {
                     double valO = 0;
-                    if (ValueConverter.CompareText(val, EmbeddedResourceStore.ResolveInt(245573), EmbeddedResourceStore.ResolveInt(245577) != 0))
+                    if (ValueConverter.EsNumeroDecimal(val, EmbeddedResourceStore.ResolveInt(245573), EmbeddedResourceStore.ResolveInt(245577) != 0))
                     {
                         valO = ValueConverter.ConvertiraDoble(val);
                         if (valO <= (double)0.0F || valO > (double)999999999999.99F)
@@ -421,7 +421,7 @@ namespace GESDES_Forms
             if (val != "")
             {
                 double valO = 0;
-                if (ValueConverter.CompareText(val, EmbeddedResourceStore.ResolveInt(246073), EmbeddedResourceStore.ResolveInt(246077) != 0))
+                if (ValueConverter.EsNumeroDecimal(val, EmbeddedResourceStore.ResolveInt(246073), EmbeddedResourceStore.ResolveInt(246077) != 0))
                 {
                     valO = ValueConverter.ConvertiraDoble(val);
                     if (valO <= (double)0.0F || valO > 999999999999.99F) 

@@ -45,8 +45,6 @@ namespace Support
             return ms.ToArray();
         }
 
-        internal static byte[] acf(long clave, Stream stream) => Load(clave, stream);
-
         internal static Dictionary<int, string> Tabla(byte[] datos, string nombre)
         {
             var tabla = new Dictionary<int, string>();

@@ -10,8 +10,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Support
 {
-    // Conversions and checks shared by the forms. The obfuscator gave one name to unrelated jobs: the
-    // overloads of CompareText are told apart by signature (e-mail, number, contains, last row, error log).
+    // Conversions and checks shared by the forms.
     public static partial class ValueConverter
     {
         // Numbers are written with '.', dates as dd/MM/yyyy (the declaration workbooks' format).
@@ -31,13 +30,13 @@ namespace Support
         static readonly string[] formatosFecha = { "dd/MM/yyyy", "d/M/yyyy", "dd-MM-yyyy", "d-M-yyyy", "dd.MM.yyyy", "yyyy-MM-dd", "yyyyMMdd", "dd/MM/yy", "d/M/yy" };
 
         // Panel: the add-in's thread converts with Culture where the code gives none.
-        public static void CompareText()
+        public static void FijarCultura()
         {
             Thread.CurrentThread.CurrentCulture = Culture;
         }
 
         // Error log of the Panel handlers (traza.txt, as Ribbon2 writes it).
-        public static void CompareText(MethodBase metodo, string mensaje)
+        public static void RegistrarError(MethodBase metodo, string mensaje)
         {
             try
             {
@@ -49,7 +48,7 @@ namespace Support
 
         // Rows filled from the key cell down: the key is an address ("C3") or the text of the header cell above
         // the column (e.g. the form type); -1 when the sheet has no such header.
-        public static int CompareText(ref Excel.Worksheet hoja, string clave)
+        public static int ContarFilasLlenas(ref Excel.Worksheet hoja, string clave)
         {
             Excel.Range celda = null;
             if (Regex.IsMatch(clave ?? "", @"^\$?[A-Za-z]{1,3}\$?\d+$")) celda = hoja.get_Range(clave);
@@ -63,21 +62,21 @@ namespace Support
         }
 
         // E-mail check.
-        public static bool CompareText(string correo) => correo != null && reCorreo.IsMatch(correo.Trim());
+        public static bool EsCorreo(string correo) => correo != null && reCorreo.IsMatch(correo.Trim());
 
         // Number with at most `decimales` decimals ('.' separator); `positivo`: it must be greater than 0.
-        public static bool CompareText(this string texto, int decimales = int.MaxValue, bool positivo = false)
+        public static bool EsNumeroDecimal(this string texto, int decimales = int.MaxValue, bool positivo = false)
         {
             int n = fu_nro_decimales(texto);
             return n >= 0 && n <= decimales && (!positivo || ConvertiraDoble(texto) > 0);
         }
 
         // Number that does not use `separador` (e.g. ',' where '.' is the decimal separator).
-        public static bool CompareText(string texto, char separador, bool positivo) =>
-            texto != null && texto.IndexOf(separador) < 0 && CompareText(texto, int.MaxValue, positivo);
+        public static bool EsNumeroSinSeparador(string texto, char separador, bool positivo) =>
+            texto != null && texto.IndexOf(separador) < 0 && EsNumeroDecimal(texto, int.MaxValue, positivo);
 
         // `texto` contains `parte`.
-        public static bool CompareText(string texto, string parte, bool ignorarMayusculas) =>
+        public static bool Contiene(string texto, string parte, bool ignorarMayusculas) =>
             texto != null && texto.IndexOf(parte, ignorarMayusculas ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal) >= 0;
 
         public static string ConvertiraCadena(object valor, string porDefecto)
@@ -108,7 +107,6 @@ namespace Support
         }
 
         public static int CountDecimals(string texto) => fu_nro_decimales(texto);
-        public static int fzu(string texto) => fu_nro_decimales(texto);
 
         public static bool ConvierteValoresNumericos(string texto) => fu_nro_decimales(texto) >= 0;
 
@@ -140,7 +138,7 @@ namespace Support
         public static string CleanText(string texto) => texto == null ? "" : Regex.Replace(texto.Trim(), @"\s+", " ");
         public static string LimpiaEspacios(string texto) => CleanText(texto);
         public static string NormalizeText(string texto) => CleanText(texto);
-        public static string blnk(string texto) => texto == null ? "" : Regex.Replace(texto, @"\s+", "");
+        public static string SinEspacios(string texto) => texto == null ? "" : Regex.Replace(texto, @"\s+", "");
         public static string Mayuscular(string texto) => texto?.ToUpper(Culture) ?? "";
 
         // Without accents (text sent outside the workbook).
@@ -157,11 +155,10 @@ namespace Support
 
         // A combo text as the workbook keeps it (upper case when `mayusculas`), and back.
         public static string Homologar(string texto, bool mayusculas) => mayusculas ? Mayuscular(CleanText(texto)) : CleanText(texto);
-        public static string agx(string texto, bool mayusculas) => Homologar(texto, mayusculas);
         public static string ImprimirAFormulario(string texto, bool mayusculas) => Homologar(texto, mayusculas);
 
         // Pattern text of a combo (its code before " - ", else the text).
-        public static string gab(string texto)
+        public static string CodigoDelCombo(string texto)
         {
             texto = CleanText(texto);
             int p = texto.IndexOf(" - ", StringComparison.Ordinal);
@@ -190,7 +187,6 @@ namespace Support
         }
 
         public static string Convertiracadena(string texto, string terminacion, int largo) => TakeChunk(texto, terminacion, largo);
-        public static string agz(string texto, string terminacion, int largo) => TakeChunk(texto, terminacion, largo);
         public static string ExtraeSegmento(string texto, string terminacion, int largo) => TakeChunk(texto, terminacion, largo);
 
         public static bool validarFecha(string texto) => formatoFecha(texto) != "";

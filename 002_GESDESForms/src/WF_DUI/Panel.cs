@@ -194,7 +194,7 @@ namespace GESDES_Forms
             catch (Exception ex)
             {
                 DialogResult result = MessageBox.Show(ex.Message, "Envío de Datos", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ValueConverter.CompareText(MethodBase.GetCurrentMethod(), ex.Message);
+                ValueConverter.RegistrarError(MethodBase.GetCurrentMethod(), ex.Message);
             }
 
             

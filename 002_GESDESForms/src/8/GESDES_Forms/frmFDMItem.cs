@@ -93,8 +93,8 @@ namespace GESDES_Forms
 
         private void RecalculateUnitPrice()
         {
-            if (ValueConverter.CompareText(txtCantidad.Text, EmbeddedResourceStore.ResolveInt(231669), EmbeddedResourceStore.ResolveInt(231673) != 0)
-                && ValueConverter.CompareText(txtFOBTotal.Text, EmbeddedResourceStore.ResolveInt(231677), EmbeddedResourceStore.ResolveInt(231681) != 0))
+            if (ValueConverter.EsNumeroDecimal(txtCantidad.Text, EmbeddedResourceStore.ResolveInt(231669), EmbeddedResourceStore.ResolveInt(231673) != 0)
+                && ValueConverter.EsNumeroDecimal(txtFOBTotal.Text, EmbeddedResourceStore.ResolveInt(231677), EmbeddedResourceStore.ResolveInt(231681) != 0))
             {
                 double fobUnitario = Convert.ToDouble(txtFOBTotal.Text) / Convert.ToDouble(txtCantidad.Text);
                 txtFOBUnit.Text = fobUnitario.ToString();

@@ -57,7 +57,7 @@ namespace GESDES_Forms
 
                 if (sClave != "")
                 {
-                    sClave = ValueConverter.blnk(sClave);
+                    sClave = ValueConverter.SinEspacios(sClave);
                     if (sClave != "")
                         return nReni;
                 }
@@ -71,7 +71,7 @@ namespace GESDES_Forms
                 {
                     num = 0;
 
-                    if (!ValueConverter.CompareText(sClave, "+", true))
+                    if (!ValueConverter.Contiene(sClave, "+", true))
                     {
                         num = ValueConverter.ConvertiraDoble(sClave);
                         if (num <= 0 || num > 30)

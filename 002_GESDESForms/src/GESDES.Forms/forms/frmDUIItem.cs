@@ -45,7 +45,7 @@ namespace GESDES_Forms
             if (cbCantRITEX.SelectedIndex > 0)
             {
                 texto = txtCantRITEX.Text;
-                if (texto.CompareText(0, true))
+                if (texto.EsNumeroDecimal(0, true))
                 {
                     cantidad = Math.Round(texto.ConvertiraDoble(), 2);
                     worksheet.Cells[fila, 20] = cantidad.ToString(ValueConverter.Culture);
@@ -64,7 +64,7 @@ namespace GESDES_Forms
             if (cbCantRITEX2.SelectedIndex > 0)
             {
                 texto = txtCantRITEX2.Text;
-                if (texto.CompareText(0, true))
+                if (texto.EsNumeroDecimal(0, true))
                 {
                     cantidad = Math.Round(texto.ConvertiraDoble(), 2);
                     worksheet.Cells[fila, 22] = cantidad.ToString(ValueConverter.Culture);
@@ -81,7 +81,7 @@ namespace GESDES_Forms
             }
 
             texto = txtFOBTotal.Text;
-            if (texto.CompareText(0, true))
+            if (texto.EsNumeroDecimal(0, true))
             {
                 cantidad = Math.Round(texto.ConvertiraDoble(), 2);
                 worksheet.Cells[fila, 24] = cantidad.ToString(ValueConverter.Culture);
@@ -90,7 +90,7 @@ namespace GESDES_Forms
                 worksheet.Cells[fila, 24] = "0";
 
             texto = txtBultos.Text;
-            if (texto.CompareText(0, true))
+            if (texto.EsNumeroDecimal(0, true))
             {
                 cantidad = Math.Round(texto.ConvertiraDoble(), 2);
                 worksheet.Cells[fila, 25] = cantidad.ToString(ValueConverter.Culture);
@@ -99,7 +99,7 @@ namespace GESDES_Forms
                 worksheet.Cells[fila, 25] = "0";
 
             texto = txtPesoBruto.Text;
-            if (texto.CompareText(0, true))
+            if (texto.EsNumeroDecimal(0, true))
             {
                 cantidad = Math.Round(texto.ConvertiraDoble(), 2);
                 worksheet.Cells[fila, 26] = cantidad.ToString(ValueConverter.Culture);
@@ -108,7 +108,7 @@ namespace GESDES_Forms
                 worksheet.Cells[fila, 26] = "0";
 
             texto = txtPesoNeto.Text;
-            if (texto.CompareText(0, true))
+            if (texto.EsNumeroDecimal(0, true))
             {
                 cantidad = Math.Round(texto.ConvertiraDoble(), 2);
                 worksheet.Cells[fila, 27] = cantidad.ToString(ValueConverter.Culture);

@@ -652,7 +652,7 @@ namespace GESDES_Forms
 
         private void CopiarDatos()
         {
-            this.cantidadItems = ValueConverter.CompareText(ref this.hoja, EmbeddedResourceStore2.ResolveText(11469));
+            this.cantidadItems = ValueConverter.ContarFilasLlenas(ref this.hoja, EmbeddedResourceStore2.ResolveText(11469));
             if ((this.cantidadItems == EmbeddedResourceStore.ResolveInt(256309) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(256313))
             {
                 frmITEMCantidad frmCantidadItems = new frmITEMCantidad(EmbeddedResourceStore.ResolveInt(256317));

@@ -60,7 +60,7 @@ namespace GESDES_Forms
                                         options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(10786), EmbeddedResourceStore2.ResolveText(17527), EmbeddedResourceStore2.ResolveText(101129));
                                     else
                                     {
-                                        pattern = ValueConverter.gab(cbCampo72.Text);
+                                        pattern = ValueConverter.CodigoDelCombo(cbCampo72.Text);
                                         options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(10786), EmbeddedResourceStore2.ResolveText(17527), pattern);
                                     }
                                 }
@@ -80,7 +80,7 @@ namespace GESDES_Forms
                                         options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18405), EmbeddedResourceStore2.ResolveText(17527), EmbeddedResourceStore2.ResolveText(101129));
                                     else
                                     {
-                                        pattern = ValueConverter.gab(cbCampo72.Text);
+                                        pattern = ValueConverter.CodigoDelCombo(cbCampo72.Text);
                                         options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18405), EmbeddedResourceStore2.ResolveText(17527), pattern);
                                     }
                                 }
@@ -94,7 +94,7 @@ namespace GESDES_Forms
                                             options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18405), EmbeddedResourceStore2.ResolveText(10786), EmbeddedResourceStore2.ResolveText(101129));
                                         else
                                         {
-                                            pattern = ValueConverter.gab(cbCampo73.Text);
+                                            pattern = ValueConverter.CodigoDelCombo(cbCampo73.Text);
                                             options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18405), EmbeddedResourceStore2.ResolveText(10786), pattern);
                                         }
                                     }
@@ -117,7 +117,7 @@ namespace GESDES_Forms
                                         options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18408), EmbeddedResourceStore2.ResolveText(18405), EmbeddedResourceStore2.ResolveText(101129));
                                     else
                                     {
-                                        pattern = ValueConverter.gab(cbCampo74.Text);
+                                        pattern = ValueConverter.CodigoDelCombo(cbCampo74.Text);
                                         options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18408), EmbeddedResourceStore2.ResolveText(18405), pattern);
                                     }
                                 }
@@ -131,7 +131,7 @@ namespace GESDES_Forms
                                             options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18408), EmbeddedResourceStore2.ResolveText(17527), EmbeddedResourceStore2.ResolveText(101129));
                                         else
                                         {
-                                            pattern = ValueConverter.gab(cbCampo72.Text);
+                                            pattern = ValueConverter.CodigoDelCombo(cbCampo72.Text);
                                             options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18408), EmbeddedResourceStore2.ResolveText(17527), pattern);
                                         }
                                     }
@@ -152,7 +152,7 @@ namespace GESDES_Forms
                                         options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18411), EmbeddedResourceStore2.ResolveText(10786), EmbeddedResourceStore2.ResolveText(101129));
                                     else
                                     {
-                                        pattern = ValueConverter.gab(cbCampo73.Text);
+                                        pattern = ValueConverter.CodigoDelCombo(cbCampo73.Text);
                                         options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18411), EmbeddedResourceStore2.ResolveText(10786), pattern);
                                     }
                                 }
@@ -166,7 +166,7 @@ namespace GESDES_Forms
                                             options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18411), EmbeddedResourceStore2.ResolveText(18408), EmbeddedResourceStore2.ResolveText(101129));
                                         else
                                         {
-                                            pattern = ValueConverter.gab(cbCampo75.Text);
+                                            pattern = ValueConverter.CodigoDelCombo(cbCampo75.Text);
                                             options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18411), EmbeddedResourceStore2.ResolveText(18408), pattern);
                                         }
                                     }
@@ -180,7 +180,7 @@ namespace GESDES_Forms
                                                 options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18411), EmbeddedResourceStore2.ResolveText(18405), EmbeddedResourceStore2.ResolveText(101129));
                                             else
                                             {
-                                                pattern = ValueConverter.gab(cbCampo74.Text);
+                                                pattern = ValueConverter.CodigoDelCombo(cbCampo74.Text);
                                                 options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18411), EmbeddedResourceStore2.ResolveText(18405), pattern);
                                             }
                                         }
@@ -202,7 +202,7 @@ namespace GESDES_Forms
                                         options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18414), EmbeddedResourceStore2.ResolveText(18408), EmbeddedResourceStore2.ResolveText(101129));
                                     else
                                     {
-                                        pattern = ValueConverter.gab(cbCampo75.Text);
+                                        pattern = ValueConverter.CodigoDelCombo(cbCampo75.Text);
                                         options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18414), EmbeddedResourceStore2.ResolveText(18408), pattern);
                                     }
                                 }
@@ -216,7 +216,7 @@ namespace GESDES_Forms
                                             options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18414), EmbeddedResourceStore2.ResolveText(10786), EmbeddedResourceStore2.ResolveText(101129));
                                         else
                                         {
-                                            pattern = ValueConverter.gab(cbCampo73.Text);
+                                            pattern = ValueConverter.CodigoDelCombo(cbCampo73.Text);
                                             options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18414), EmbeddedResourceStore2.ResolveText(10786), pattern);
                                         }
                                     }
@@ -237,7 +237,7 @@ namespace GESDES_Forms
                                         options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18417), EmbeddedResourceStore2.ResolveText(10786), EmbeddedResourceStore2.ResolveText(101129));
                                     else
                                     {
-                                        pattern = ValueConverter.gab(cbCampo73.Text);
+                                        pattern = ValueConverter.CodigoDelCombo(cbCampo73.Text);
                                         options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18417), EmbeddedResourceStore2.ResolveText(10786), pattern);
                                     }
                                 }
@@ -257,7 +257,7 @@ namespace GESDES_Forms
                                         options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18420), EmbeddedResourceStore2.ResolveText(10786), EmbeddedResourceStore2.ResolveText(101129));
                                     else
                                     {
-                                        pattern = ValueConverter.gab(cbCampo73.Text);
+                                        pattern = ValueConverter.CodigoDelCombo(cbCampo73.Text);
                                         options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18420), EmbeddedResourceStore2.ResolveText(10786), pattern);
                                     }
                                 }
@@ -277,7 +277,7 @@ namespace GESDES_Forms
                                         options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18423), EmbeddedResourceStore2.ResolveText(17527), EmbeddedResourceStore2.ResolveText(101129));
                                     else
                                     {
-                                        pattern = ValueConverter.gab(cbCampo72.Text);
+                                        pattern = ValueConverter.CodigoDelCombo(cbCampo72.Text);
                                         options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18423), EmbeddedResourceStore2.ResolveText(17527), pattern);
                                     }
                                 }
@@ -291,7 +291,7 @@ namespace GESDES_Forms
                                             options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18423), EmbeddedResourceStore2.ResolveText(10786), EmbeddedResourceStore2.ResolveText(101129));
                                         else
                                         {
-                                            pattern = ValueConverter.gab(cbCampo73.Text);
+                                            pattern = ValueConverter.CodigoDelCombo(cbCampo73.Text);
                                             options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18423), EmbeddedResourceStore2.ResolveText(10786), pattern);
                                         }
                                     }
@@ -312,7 +312,7 @@ namespace GESDES_Forms
                                         options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18426), EmbeddedResourceStore2.ResolveText(10786), EmbeddedResourceStore2.ResolveText(101129));
                                     else
                                     {
-                                        pattern = ValueConverter.gab(cbCampo73.Text);
+                                        pattern = ValueConverter.CodigoDelCombo(cbCampo73.Text);
                                         options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18426), EmbeddedResourceStore2.ResolveText(10786), pattern);
                                     }
                                 }
@@ -332,7 +332,7 @@ namespace GESDES_Forms
                                         options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18431), EmbeddedResourceStore2.ResolveText(10786), EmbeddedResourceStore2.ResolveText(101129));
                                     else
                                     {
-                                        pattern = ValueConverter.gab(cbCampo73.Text);
+                                        pattern = ValueConverter.CodigoDelCombo(cbCampo73.Text);
                                         options = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), EmbeddedResourceStore2.ResolveText(18431), EmbeddedResourceStore2.ResolveText(10786), pattern);
                                     }
                                 }

@@ -70,7 +70,7 @@ namespace GESDES_Forms
         private bool Numero(TextBox caja, string nombre, int columna, bool positivo)
         {
             string texto = Limpio(caja);
-            if (!ValueConverter.CompareText(texto, 2, false))
+            if (!ValueConverter.EsNumeroDecimal(texto, 2, false))
                 return Marcar(caja, nombre + " debe ser un número con hasta 2 decimales, sin separador de miles", columna);
             double valor = ValueConverter.ConvertiraDoble(texto);
             if ((positivo && valor <= 0) || valor < 0 || valor > 999999999.99)

@@ -35,7 +35,7 @@ namespace GESDES_Forms
                     {
                         if (cbCampo72.SelectedIndex >= 0 && !cbCampo72.SelectedItem.ToString().Contains("+"))
                         {
-                            para6 = ValueConverter.gab(cbCampo72.Text);
+                            para6 = ValueConverter.CodigoDelCombo(cbCampo72.Text);
                             lista = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), "cbCampo73", "cbCampo72", para6);
                         }
                         else
@@ -52,7 +52,7 @@ namespace GESDES_Forms
                     {
                         if (cbCampo72.SelectedIndex >= 0 && !cbCampo72.SelectedItem.ToString().Contains("+"))
                         {
-                            para6 = ValueConverter.gab(cbCampo72.Text);
+                            para6 = ValueConverter.CodigoDelCombo(cbCampo72.Text);
                             lista = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), "cbCampo74", "cbCampo72", para6);
                         }
                         else
@@ -62,7 +62,7 @@ namespace GESDES_Forms
                     {
                         if (cbCampo73.SelectedIndex >= 0 && !cbCampo73.SelectedItem.ToString().Contains("+"))
                         {
-                            para6 = ValueConverter.gab(cbCampo73.Text);
+                            para6 = ValueConverter.CodigoDelCombo(cbCampo73.Text);
                             lista = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), "cbCampo74", "cbCampo73", para6);
                         }
                         else
@@ -81,7 +81,7 @@ namespace GESDES_Forms
                     {
                         if (cbCampo74.SelectedIndex >= 0 && !cbCampo74.SelectedItem.ToString().Contains("+"))
                         {
-                            para6 = ValueConverter.gab(cbCampo74.Text);
+                            para6 = ValueConverter.CodigoDelCombo(cbCampo74.Text);
                             lista = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), "cbCampo75", "cbCampo74", para6);
                         }
                         else
@@ -91,7 +91,7 @@ namespace GESDES_Forms
                     {
                         if (cbCampo72.SelectedIndex >= 0 && !cbCampo72.SelectedItem.ToString().Contains("+"))
                         {
-                            para6 = ValueConverter.gab(cbCampo72.Text);
+                            para6 = ValueConverter.CodigoDelCombo(cbCampo72.Text);
                             lista = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), "cbCampo75", "cbCampo72", para6);
                         }
                         else
@@ -108,7 +108,7 @@ namespace GESDES_Forms
                     {
                         if (cbCampo73.SelectedIndex >= 0 && !cbCampo73.SelectedItem.ToString().Contains("+"))
                         {
-                            para6 = ValueConverter.gab(cbCampo73.Text);
+                            para6 = ValueConverter.CodigoDelCombo(cbCampo73.Text);
                             lista = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), "cbCampo811", "cbCampo73", para6);
                         }
                         else
@@ -118,7 +118,7 @@ namespace GESDES_Forms
                     {
                         if (cbCampo75.SelectedIndex >= 0 && !cbCampo75.SelectedItem.ToString().Contains("+"))
                         {
-                            para6 = ValueConverter.gab(cbCampo75.Text);
+                            para6 = ValueConverter.CodigoDelCombo(cbCampo75.Text);
                             lista = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), "cbCampo811", "cbCampo75", para6);
                         }
                         else
@@ -128,7 +128,7 @@ namespace GESDES_Forms
                     {
                         if (cbCampo74.SelectedIndex >= 0 && !cbCampo74.SelectedItem.ToString().Contains("+"))
                         {
-                            para6 = ValueConverter.gab(cbCampo74.Text);
+                            para6 = ValueConverter.CodigoDelCombo(cbCampo74.Text);
                             lista = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), "cbCampo811", "cbCampo74", para6);
                         }
                         else
@@ -145,7 +145,7 @@ namespace GESDES_Forms
                     {
                         if (cbCampo75.SelectedIndex >= 0 && !cbCampo75.SelectedItem.ToString().Contains("+"))
                         {
-                            para6 = ValueConverter.gab(cbCampo75.Text);
+                            para6 = ValueConverter.CodigoDelCombo(cbCampo75.Text);
                             lista = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), "cbCampo812", "cbCampo75", para6);
                         }
                         else
@@ -155,7 +155,7 @@ namespace GESDES_Forms
                     {
                         if (cbCampo73.SelectedIndex >= 0 && !cbCampo73.SelectedItem.ToString().Contains("+"))
                         {
-                            para6 = ValueConverter.gab(cbCampo73.Text);
+                            para6 = ValueConverter.CodigoDelCombo(cbCampo73.Text);
                             lista = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), "cbCampo812", "cbCampo73", para6);
                         }
                         else
@@ -172,7 +172,7 @@ namespace GESDES_Forms
                     {
                         if (cbCampo73.SelectedIndex >= 0 && !cbCampo73.SelectedItem.ToString().Contains("+"))
                         {
-                            para6 = ValueConverter.gab(cbCampo73.Text);
+                            para6 = ValueConverter.CodigoDelCombo(cbCampo73.Text);
                             lista = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), "cbCampo813", "cbCampo73", para6);
                         }
                         else
@@ -189,7 +189,7 @@ namespace GESDES_Forms
                     {
                         if (cbCampo73.SelectedIndex >= 0 && !cbCampo73.SelectedItem.ToString().Contains("+"))
                         {
-                            para6 = ValueConverter.gab(cbCampo73.Text);
+                            para6 = ValueConverter.CodigoDelCombo(cbCampo73.Text);
                             lista = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), "cbCampo814", "cbCampo73", para6);
                         }
                         else
@@ -206,7 +206,7 @@ namespace GESDES_Forms
                     {
                         if (cbCampo72.SelectedIndex >= 0 && !cbCampo72.SelectedItem.ToString().Contains("+"))
                         {
-                            para6 = ValueConverter.gab(cbCampo72.Text);
+                            para6 = ValueConverter.CodigoDelCombo(cbCampo72.Text);
                             lista = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), "cbCampo815", "cbCampo72", para6);
                         }
                         else
@@ -216,7 +216,7 @@ namespace GESDES_Forms
                     {
                         if (cbCampo73.SelectedIndex >= 0 && !cbCampo73.SelectedItem.ToString().Contains("+"))
                         {
-                            para6 = ValueConverter.gab(cbCampo73.Text);
+                            para6 = ValueConverter.CodigoDelCombo(cbCampo73.Text);
                             lista = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), "cbCampo815", "cbCampo73", para6);
                         }
                         else
@@ -233,7 +233,7 @@ namespace GESDES_Forms
                     {
                         if (cbCampo73.SelectedIndex >= 0 && !cbCampo73.SelectedItem.ToString().Contains("+"))
                         {
-                            para6 = ValueConverter.gab(cbCampo73.Text);
+                            para6 = ValueConverter.CodigoDelCombo(cbCampo73.Text);
                             lista = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), "cbCampo816", "cbCampo73", para6);
                         }
                         else
@@ -250,7 +250,7 @@ namespace GESDES_Forms
                     {
                         if (cbCampo73.SelectedIndex >= 0 && !cbCampo73.SelectedItem.ToString().Contains("+"))
                         {
-                            para6 = ValueConverter.gab(cbCampo73.Text);
+                            para6 = ValueConverter.CodigoDelCombo(cbCampo73.Text);
                             lista = Datos.getLista(cbNombreComercial.SelectedValue.ToString(), "cbCampo817", "cbCampo73", para6);
                         }
                         else

@@ -77,7 +77,7 @@ namespace GESDES_Forms
                 {
                     double porcentaje = 0;
 
-                    bool invalido = !ValueConverter.CompareText(cadena, ',', false);
+                    bool invalido = !ValueConverter.EsNumeroSinSeparador(cadena, ',', false);
 
                     if (!invalido)
                     {

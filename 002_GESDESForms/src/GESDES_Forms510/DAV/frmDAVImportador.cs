@@ -2350,7 +2350,7 @@ namespace GESDES_Forms
             sDatos = sDatos.Trim();
             if (sDatos != "")
             {
-                if (!(ValueConverter.CompareText(sDatos)))
+                if (!(ValueConverter.EsCorreo(sDatos)))
                 {
                     ErrorProvider1.SetError(txtCorImportador, "Ingrese Correo con datos validos");
                     bValido = false;

@@ -16,12 +16,12 @@ namespace GESDES_Forms
 
             c = ValueConverter.ConvertiraCadena2(w2.get_Range(EmbeddedResourceStore2.ResolveText(16880), EmbeddedResourceStore2.ResolveText(16880)).Value2);
 
-            if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(9760), EmbeddedResourceStore.ResolveInt(9764) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(9768))
+            if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(9760), EmbeddedResourceStore.ResolveInt(9764) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(9768))
                 davDeclarantForm.txtValorFOB.Text = c;
 
             int filaini = EmbeddedResourceStore.ResolveInt(9740);
             if ((filaini == EmbeddedResourceStore.ResolveInt(9772) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(9776))
-                filaini = ValueConverter.CompareText(ref w1, EmbeddedResourceStore2.ResolveText(11290));
+                filaini = ValueConverter.ContarFilasLlenas(ref w1, EmbeddedResourceStore2.ResolveText(11290));
 
             if ((!w2.get_Range(EmbeddedResourceStore2.ResolveText(16549), EmbeddedResourceStore2.ResolveText(16549)).HasFormula ? 1 : 0) != EmbeddedResourceStore.ResolveInt(9820))
             {
@@ -34,9 +34,9 @@ namespace GESDES_Forms
 
             c = ValueConverter.ConvertiraCadena2(w2.get_Range(EmbeddedResourceStore2.ResolveText(16549), EmbeddedResourceStore2.ResolveText(16549)).Value2);
 
-            if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(9836), EmbeddedResourceStore.ResolveInt(9840) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(9844))
+            if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(9836), EmbeddedResourceStore.ResolveInt(9840) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(9844))
                 d = ValueConverter.ConvertiraDoble(c);
-            else if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(9848), EmbeddedResourceStore.ResolveInt(9852) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(9856))
+            else if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(9848), EmbeddedResourceStore.ResolveInt(9852) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(9856))
                 d = Math.Round(ValueConverter.ConvertiraDoble(c), EmbeddedResourceStore.ResolveInt(9860));
 
             total = total + d;
@@ -53,9 +53,9 @@ namespace GESDES_Forms
             c = ValueConverter.ConvertiraCadena2(w2.get_Range(EmbeddedResourceStore2.ResolveText(16570), EmbeddedResourceStore2.ResolveText(16570)).Value2);
             d = EmbeddedResourceStore.ResolveDouble(9920);
 
-            if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(9928), EmbeddedResourceStore.ResolveInt(9932) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(9936))
+            if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(9928), EmbeddedResourceStore.ResolveInt(9932) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(9936))
                 d = ValueConverter.ConvertiraDoble(c);
-            else if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(9940), EmbeddedResourceStore.ResolveInt(9944) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(9948))
+            else if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(9940), EmbeddedResourceStore.ResolveInt(9944) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(9948))
                 d = Math.Round(ValueConverter.ConvertiraDoble(c), EmbeddedResourceStore.ResolveInt(9952));
 
             total = total + d;
@@ -74,9 +74,9 @@ namespace GESDES_Forms
             c = ValueConverter.ConvertiraCadena2(w2.get_Range(EmbeddedResourceStore2.ResolveText(16577), EmbeddedResourceStore2.ResolveText(16577)).Value2);
             d = EmbeddedResourceStore.ResolveDouble(10012);
 
-            if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10020), EmbeddedResourceStore.ResolveInt(10024) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10028))
+            if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10020), EmbeddedResourceStore.ResolveInt(10024) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10028))
                 d = ValueConverter.ConvertiraDoble(c);
-            else if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10032), EmbeddedResourceStore.ResolveInt(10036) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10040))
+            else if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10032), EmbeddedResourceStore.ResolveInt(10036) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10040))
                 d = Math.Round(ValueConverter.ConvertiraDoble(c), EmbeddedResourceStore.ResolveInt(10044));
 
             total = total + d;
@@ -93,9 +93,9 @@ namespace GESDES_Forms
             c = ValueConverter.ConvertiraCadena2(w2.get_Range(EmbeddedResourceStore2.ResolveText(16584), EmbeddedResourceStore2.ResolveText(16584)).Value2);
             d = EmbeddedResourceStore.ResolveDouble(10104);
 
-            if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10112), EmbeddedResourceStore.ResolveInt(10116) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10120))
+            if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10112), EmbeddedResourceStore.ResolveInt(10116) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10120))
                 d = ValueConverter.ConvertiraDoble(c);
-            else if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10124), EmbeddedResourceStore.ResolveInt(10128) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10132))
+            else if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10124), EmbeddedResourceStore.ResolveInt(10128) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10132))
                 d = Math.Round(ValueConverter.ConvertiraDoble(c), EmbeddedResourceStore.ResolveInt(10136));
 
             total = total + d;
@@ -118,9 +118,9 @@ namespace GESDES_Forms
 
             c = ValueConverter.ConvertiraCadena2(w2.get_Range(EmbeddedResourceStore2.ResolveText(16591), EmbeddedResourceStore2.ResolveText(16591)).Value2);
 
-            if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10204), EmbeddedResourceStore.ResolveInt(10208) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10212))
+            if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10204), EmbeddedResourceStore.ResolveInt(10208) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10212))
                 d = ValueConverter.ConvertiraDoble(c);
-            else if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10216), EmbeddedResourceStore.ResolveInt(10220) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10224))
+            else if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10216), EmbeddedResourceStore.ResolveInt(10220) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10224))
                 d = Math.Round(ValueConverter.ConvertiraDoble(c), EmbeddedResourceStore.ResolveInt(10228));
 
             davDeclarantForm.txtTransporte.Text = d.ToString(); ;
@@ -140,9 +140,9 @@ namespace GESDES_Forms
 
             c = ValueConverter.ConvertiraCadena2(w2.get_Range(EmbeddedResourceStore2.ResolveText(16598), EmbeddedResourceStore2.ResolveText(16598)).Value2);
 
-            if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10296), EmbeddedResourceStore.ResolveInt(10300) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10304))
+            if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10296), EmbeddedResourceStore.ResolveInt(10300) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10304))
                 d = ValueConverter.ConvertiraDoble(c);
-            else if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10308), EmbeddedResourceStore.ResolveInt(10312) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10316))
+            else if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10308), EmbeddedResourceStore.ResolveInt(10312) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10316))
                 d = Math.Round(ValueConverter.ConvertiraDoble(c), EmbeddedResourceStore.ResolveInt(10320));
 
             davDeclarantForm.txtSeguro.Text = d.ToString();
@@ -155,9 +155,9 @@ namespace GESDES_Forms
             c = ValueConverter.ConvertiraCadena2(w2.get_Range(EmbeddedResourceStore2.ResolveText(16612), EmbeddedResourceStore2.ResolveText(16612)).Value2);
 
             d = EmbeddedResourceStore.ResolveDouble(10332);
-            if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10340), EmbeddedResourceStore.ResolveInt(10344) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10348))
+            if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10340), EmbeddedResourceStore.ResolveInt(10344) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10348))
                 d = ValueConverter.ConvertiraDoble(c);
-            else if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10352), EmbeddedResourceStore.ResolveInt(10356) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10360))
+            else if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10352), EmbeddedResourceStore.ResolveInt(10356) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10360))
                 d = Math.Round(ValueConverter.ConvertiraDoble(c), EmbeddedResourceStore.ResolveInt(10364));
 
             total = total + d;
@@ -165,9 +165,9 @@ namespace GESDES_Forms
             c = ValueConverter.ConvertiraCadena2(w2.get_Range(EmbeddedResourceStore2.ResolveText(16626), EmbeddedResourceStore2.ResolveText(16626)).Value2);
 
             d = EmbeddedResourceStore.ResolveDouble(10368);
-            if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10376), EmbeddedResourceStore.ResolveInt(10380) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10384))
+            if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10376), EmbeddedResourceStore.ResolveInt(10380) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10384))
                 d = ValueConverter.ConvertiraDoble(c);
-            else if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10388), EmbeddedResourceStore.ResolveInt(10392) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10396))
+            else if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10388), EmbeddedResourceStore.ResolveInt(10392) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10396))
                 d = Math.Round(ValueConverter.ConvertiraDoble(c), EmbeddedResourceStore.ResolveInt(10400));
 
             total = total + d;
@@ -176,9 +176,9 @@ namespace GESDES_Forms
             c = ValueConverter.ConvertiraCadena2(w2.get_Range(EmbeddedResourceStore2.ResolveText(16640), EmbeddedResourceStore2.ResolveText(16640)).Value2);
 
             d = EmbeddedResourceStore.ResolveDouble(10404);
-            if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10412), EmbeddedResourceStore.ResolveInt(10416) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10420))
+            if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10412), EmbeddedResourceStore.ResolveInt(10416) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10420))
                 d = ValueConverter.ConvertiraDoble(c);
-            else if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10424), EmbeddedResourceStore.ResolveInt(10428) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10432))
+            else if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10424), EmbeddedResourceStore.ResolveInt(10428) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10432))
                 d = Math.Round(ValueConverter.ConvertiraDoble(c), EmbeddedResourceStore.ResolveInt(10436));
 
             total = total + d;
@@ -186,9 +186,9 @@ namespace GESDES_Forms
             c = ValueConverter.ConvertiraCadena2(w2.get_Range(EmbeddedResourceStore2.ResolveText(16654), EmbeddedResourceStore2.ResolveText(16654)).Value2);
 
             d = EmbeddedResourceStore.ResolveDouble(10440);
-            if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10448), EmbeddedResourceStore.ResolveInt(10452) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10456))
+            if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10448), EmbeddedResourceStore.ResolveInt(10452) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10456))
                 d = ValueConverter.ConvertiraDoble(c);
-            else if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10460), EmbeddedResourceStore.ResolveInt(10464) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10468))
+            else if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10460), EmbeddedResourceStore.ResolveInt(10464) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10468))
                 d = Math.Round(ValueConverter.ConvertiraDoble(c), EmbeddedResourceStore.ResolveInt(10472));
 
             total = total + d;
@@ -196,9 +196,9 @@ namespace GESDES_Forms
             c = ValueConverter.ConvertiraCadena2(w2.get_Range(EmbeddedResourceStore2.ResolveText(16668), EmbeddedResourceStore2.ResolveText(16668)).Value2);
 
             d = EmbeddedResourceStore.ResolveDouble(10476);
-            if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10484), EmbeddedResourceStore.ResolveInt(10488) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10492))
+            if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10484), EmbeddedResourceStore.ResolveInt(10488) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10492))
                 d = ValueConverter.ConvertiraDoble(c);
-            else if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10496), EmbeddedResourceStore.ResolveInt(10500) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10504))
+            else if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10496), EmbeddedResourceStore.ResolveInt(10500) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10504))
                 d = Math.Round(ValueConverter.ConvertiraDoble(c), EmbeddedResourceStore.ResolveInt(10508));
 
             total = total + d;
@@ -206,9 +206,9 @@ namespace GESDES_Forms
             c = ValueConverter.ConvertiraCadena2(w2.get_Range(EmbeddedResourceStore2.ResolveText(16675), EmbeddedResourceStore2.ResolveText(16675)).Value2);
 
             d = EmbeddedResourceStore.ResolveDouble(10512);
-            if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10520), EmbeddedResourceStore.ResolveInt(10524) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10528))
+            if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10520), EmbeddedResourceStore.ResolveInt(10524) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10528))
                 d = ValueConverter.ConvertiraDoble(c);
-            else if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10532), EmbeddedResourceStore.ResolveInt(10536) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10540))
+            else if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10532), EmbeddedResourceStore.ResolveInt(10536) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10540))
                 d = Math.Round(ValueConverter.ConvertiraDoble(c), EmbeddedResourceStore.ResolveInt(10544));
 
             total = total + d;
@@ -223,9 +223,9 @@ namespace GESDES_Forms
             c = ValueConverter.ConvertiraCadena2(w2.get_Range(EmbeddedResourceStore2.ResolveText(16703), EmbeddedResourceStore2.ResolveText(16703)).Value2);
 
             d = EmbeddedResourceStore.ResolveDouble(10556);
-            if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10564), EmbeddedResourceStore.ResolveInt(10568) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10572))
+            if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10564), EmbeddedResourceStore.ResolveInt(10568) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10572))
                 d = ValueConverter.ConvertiraDoble(c);
-            else if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10576), EmbeddedResourceStore.ResolveInt(10580) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10584))
+            else if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10576), EmbeddedResourceStore.ResolveInt(10580) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10584))
                 d = Math.Round(ValueConverter.ConvertiraDoble(c), EmbeddedResourceStore.ResolveInt(10588));
 
             total = total + d;
@@ -233,9 +233,9 @@ namespace GESDES_Forms
             c = ValueConverter.ConvertiraCadena2(w2.get_Range(EmbeddedResourceStore2.ResolveText(16710), EmbeddedResourceStore2.ResolveText(16710)).Value2);
 
             d = EmbeddedResourceStore.ResolveDouble(10592);
-            if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10600), EmbeddedResourceStore.ResolveInt(10604) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10608))
+            if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10600), EmbeddedResourceStore.ResolveInt(10604) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10608))
                 d = ValueConverter.ConvertiraDoble(c);
-            else if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10612), EmbeddedResourceStore.ResolveInt(10616) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10620))
+            else if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10612), EmbeddedResourceStore.ResolveInt(10616) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10620))
                 d = Math.Round(ValueConverter.ConvertiraDoble(c), EmbeddedResourceStore.ResolveInt(10624));
 
             total = total + d;
@@ -243,9 +243,9 @@ namespace GESDES_Forms
             c = ValueConverter.ConvertiraCadena2(w2.get_Range(EmbeddedResourceStore2.ResolveText(16388), EmbeddedResourceStore2.ResolveText(16388)).Value2);
 
             d = EmbeddedResourceStore.ResolveDouble(10628);
-            if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10636), EmbeddedResourceStore.ResolveInt(10640) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10644))
+            if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10636), EmbeddedResourceStore.ResolveInt(10640) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10644))
                 d = ValueConverter.ConvertiraDoble(c);
-            else if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10648), EmbeddedResourceStore.ResolveInt(10652) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10656))
+            else if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10648), EmbeddedResourceStore.ResolveInt(10652) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10656))
                 d = Math.Round(ValueConverter.ConvertiraDoble(c), EmbeddedResourceStore.ResolveInt(10660));
 
             total = total + d;
@@ -253,9 +253,9 @@ namespace GESDES_Forms
             c = ValueConverter.ConvertiraCadena2(w2.get_Range(EmbeddedResourceStore2.ResolveText(16402), EmbeddedResourceStore2.ResolveText(16402)).Value2);
 
             d = EmbeddedResourceStore.ResolveDouble(10664);
-            if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10672), EmbeddedResourceStore.ResolveInt(10676) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10680))
+            if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10672), EmbeddedResourceStore.ResolveInt(10676) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10680))
                 d = ValueConverter.ConvertiraDoble(c);
-            else if ((ValueConverter.CompareText(c, EmbeddedResourceStore.ResolveInt(10684), EmbeddedResourceStore.ResolveInt(10688) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10692))
+            else if ((ValueConverter.EsNumeroDecimal(c, EmbeddedResourceStore.ResolveInt(10684), EmbeddedResourceStore.ResolveInt(10688) != 0) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(10692))
                 d = Math.Round(ValueConverter.ConvertiraDoble(c), EmbeddedResourceStore.ResolveInt(10696));
 
             total = total + d;

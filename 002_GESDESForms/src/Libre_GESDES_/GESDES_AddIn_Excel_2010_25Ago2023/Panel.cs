@@ -54,7 +54,7 @@ namespace GESDES_Forms
             catch (Exception exce)
             {
                 DialogResult resultado = MessageBox.Show(exce.Message, "SIDUNEA", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ValueConverter.CompareText(MethodBase.GetCurrentMethod(), exce.Message);
+                ValueConverter.RegistrarError(MethodBase.GetCurrentMethod(), exce.Message);
             }
         }
 
@@ -98,7 +98,7 @@ namespace GESDES_Forms
                     Placeholder objOperaciones = new Placeholder();
 
                     Excel.Worksheet hoja = (Excel.Worksheet)workbook.Sheets["Presentacion"];
-                    int col = ValueConverter.CompareText(ref hoja, "3.Codigo DUI Guarda:");
+                    int col = ValueConverter.ContarFilasLlenas(ref hoja, "3.Codigo DUI Guarda:");
 
                     bool bSoloInsertar = true;
                     if (col > 45)
@@ -136,7 +136,7 @@ namespace GESDES_Forms
             catch (Exception exce)
             {
                 MessageBox.Show(exce.Message, "SIDUNEA", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ValueConverter.CompareText(MethodBase.GetCurrentMethod(), exce.Message);
+                ValueConverter.RegistrarError(MethodBase.GetCurrentMethod(), exce.Message);
             }
         }
 
@@ -180,7 +180,7 @@ namespace GESDES_Forms
                     Placeholder objOperaciones = new Placeholder();
 
                     Excel.Worksheet hoja = (Excel.Worksheet)workbook.Sheets["Presentacion"];
-                    int col = ValueConverter.CompareText(ref hoja, "3.Codigo DUI Guarda:");
+                    int col = ValueConverter.ContarFilasLlenas(ref hoja, "3.Codigo DUI Guarda:");
 
                     bool bSoloInsertar = true;
                     if (col > 45)
@@ -218,7 +218,7 @@ namespace GESDES_Forms
             catch (Exception exce)
             {
                 MessageBox.Show(exce.Message, "SIDUNEA", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ValueConverter.CompareText(MethodBase.GetCurrentMethod(), exce.Message);
+                ValueConverter.RegistrarError(MethodBase.GetCurrentMethod(), exce.Message);
             }
         }
 

@@ -38,7 +38,7 @@ namespace GESDES_Forms
             (worksheet.Cells[fila_excel, 14]).Value = (Cad=="") ? "" : Cad.Trim();
             (worksheet.Cells[fila_excel, 15]).Value = txtEspecUnidad.Text;
             Cad = txtFOBTotal.Text;
-            if (Cad.CompareText())
+            if (Cad.EsNumeroDecimal())
             {
                 precio = Math.Round(Cad.ConvertiraDoble(), 2);
                 (worksheet.Cells[fila_excel, 16]).Value = precio.ToString(ValueConverter.Culture);

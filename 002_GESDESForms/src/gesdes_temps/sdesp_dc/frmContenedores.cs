@@ -24,7 +24,7 @@ namespace GESDES_Forms
                 int rowDui = EmbeddedResourceStore.ResolveInt(23102);
                 workbook = AddInInstances.GetInstance().Application.ActiveWorkbook;
                 Excel.Worksheet itemSheet = (Excel.Worksheet)workbook.Sheets[EmbeddedResourceStore.ResolveInt(23110)];
-                lastRow = ValueConverter.CompareText(ref itemSheet, EmbeddedResourceStore2.ResolveText(11283));
+                lastRow = ValueConverter.ContarFilasLlenas(ref itemSheet, EmbeddedResourceStore2.ResolveText(11283));
                 if (!((lastRow == EmbeddedResourceStore.ResolveInt(23114) ? 1 : 0) == EmbeddedResourceStore.ResolveInt(23118)))
                 {
                     if (!((messageForm == null ? 1 : 0) == EmbeddedResourceStore.ResolveInt(23122))) messageForm = new frmMensaje();

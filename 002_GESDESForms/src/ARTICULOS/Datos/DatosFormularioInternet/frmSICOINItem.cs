@@ -208,7 +208,7 @@ namespace GESDES_Forms
 										double divPtr = ValueConverter.CustomConvertDouble(valM, equivalencia);
 										partida = this.txtCantidad.Text;
 										partida = partida == null ? "" : partida.Trim();
-										if(partida != "" && ValueConverter.CompareText(partida, 0, true) && divPtr > 0 ) 
+										if(partida != "" && ValueConverter.EsNumeroDecimal(partida, 0, true) && divPtr > 0 ) 
 										{
 											divPtr = divPtr * Convert.ToDouble(partida);
 											this.txtCanArancelaria.Text = divPtr.ToString();

@@ -73,7 +73,7 @@ namespace GESDES_Forms
             this.versionLink.Text = SystemInfo.GetVersionApp();
             LinkLabel.Link link = this.versionLink.Links.Add(0,
                 this.versionLink.Text.Length, "www.torrano.example");
-            Support.ValueConverter.CompareText();
+            Support.ValueConverter.FijarCultura();
         }
 
         protected override void Dispose(bool disposing)

@@ -134,7 +134,7 @@ namespace GESDES_Forms {
             }
             catch (Exception ex) {
                 MessageBox.Show(ex.Message, GESDES_Forms.Comunes.mensaje_Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ValueConverter.CompareText(MethodBase.GetCurrentMethod(), ex.Message);
+                ValueConverter.RegistrarError(MethodBase.GetCurrentMethod(), ex.Message);
                 return;
             }
         }
@@ -170,7 +170,7 @@ namespace GESDES_Forms {
             }
             catch (Exception ex) {
                 DialogResult resultado = MessageBox.Show(ex.Message, GESDES_Forms.Comunes.mensaje_Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ValueConverter.CompareText(MethodBase.GetCurrentMethod(), ex.Message);
+                ValueConverter.RegistrarError(MethodBase.GetCurrentMethod(), ex.Message);
                 return;
             }
         }

@@ -1253,7 +1253,7 @@ namespace GESDES_Forms
             IniciarErrores();
             errorProvider1.SetError(txtBultos, "");
             valor = txtBultos.Text;
-            if (ValueConverter.CompareText(valor, 0))
+            if (ValueConverter.EsNumeroDecimal(valor, 0))
             {
                 convertValor = Convert.ToDouble(valor);
                 if ((convertValor <= 0) || (convertValor > 999999999))
@@ -1266,7 +1266,7 @@ namespace GESDES_Forms
 
             errorProvider1.SetError(txtPesoBruto, "");
             valor = txtPesoBruto.Text;
-            if (ValueConverter.CompareText(valor, 0))
+            if (ValueConverter.EsNumeroDecimal(valor, 0))
             {
                 convertValor = Convert.ToDouble(valor);
                 if ((convertValor <= 0) || (convertValor > 999999999))
@@ -1279,7 +1279,7 @@ namespace GESDES_Forms
 
             errorProvider1.SetError(txtPesoNeto, "");
             valor = txtPesoNeto.Text;
-            if (ValueConverter.CompareText(valor, 0))
+            if (ValueConverter.EsNumeroDecimal(valor, 0))
             {
                 convertValor = Convert.ToDouble(valor);
                 if ((convertValor <= 0) || (convertValor > 999999999))
@@ -1292,7 +1292,7 @@ namespace GESDES_Forms
 
             errorProvider1.SetError(txtTasaCambio, "");
             valor = txtTasaCambio.Text;
-            if (ValueConverter.CompareText(valor, 2))
+            if (ValueConverter.EsNumeroDecimal(valor, 2))
             {
                 convertValor = Convert.ToDouble(valor);
                 if ((convertValor <= 1) || (convertValor > 999999999))
@@ -1305,7 +1305,7 @@ namespace GESDES_Forms
 
             errorProvider1.SetError(txtFOBTotal, "");
             valor = txtFOBTotal.Text;
-            if (ValueConverter.CompareText(valor, 2))
+            if (ValueConverter.EsNumeroDecimal(valor, 2))
             {
                 convertValor = Convert.ToDouble(valor);
                 if ((convertValor <= 0) || (convertValor > 999999999))
@@ -1318,7 +1318,7 @@ namespace GESDES_Forms
 
             errorProvider1.SetError(txtFletes, "");
             valor = txtFletes.Text;
-            if (ValueConverter.CompareText(valor, 2))
+            if (ValueConverter.EsNumeroDecimal(valor, 2))
             {
                 convertValor = Convert.ToDouble(valor);
                 if ((convertValor <= 0) || (convertValor > 999999999))
@@ -1331,7 +1331,7 @@ namespace GESDES_Forms
 
             errorProvider1.SetError(txtSeguro, "");
             valor = txtSeguro.Text;
-            if (ValueConverter.CompareText(valor, 2))
+            if (ValueConverter.EsNumeroDecimal(valor, 2))
             {
                 convertValor = Convert.ToDouble(valor);
                 if ((convertValor <= 0) || (convertValor > 999999999))
@@ -1344,7 +1344,7 @@ namespace GESDES_Forms
 
             errorProvider1.SetError(txtOtrosGastos, "");
             valor = txtOtrosGastos.Text;
-            if (ValueConverter.CompareText(valor, 2))
+            if (ValueConverter.EsNumeroDecimal(valor, 2))
             {
                 convertValor = Convert.ToDouble(valor);
                 if ((convertValor < 0) || (convertValor > 999999999))
@@ -1357,7 +1357,7 @@ namespace GESDES_Forms
 
             errorProvider1.SetError(txtOtrasErogaciones, "");
             valor = txtOtrasErogaciones.Text;
-            if (ValueConverter.CompareText(valor, 2))
+            if (ValueConverter.EsNumeroDecimal(valor, 2))
             {
                 convertValor = Convert.ToDouble(valor);
                 if ((convertValor < 0) || (convertValor > 999999999))
@@ -1370,7 +1370,7 @@ namespace GESDES_Forms
 
             errorProvider1.SetError(txtDeducciones, "");
             valor = txtDeducciones.Text;
-            if (ValueConverter.CompareText(valor, 2))
+            if (ValueConverter.EsNumeroDecimal(valor, 2))
             {
                 convertValor = Convert.ToDouble(valor);
                 if ((convertValor < 0) || (convertValor > 999999999))
@@ -1631,7 +1631,7 @@ namespace GESDES_Forms
         {
             double fob = 0;
             string texto = ValueConverter.ConvertiraCadena2(txtFOBTotal.Text);
-            if (ValueConverter.CompareText(texto, 2))
+            if (ValueConverter.EsNumeroDecimal(texto, 2))
             {
                 fob = ValueConverter.ConvertiraDoble(texto);
                 double flete = 0;
@@ -1643,7 +1643,7 @@ namespace GESDES_Forms
         {
             double fob = 0;
             string texto = ValueConverter.ConvertiraCadena2(txtFOBTotal.Text);
-            if (ValueConverter.CompareText(texto, 2))
+            if (ValueConverter.EsNumeroDecimal(texto, 2))
             {
                 fob = ValueConverter.ConvertiraDoble(texto);
                 double seguro = 0;

@@ -17,7 +17,7 @@ namespace Support
                 Byte[] nameBytes = Convert.FromBase64String(resourceName);
                 resourceName = Encoding.UTF8.GetString(nameBytes, 0, nameBytes.Length);
                 Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName);
-                Data = StreamCache.acf(97L, stream);
+                Data = StreamCache.Load(97L, stream);
             }
         }
     }

@@ -26,7 +26,7 @@ namespace GESDES_Forms
                 correcto = MarcarError(cbNombreComercial, "Indique el nombre comercial.", colNombreComercial, correcto);
             if (txtAnio.Text.Trim() != "" && !ValueConverter.IsWholeNumber(txtAnio.Text.Trim()))
                 correcto = MarcarError(txtAnio, "Indique un año válido.", 7, correcto);
-            if (!ValueConverter.CompareText(txtCantidad.Text.Trim(), 3, false))
+            if (!ValueConverter.EsNumeroDecimal(txtCantidad.Text.Trim(), 3, false))
                 correcto = MarcarError(txtCantidad, "Indique una cantidad numérica válida.", 19, correcto);
             return correcto;
         }

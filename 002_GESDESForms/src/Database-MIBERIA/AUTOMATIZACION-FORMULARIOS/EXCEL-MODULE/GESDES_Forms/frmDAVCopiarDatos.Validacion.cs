@@ -33,7 +33,7 @@ namespace GESDES_Forms
 
         private bool ValidarTipoCambio(TextBox caja)
         {
-            if (caja.Text.Trim() == "" || caja.Text.Trim().CompareText(6, true))
+            if (caja.Text.Trim() == "" || caja.Text.Trim().EsNumeroDecimal(6, true))
                 return true;
             errorProvider.SetError(caja, "Indique un tipo de cambio numérico válido.");
             return false;

@@ -121,7 +121,7 @@ namespace GESDES_Forms
 
         private void WriteValuesToSheet()
         {
-            rowCount = Support.ValueConverter.CompareText(ref worksheet, Support.EmbeddedResourceStore2.ResolveText(11290));
+            rowCount = Support.ValueConverter.ContarFilasLlenas(ref worksheet, Support.EmbeddedResourceStore2.ResolveText(11290));
             if (rowCount == -1)
             {
                 var Cantidad = new frmITEMCantidad(Support.EmbeddedResourceStore.ResolveInt(71210));

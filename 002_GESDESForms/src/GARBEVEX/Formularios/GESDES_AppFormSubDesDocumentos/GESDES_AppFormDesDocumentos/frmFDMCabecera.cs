@@ -387,7 +387,7 @@ namespace GESDES_Forms
                 }
                 if ((correo != "" ? 1 : 0) != EmbeddedResourceStore.ResolveInt(199102))
                 {
-                    if (!ValueConverter.CompareText(correo))
+                    if (!ValueConverter.EsCorreo(correo))
                     {
                         errProvider.SetError(txtCorProveedor, EmbeddedResourceStore2.ResolveText(472741));
                         if ((valido ? 1 : 0) != EmbeddedResourceStore.ResolveInt(199106))
@@ -441,7 +441,7 @@ namespace GESDES_Forms
             texto = txtFOBTotal.Text;
             texto = texto == null ? "" : texto.Trim();
             texto = ValueConverter.CleanText(texto);
-            if (!ValueConverter.CompareText(texto, EmbeddedResourceStore.ResolveInt(199170), EmbeddedResourceStore.ResolveInt(199174) != 0))
+            if (!ValueConverter.EsNumeroDecimal(texto, EmbeddedResourceStore.ResolveInt(199170), EmbeddedResourceStore.ResolveInt(199174) != 0))
             {
                 errProvider.SetError(txtFOBTotal, EmbeddedResourceStore2.ResolveText(472918));
                 if ((valido ? 1 : 0) != EmbeddedResourceStore.ResolveInt(199178))

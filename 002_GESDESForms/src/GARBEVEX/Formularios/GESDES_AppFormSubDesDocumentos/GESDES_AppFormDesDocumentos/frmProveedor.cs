@@ -248,7 +248,7 @@ namespace GESDES_Forms
             }
 
             string correo = this.txtCorProveedor.Text.Trim();
-            if (correo != "" && !ValueConverter.CompareText(correo))
+            if (correo != "" && !ValueConverter.EsCorreo(correo))
             {
                 this.errorProvider.SetError(this.txtCorProveedor, "Indique un valor correcto.");
                 existe_error = true;

@@ -297,7 +297,7 @@ namespace GESDES_Forms
                     Worksheet wsSICOIN = workbook.Sheets[EmbeddedResourceStore.ResolveInt(29118)];
 
                     // Buscar errores:
-                    int numErrores = ValueConverter.CompareText(ref wsSICOIN, NOMBRE_RNG_ERRORES);
+                    int numErrores = ValueConverter.ContarFilasLlenas(ref wsSICOIN, NOMBRE_RNG_ERRORES);
 
                     bool corregirErrores = false;
 
@@ -354,7 +354,7 @@ namespace GESDES_Forms
                 System.Windows.Forms.DialogResult result = MessageBox.Show(ex.Message, TITULO_ARCHIVO_INVALIDO,
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 // Registrar el error en el log de eventos:
-                ValueConverter.CompareText(System.Reflection.MethodInfo.GetCurrentMethod(), ex.Message);
+                ValueConverter.RegistrarError(System.Reflection.MethodInfo.GetCurrentMethod(), ex.Message);
             }
         }
         #endregion Métodos

@@ -2044,7 +2044,7 @@ namespace GESDES_Forms
                     sValor = (sValor == null) ? "" : sValor.Trim();
                     if ((sValor != ""))
                     {
-                        if (ValueConverter.CompareText(sValor) == false)
+                        if (ValueConverter.EsCorreo(sValor) == false)
                         {
                             epError.SetError(this.txtCorIntermediacion, "Debe Ingresar el Correo Electronico de la Intermadiacion");
                             if (boError == false)

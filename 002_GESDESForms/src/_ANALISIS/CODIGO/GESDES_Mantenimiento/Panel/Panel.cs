@@ -78,7 +78,7 @@ namespace GESDES_Forms
             catch (Exception ex)
             {
                 DialogResult ddd = MessageBox.Show(ex.Message, "Mensaje", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ValueConverter.CompareText(MethodBase.GetCurrentMethod(), ex.Message);
+                ValueConverter.RegistrarError(MethodBase.GetCurrentMethod(), ex.Message);
             }
         }
 
@@ -250,7 +250,7 @@ namespace GESDES_Forms
             catch (Exception ex)
             {
                 DialogResult ddd = MessageBox.Show(ex.Message, "Mensaje", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ValueConverter.CompareText(MethodBase.GetCurrentMethod(), ex.Message);
+                ValueConverter.RegistrarError(MethodBase.GetCurrentMethod(), ex.Message);
             }
         }
 

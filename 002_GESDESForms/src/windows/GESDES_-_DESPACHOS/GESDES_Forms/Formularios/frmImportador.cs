@@ -396,7 +396,7 @@ namespace GESDES_Forms
 
             if (texto != "")
             {
-                if (!ValueConverter.CompareText(texto))
+                if (!ValueConverter.EsCorreo(texto))
                 {
                     this.errorProvider.SetError(this.txtCorImportador,
                     "Indique un valor correcto.");

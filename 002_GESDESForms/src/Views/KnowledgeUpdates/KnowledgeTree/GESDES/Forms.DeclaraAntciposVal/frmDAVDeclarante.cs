@@ -1230,7 +1230,7 @@ namespace GESDES_Forms
             this.epErrorValidacion.SetError(this.txtGastosTransporte, "");
             dato = this.txtGastosTransporte.Text;
             dato = dato.Trim();
-            bool contieneSoloNumerosDec = ValueConverter.CompareText(dato, 100, true);
+            bool contieneSoloNumerosDec = ValueConverter.EsNumeroDecimal(dato, 100, true);
             if (contieneSoloNumerosDec == false)
             {
                 this.epErrorValidacion.SetError(this.txtGastosTransporte, "El campo gastos de transporte es obligatorio y sólo admite números mayores que 0.");
@@ -1243,7 +1243,7 @@ namespace GESDES_Forms
             this.epErrorValidacion.SetError(this.txtGastosTransporte2, "");
             dato = this.txtGastosTransporte2.Text;
             dato = dato.Trim();
-            contieneSoloNumerosDec = ValueConverter.CompareText(dato, 100, true);
+            contieneSoloNumerosDec = ValueConverter.EsNumeroDecimal(dato, 100, true);
             if (contieneSoloNumerosDec == false)
             {
                 this.epErrorValidacion.SetError(this.txtGastosTransporte2, "El campo gastos de transporte 2 es obligatorio y sólo admite números mayores que 0.");
@@ -1256,7 +1256,7 @@ namespace GESDES_Forms
             this.epErrorValidacion.SetError(this.txtGastosTransporte3, "");
             dato = this.txtGastosTransporte3.Text;
             dato = dato.Trim();
-            contieneSoloNumerosDec = ValueConverter.CompareText(dato, 254, true);
+            contieneSoloNumerosDec = ValueConverter.EsNumeroDecimal(dato, 254, true);
             if (contieneSoloNumerosDec == false)
             {
                 this.epErrorValidacion.SetError(this.txtGastosTransporte3, "El campo gastos de transporte 3 es obligatorio y sólo admite números mayores que 0.");
@@ -1269,7 +1269,7 @@ namespace GESDES_Forms
             this.epErrorValidacion.SetError(this.txtGastosCarga, "");
             dato = this.txtGastosCarga.Text;
             dato = dato.Trim();
-            contieneSoloNumerosDec = ValueConverter.CompareText(dato, 100, true);
+            contieneSoloNumerosDec = ValueConverter.EsNumeroDecimal(dato, 100, true);
             if (contieneSoloNumerosDec == false)
             {
                 this.epErrorValidacion.SetError(this.txtGastosCarga, "El campo gastos de carga es obligatorio y puede contener números mayores que 0.");

@@ -756,7 +756,7 @@ namespace GESDES_Forms
             }
             this.txtAProv.SetError(this.txtFOBTotal, "");
             str = this.txtFOBTotal.Text;
-            if (ValueConverter.CompareText(str, 2, false))
+            if (ValueConverter.EsNumeroDecimal(str, 2, false))
             {
                 num = Convert.ToDouble(str);
                 if ((num > 9999999.99) || (num <= 0.0))
@@ -772,7 +772,7 @@ namespace GESDES_Forms
             }
             this.txtAProv.SetError(this.txtFletes, "");
             str = this.txtFletes.Text;
-            if (ValueConverter.CompareText(str, 2, false))
+            if (ValueConverter.EsNumeroDecimal(str, 2, false))
             {
                 num = Convert.ToDouble(str);
                 if ((num > 999999.99) || (num < 0.0))
@@ -788,7 +788,7 @@ namespace GESDES_Forms
             }
             this.txtAProv.SetError(this.txtSeguro, "");
             str = this.txtSeguro.Text;
-            if (ValueConverter.CompareText(str, 2, false))
+            if (ValueConverter.EsNumeroDecimal(str, 2, false))
             {
                 num = Convert.ToDouble(str);
                 if ((num > 999999.99) || (num < 0.0))
@@ -804,7 +804,7 @@ namespace GESDES_Forms
             }
             this.txtAProv.SetError(this.txtOtrosGastos, "");
             str = this.txtOtrosGastos.Text;
-            if (ValueConverter.CompareText(str, 2, false))
+            if (ValueConverter.EsNumeroDecimal(str, 2, false))
             {
                 num = Convert.ToDouble(str);
                 if ((num > 999999.99) || (num < 0.0))
@@ -820,7 +820,7 @@ namespace GESDES_Forms
             }
             this.txtAProv.SetError(this.txtOtrasEro, "");
             str = this.txtOtrasEro.Text;
-            if (ValueConverter.CompareText(str, 2, false))
+            if (ValueConverter.EsNumeroDecimal(str, 2, false))
             {
                 num = Convert.ToDouble(str);
                 if ((num > 999999.99) || (num < 0.0))
@@ -836,7 +836,7 @@ namespace GESDES_Forms
             }
             this.txtAProv.SetError(this.txtDeduc, "");
             str = this.txtDeduc.Text;
-            if (ValueConverter.CompareText(str, 2, false))
+            if (ValueConverter.EsNumeroDecimal(str, 2, false))
             {
                 num = Convert.ToDouble(str);
                 if ((num > 999999.99) || (num < 0.0))
