@@ -23,7 +23,7 @@ namespace GESDES_Forms
         /// Compara los valores de una fila de la hoja de Excel con los de los controles del formulario
         /// </summary>
         /// <param name="filaExcel">Fila de la hoja de Excel</param>
-        private bool RowMatches(int filaExcel)
+        private bool RowDiffers(int filaExcel)
         {
             string cadenaComparacion = "";
 

@@ -7,7 +7,7 @@ namespace GESDES_Forms
 {
     public partial class frmFDMItem : Form
     {
-        private bool RowMatchesInputs(int row)
+        private bool RowDiffersFromInputs(int row)
         {
             string current;
             string stored;

@@ -27,7 +27,7 @@ namespace GESDES_Forms
                 return;
 
             bool accionar = true;
-            if (true != RowMatchesInputs(currentIndex))
+            if (true != RowDiffersFromInputs(currentIndex))
             {
                 DialogResult dr = MessageBox.Show(PublicMenu.gstrCambiarItem, PublicMenu.gstrTituloMensaje,
                                                          MessageBoxButtons.YesNo);

@@ -473,7 +473,7 @@ namespace GESDES_Forms
         private void MovePrevious(Object sender, EventArgs args)
         {
             var cancel = EmbeddedResourceStore.ResolveInt(214300) != 0;
-            if ((RowMatchesForm(currentRow) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(214304))
+            if ((RowDiffersFromForm(currentRow) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(214304))
             {
                 var answer = MessageBox.Show(EmbeddedResourceStore2.ResolveText(449742), EmbeddedResourceStore2.ResolveText(449795), (MessageBoxButtons)EmbeddedResourceStore.ResolveInt(214308));
                 if (((int)answer == EmbeddedResourceStore.ResolveInt(214312) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(214316))
@@ -492,7 +492,7 @@ namespace GESDES_Forms
         private void MoveFirst(Object sender, EventArgs args)
         {
             var cancel = EmbeddedResourceStore.ResolveInt(214340) != 0;
-            if ((RowMatchesForm(currentRow) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(214344))
+            if ((RowDiffersFromForm(currentRow) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(214344))
             {
                 var answer = MessageBox.Show(EmbeddedResourceStore2.ResolveText(449742), EmbeddedResourceStore2.ResolveText(449795), (MessageBoxButtons)EmbeddedResourceStore.ResolveInt(214348));
                 if (((int)answer == EmbeddedResourceStore.ResolveInt(214352) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(214356))
@@ -511,7 +511,7 @@ namespace GESDES_Forms
         private void MoveNext(Object sender, EventArgs args)
         {
             var cancel = EmbeddedResourceStore.ResolveInt(214376) != 0;
-            if ((RowMatchesForm(currentRow) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(214380))
+            if ((RowDiffersFromForm(currentRow) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(214380))
             {
                 var answer = MessageBox.Show(EmbeddedResourceStore2.ResolveText(449742), EmbeddedResourceStore2.ResolveText(449795), (MessageBoxButtons)EmbeddedResourceStore.ResolveInt(214384));
                 if (((int)answer == EmbeddedResourceStore.ResolveInt(214388) ? 1 : 0) != EmbeddedResourceStore.ResolveInt(214392))

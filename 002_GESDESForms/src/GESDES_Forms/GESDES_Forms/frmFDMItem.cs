@@ -487,7 +487,7 @@ namespace GESDES_Forms
         private void OnPreviousClick(Object sender, EventArgs e)
         {
             bool vFalse = false;
-            if ((RowMatchesInputs(currentIndex)) == true)
+            if ((RowDiffersFromInputs(currentIndex)) == true)
             {
                 DialogResult confirmar = MessageBox.Show("Los datos han sido modificados. Verificar los cambios?", "Confirmar cambios", MessageBoxButtons.YesNo);
                 if (confirmar == DialogResult.No)
@@ -512,7 +512,7 @@ namespace GESDES_Forms
         private void OnResetClick(Object sender, EventArgs e)
         {
             bool vFalse = false;
-            if ((RowMatchesInputs(currentIndex)) == true)
+            if ((RowDiffersFromInputs(currentIndex)) == true)
             {
                 DialogResult confirmar = MessageBox.Show("Los datos han sido modificados. Verificar los cambios?", "Confirmar cambios", MessageBoxButtons.YesNo);
                 if (confirmar == DialogResult.No)
@@ -537,7 +537,7 @@ namespace GESDES_Forms
         private void OnNextClick(Object sender, EventArgs e)
         {
             bool vFalse = false;
-            if ((RowMatchesInputs(currentIndex)) == true)
+            if ((RowDiffersFromInputs(currentIndex)) == true)
             {
                 DialogResult confirmar = MessageBox.Show("Los datos han sido modificados. Verificar los cambios?", "Confirmar cambios", MessageBoxButtons.YesNo);
                 if (confirmar == DialogResult.No)

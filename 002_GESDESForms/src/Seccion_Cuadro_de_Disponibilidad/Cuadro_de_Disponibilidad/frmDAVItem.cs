@@ -6,7 +6,7 @@ namespace GESDES_Forms
 {
     public partial class frmDAVItem : Form
     {
-        private bool RowMatchesForm(int r)
+        private bool RowDiffersFromForm(int r)
         {
             ClearErrors();
 

@@ -19,7 +19,7 @@ namespace GESDES_Forms
 			{
 				bool v = false;
 
-				if(!RowMatches(currentRow))
+				if(!RowDiffers(currentRow))
 				{
 					DialogResult r =  MessageBox.Show("El S.I.C.O.I.N. tiene problemas de integridad y podría no funcionar la operatividad a partir de esta linea. ¿Desea continuar agregando el item aún con el problema?" ,"Torrano GESDES", MessageBoxButtons.YesNo);					
 					if(r == System.Windows.Forms.DialogResult.Yes) v = WriteItemToRow(currentRow) == false;

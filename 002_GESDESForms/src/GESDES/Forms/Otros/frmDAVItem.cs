@@ -27,7 +27,7 @@ namespace GESDES_Forms
 				return;
 			
 			proceed = true;
-			if (!RowMatchesForm(currentRow))
+			if (!RowDiffersFromForm(currentRow))
 			{
 				answer = System.Windows.Forms.MessageBox.Show("Esta fila ya tiene datos. Desea insertar una?", "Insertar item", System.Windows.Forms.MessageBoxButtons.YesNo);
 				if (answer != System.Windows.Forms.DialogResult.No)

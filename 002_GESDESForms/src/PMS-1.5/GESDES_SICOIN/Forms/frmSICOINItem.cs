@@ -9,7 +9,7 @@ namespace GESDES_Forms
         void OnPreviousItemClick(object c, EventArgs d)
         {
             bool errorValidaCeldas = false;
-            if (RowMatches(currentRow))
+            if (RowDiffers(currentRow))
             {
                 DialogResult res = MessageBox.Show(EmbeddedResourceStore2.ResolveText(449742), EmbeddedResourceStore2.ResolveText(449795), MessageBoxButtons.OKCancel);
                 if (res == DialogResult.OK)
@@ -29,7 +29,7 @@ namespace GESDES_Forms
         void OnFirstItemClick(object c, EventArgs d)
         {
             bool errorValidaCeldas = false;
-            if (RowMatches(currentRow))
+            if (RowDiffers(currentRow))
             {
                 DialogResult res = MessageBox.Show(EmbeddedResourceStore2.ResolveText(449742), EmbeddedResourceStore2.ResolveText(449795), MessageBoxButtons.OKCancel);
                 if (res == DialogResult.OK)
@@ -49,7 +49,7 @@ namespace GESDES_Forms
         void OnNextItemClick(object c, EventArgs d)
         {
             bool errorValidaCeldas = false;
-            if (RowMatches(currentRow))
+            if (RowDiffers(currentRow))
             {
                 DialogResult res = MessageBox.Show(EmbeddedResourceStore2.ResolveText(449742), EmbeddedResourceStore2.ResolveText(449795), MessageBoxButtons.OKCancel);
                 if (res == DialogResult.OK)
@@ -65,7 +65,7 @@ namespace GESDES_Forms
         void OnSkipBlankRowClick(object c, EventArgs d)
         {
             bool errorValidaCeldas = false;
-            if (RowMatches(currentRow))
+            if (RowDiffers(currentRow))
             {
                 DialogResult res = MessageBox.Show(EmbeddedResourceStore2.ResolveText(449742), EmbeddedResourceStore2.ResolveText(449795), MessageBoxButtons.OKCancel);
                 if (res == DialogResult.OK)

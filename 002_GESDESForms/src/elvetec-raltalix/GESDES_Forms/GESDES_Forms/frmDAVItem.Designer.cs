@@ -8,7 +8,7 @@ namespace GESDES_Forms
         private void ImportRows(object sender, System.EventArgs e)
         {
             bool @continue = true;
-            if (RowMatchesForm(currentRow))
+            if (RowDiffersFromForm(currentRow))
             {
                 DialogResult resultado = MessageBox.Show(LiteralMensaje.PREGUNTA_DAV_INCOMPLETO, LiteralMensaje.TITULO_MENSAJE_PROCESO, MessageBoxButtons.YesNo);
                 if (resultado != System.Windows.Forms.DialogResult.Yes)

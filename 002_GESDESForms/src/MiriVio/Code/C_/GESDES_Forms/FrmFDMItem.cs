@@ -8,7 +8,7 @@ namespace GESDES_Forms
         private void ValidateAndLoad(object sender, EventArgs args)
         {
             bool itemSaved = false;
-            if (RowMatchesInputs(currentIndex) == true)
+            if (RowDiffersFromInputs(currentIndex) == true)
             {
                 DialogResult answer = MessageBox.Show("El ítem se encuentra bloqueado pero es el seleccionado" +
                                         " en forma predeterminada. ¿Desea cambiar el ítem seleccionado?",
