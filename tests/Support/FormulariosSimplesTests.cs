@@ -6,7 +6,7 @@ using Xunit;
 
 namespace GESDES.Tests.Support
 {
-    // The small dialogs of issue 2, clicked as their callers use them.
+    // The small dialogs, clicked as their callers use them.
     [Collection("WinForms")]
     public class FormulariosSimplesTests
     {
