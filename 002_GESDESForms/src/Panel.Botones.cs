@@ -26,14 +26,14 @@ namespace GESDES_Forms {
         private void ProrateoButtonClick(object sender, EventArgs e) {
             Boolean archivoActivo = false;
 
-            workbook = AddInInstances.INSTANCE().xcelApp.ActiveWorkbook;
-            Excel.Worksheet sheetDUI = workbook.Sheets[EmbeddedResourceStore.ResolveInt(22574)];
-
             int numitems = EmbeddedResourceStore.ResolveInt(22578);
             archivoActivo = this.ExisteArchivoActivo(EmbeddedResourceStore.ResolveInt(22582) != 0, EmbeddedResourceStore.ResolveInt(22586) != 0, ref numitems);
 
             if (archivoActivo == false)
                 return;
+
+            workbook = AddInInstances.INSTANCE().xcelApp.ActiveWorkbook;
+            Excel.Worksheet sheetDUI = workbook.Sheets[EmbeddedResourceStore.ResolveInt(22574)];
 
             if (ProrateoDialog == null)
                 ProrateoDialog = new frmDUIProrrateo();

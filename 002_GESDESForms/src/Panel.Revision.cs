@@ -47,6 +47,7 @@ namespace GESDES_Forms
 
         private Excel.Worksheet Hoja(object hoja)
         {
+            if (LibroActivo() == null) return null;
             if (!(hoja is string nombre)) return LibroActivo().Sheets[hoja];
             foreach (Excel.Worksheet ws in LibroActivo().Sheets)
                 if (ws.Name == nombre) return ws;

@@ -211,12 +211,17 @@ namespace GESDES.Tests.Panel
             }
         }
 
+        // Sin libro abierto (como Excel con todos cerrados) el botón no hace nada.
         [Fact]
         public void ProrrateoDeLaDUICopiaLosTotales()
         {
             using (var s = new Sesion("DUI"))
             {
                 s.Cinta_Clic("ShowTaskPaneButton");
+                var activo = s.AddIn.Application.GetType().GetProperty("ActiveWorkbook");
+                activo.SetValue(s.AddIn.Application, null);
+                s.Clic("btnTwentiethAction");
+                activo.SetValue(s.AddIn.Application, s.Libro);
                 var dui = s.Hoja("Hoja DUI");
                 dui.Range["A16"].Value2 = 1;
                 dui.Range["K7"].Value2 = "1500";
@@ -263,6 +268,31 @@ namespace GESDES.Tests.Panel
                 Assert.Equal(new object[] { 1.0, 2.0, 2.0 }, Columna("R"));
                 var sicoin = s.Hoja("SICOIN");
                 Assert.Equal(new[] { "10", "1000", "5" }, new[] { "B7", "B8", "B9" }.Select(c => Convert.ToString(sicoin.Range[c].Value2)));
+            }
+        }
+
+        // Cuatro bultos sobre cantidades 10, 10, 1, 1: 2, 2, 1, 1 suman 6; lo que sobra sale de los dos mayores y
+        // ninguno queda en 0.
+        [Fact]
+        public void ProrrateoDelSICOINNoDejaItemsEnCero()
+        {
+            using (var s = new Sesion("SICOIN"))
+            {
+                s.Cinta_Clic("ShowTaskPaneButton");
+                var items = s.Hoja("Items");
+                for (int i = 0; i < 4; i++)
+                {
+                    items.Cells[2 + i, "C"].Value2 = "MATERIA PRIMA"; items.Cells[2 + i, "L"].Value2 = "8471300000";
+                    items.Cells[2 + i, "J"].Value2 = new[] { 10, 10, 1, 1 }[i]; items.Cells[2 + i, "Q"].Value2 = 100;
+                }
+                using (new Dialogos().Con("frmSICOINProrrateo", f =>
+                {
+                    Campo<TextBox>(f, "txtBultos").Text = "4";
+                    Campo<ComboBox>(f, "cbBultos").SelectedItem = "Según cantidad";
+                    Campo<Button>(f, "btnGuardar").PerformClick();
+                }))
+                    s.Clic("btnThirtiethAction");
+                Assert.Equal(new object[] { 1.0, 1.0, 1.0, 1.0 }, Enumerable.Range(2, 4).Select(r => items.Cells[r, "R"].Value2).ToArray());
             }
         }
     }
