@@ -31,7 +31,7 @@ namespace GESDES_Forms
             t = this.cbEstado.Text; t = (t == "SELECCIONE" ? "" : t.Trim());
             t2 = Convert.ToString(worksheet.Cells[c, 41].Value); t2 = (t2 == null ? "" : t2.Trim());
             if (t != t2) return true;
-            t = this.cbPaisOrigen.Text; t = (t == "SELECCIONE" ? "" : t.Substring(0, 3));
+            t = this.cbPaisOrigen.Text; t = (t == "SELECCIONE" || t == "" ? "" : t.Substring(0, 3));
             t2 = Convert.ToString(worksheet.Cells[c, 11].Value); t2 = (t2 == null ? "" : t2.Trim());
             if (t != t2) return true;
             t = Convert.ToString(worksheet.Cells[c, 12].Value); t = (t == null ? "" : t.Trim()); if (t != this.txtCantidad.Text) return true;
@@ -57,13 +57,13 @@ namespace GESDES_Forms
             t = Convert.ToString(worksheet.Cells[c, 24].Value); t = (t == null ? "" : t.Trim()); if (t != this.txtPesoNeto.Text) return true;
             t = Convert.ToString(worksheet.Cells[c, 25].Value); t = (t == null ? "" : t.Trim()); if (t != this.txtMarcasBultos1.Text) return true;
             t = Convert.ToString(worksheet.Cells[c, 26].Value); t = (t == null ? "" : t.Trim()); if (t != this.txtMarcasBultos2.Text) return true;
-            t = this.cbEmbalaje.Text; t = (t == "SELECCIONE" ? "" : t.Substring(0, 3));
+            t = this.cbEmbalaje.Text; t = (t == "SELECCIONE" || t == "" ? "" : t.Substring(0, 3));
             t2 = Convert.ToString(worksheet.Cells[c, 27].Value); t2 = (t2 == null ? "" : t2.Trim());
             if (t != t2) return true;
-            t = this.cbRegimen1.Text; t = (t == "SELECCIONE" ? "" : t.Substring(0, 3));
+            t = this.cbRegimen1.Text; t = (t == "SELECCIONE" || t == "" ? "" : t.Substring(0, 3));
             t2 = Convert.ToString(worksheet.Cells[c, 28].Value); t2 = (t2 == null ? "" : t2.Trim());
             if (t != t2) return true;
-            t = this.cbRegimen2.Text; t = (t == "SELECCIONE" ? "" : t.Substring(0, 3));
+            t = this.cbRegimen2.Text; t = (t == "SELECCIONE" || t == "" ? "" : t.Substring(0, 3));
             t2 = Convert.ToString(worksheet.Cells[c, 29].Value); t2 = (t2 == null ? "" : t2.Trim());
             if (t != t2) return true;
             switch (cbAcuerdo.SelectedIndex)

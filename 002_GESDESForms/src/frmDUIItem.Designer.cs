@@ -178,7 +178,7 @@ namespace GESDES_Forms
             this.groupPartida.ForeColor = System.Drawing.Color.White;
             this.groupPartida.Location = new System.Drawing.Point(231, 9);
             this.groupPartida.Name = "groupBox5";
-            this.groupPartida.Size = new System.Drawing.Size(608, 354);
+            this.groupPartida.Size = new System.Drawing.Size(608, 440);
             this.groupPartida.TabIndex = 1;
             this.groupPartida.TabStop = false;
             this.groupPartida.Text = "DUI";
@@ -1297,7 +1297,7 @@ namespace GESDES_Forms
             this.txtCurrentItem.MaxLength = 20;
             this.txtCurrentItem.Name = "txtOtraUnidad";
             this.helpProvider.SetShowHelp(this.txtCurrentItem, true);
-            this.txtCurrentItem.Size = new System.Drawing.Size(200, 20);
+            this.txtCurrentItem.Size = new System.Drawing.Size(96, 20);
             this.txtCurrentItem.TabIndex = 126;
             this.txtCurrentItem.TabStop = false;
             this.txtCurrentItem.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1622,7 +1622,7 @@ namespace GESDES_Forms
             // buttonClearPartida
             // 
             this.helpProvider.SetHelpString(this.buttonClearPartida, "Hace el cálculo de Impuestos de acuerdo a la Pertinencia de la DUI");
-            this.buttonClearPartida.Location = new System.Drawing.Point(250, 410);
+            this.buttonClearPartida.Location = new System.Drawing.Point(250, 496);
             this.buttonClearPartida.Name = "btnCalcularImpuestonpm";
             this.helpProvider.SetShowHelp(this.buttonClearPartida, true);
             this.buttonClearPartida.Size = new System.Drawing.Size(64, 23);
@@ -1635,7 +1635,7 @@ namespace GESDES_Forms
             // 
             this.helpProvider.SetHelpString(this.buttonUnidadLookup, "Llena los campos de Encargado de Bodega y Persona de Acceso Exclusivo con el Rep" +
         "resentante del DPDH");
-            this.buttonUnidadLookup.Location = new System.Drawing.Point(8, 440);
+            this.buttonUnidadLookup.Location = new System.Drawing.Point(8, 526);
             this.buttonUnidadLookup.Name = "btnBorrarBonificACopy";
             this.helpProvider.SetShowHelp(this.buttonUnidadLookup, true);
             this.buttonUnidadLookup.Size = new System.Drawing.Size(214, 23);
@@ -1664,7 +1664,7 @@ namespace GESDES_Forms
             // 
             this.labelCampoDetalle6.AutoSize = true;
             this.labelCampoDetalle6.ForeColor = System.Drawing.Color.White;
-            this.labelCampoDetalle6.Location = new System.Drawing.Point(231, 369);
+            this.labelCampoDetalle6.Location = new System.Drawing.Point(231, 455);
             this.labelCampoDetalle6.Name = "lblFonasa";
             this.labelCampoDetalle6.Size = new System.Drawing.Size(33, 13);
             this.labelCampoDetalle6.TabIndex = 31;
@@ -1676,7 +1676,7 @@ namespace GESDES_Forms
             this.labelCampoDetalle7.BackColor = System.Drawing.Color.Transparent;
             this.labelCampoDetalle7.Font = new System.Drawing.Font("Arial Black", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelCampoDetalle7.ForeColor = System.Drawing.Color.LawnGreen;
-            this.labelCampoDetalle7.Location = new System.Drawing.Point(317, 369);
+            this.labelCampoDetalle7.Location = new System.Drawing.Point(317, 455);
             this.labelCampoDetalle7.Name = "lblFonasaTotal";
             this.labelCampoDetalle7.Size = new System.Drawing.Size(15, 13);
             this.labelCampoDetalle7.TabIndex = 32;
@@ -1706,7 +1706,7 @@ namespace GESDES_Forms
             this.groupContenedores.Controls.Add(this.label41);
             this.groupContenedores.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.groupContenedores.ForeColor = System.Drawing.Color.White;
-            this.groupContenedores.Location = new System.Drawing.Point(8, 366);
+            this.groupContenedores.Location = new System.Drawing.Point(8, 452);
             this.groupContenedores.Name = "grpDeclaraccion";
             this.groupContenedores.Size = new System.Drawing.Size(841, 96);
             this.groupContenedores.TabIndex = 5;
@@ -2321,7 +2321,7 @@ namespace GESDES_Forms
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.SlateGray;
-            this.ClientSize = new System.Drawing.Size(858, 466);
+            this.ClientSize = new System.Drawing.Size(858, 552);
             this.Controls.Add(this.groupContenedores);
             this.Controls.Add(this.labelCampoDetalle6);
             this.Controls.Add(this.labelCampoDetalle7);

@@ -37,7 +37,7 @@ namespace GESDES.Tests.Dui
         }
 
         // A heading that SIDUNEA's tariff does not hold is marked when the item editor, opened from the pane, leaves the
-        // field; "Grabar" leaves the row unwritten.
+        // field; "Grabar" leaves the row unwritten. The buttons that move between items lie in view.
         [Fact]
         public void ItemMarcaLaPartidaQueNoEstaEnElArancel()
         {
@@ -46,10 +46,16 @@ namespace GESDES.Tests.Dui
                 s.Cinta_Clic("ShowTaskPaneButton");
                 Excel.Worksheet dui = s.Hoja("Hoja DUI");
                 dui.Range["B16"].Select();
-                string error = null;
+                string error = null, siguiente = null;
+                bool visible = false;
                 using (new GESDES.Tests.Panel.Dialogos().Con("frmDUIItem", form =>
                 {
                     var f = (frmDUIItem)form;
+                    var grupo = (Control)GESDES.Tests.Panel.Sesion.Campo(f, "groupPartida");
+                    visible = grupo.ClientRectangle.Contains(((Control)GESDES.Tests.Panel.Sesion.Campo(f, "buttonRegimenLookup")).Bounds);
+                    using (new GESDES.Tests.Ribbon.Mensajes()) HojaDui.Clic(f, "buttonRegimenLookup");   // the next item
+                    siguiente = f.txtItem.Text;
+                    using (new GESDES.Tests.Ribbon.Mensajes()) HojaDui.Clic(f, "buttonAcuerdoLookup");   // back to the first
                     f.txtPartida.Focus();
                     f.txtPartida.Text = "99" + Id + "99";
                     f.txtDescComercial.Focus();
@@ -60,6 +66,8 @@ namespace GESDES.Tests.Dui
                     s.Clic("btnSixteenthAction");
                 Assert.Equal("La partida no existe en el arancel", error);
                 Assert.Null(dui.Range["B16"].Value2);
+                Assert.True(visible);
+                Assert.Equal("2", siguiente);
             }
         }
 
