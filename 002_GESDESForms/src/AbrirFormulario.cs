@@ -490,8 +490,9 @@ namespace GESDES_Forms
                 if (k == 2)
                 {
                   Prod_3[k] = "";
+                  Prod_3[k + 2] = "";
                 }
-                Prod_3[k + 1] = fila[k];
+                Prod_3[k < 3 ? k + 1 : k + 2] = fila[k];
               }
             }
             fila = Prod_3;

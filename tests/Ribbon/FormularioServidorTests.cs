@@ -168,20 +168,25 @@ namespace GESDES.Tests.Ribbon
             }
         }
 
-        // Un formulario guardado un día 25 se lista con su fecha.
+        // Un formulario guardado un día 25 se lista con su fecha; al abrirlo, un productor de cinco campos llena su fila
+        // de siete en la hoja 3, con los dos campos que le faltan en blanco.
         [Fact]
         public void AbrirListaUnDia25()
         {
             string referencia = "RB6-" + Id;
             using (var cliente = new GESDESServiceClient())
-                cliente.InsertarFormulario(new formulario { referencia = referencia, fecha = new DateTime(2026, 1, 25), importador = "", proveedor = "" });
-            Libro(referencia);
+                cliente.InsertarFormulario(new formulario { referencia = referencia, fecha = new DateTime(2026, 1, 25), importador = "", proveedor = "",
+                    ProveedorLista = ValueConverter.Zip("P0,N0,X0,D0,C0,T0, F0|P1,N1,D1,C1, T1|") });
+            Excel.Workbook wb = Libro(referencia);
             using (var f = new frmAbrirFormulario())
             {
                 f.Show();
                 var grilla = Ventanas.Campo<DataGridView>(f, "dgvFormulario");
                 Assert.Equal(new DateTime(2026, 1, 25), grilla.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[2].Value) == referencia).Cells[3].Value);
             }
+            using (var m = new Mensajes()) Abrir(referencia, m);
+            Excel.Worksheet hoja3 = wb.Sheets[3];
+            Assert.Equal(new[] { "P1", "N1", "", "D1", "", "C1", "T1" }, Enumerable.Range(1, 7).Select(c => Convert.ToString((object)hoja3.Cells[2, c].Value2)));
         }
     }
 }
