@@ -42,6 +42,7 @@ namespace GESDES.Tests.Datos
             Assert.Contains(GesDesAccDatos.GetClientes().Rows.Cast<DataRow>(), r => (string)r["CVEENTIMP"] == cve);
         }
 
+        // Guardado aparece en la lista; borrada su fila leída, ya no.
         [Fact]
         public void ComisionistaSeGuardaYApareceEnLaLista()
         {
@@ -49,6 +50,10 @@ namespace GESDES.Tests.Datos
             Guardar(new ComisionistaPD(Cs, id, ""), "Comisionista", "id", id, "nombre", "JUAN", "apellido", "PEREZ" + id);
 
             Assert.Contains(GesDesAccDatos.GetComisionistaList().Rows.Cast<DataRow>(), r => (string)r["nom_completo"] == "JUAN PEREZ" + id);
+
+            var pd = new ComisionistaPD(Cs, id, "");
+            pd.BorrarDatoFila(Leer(pd, "Comisionista"));
+            Assert.DoesNotContain(GesDesAccDatos.GetComisionistaList().Rows.Cast<DataRow>(), r => (string)r["nom_completo"] == "JUAN PEREZ" + id);
         }
 
         [Fact]

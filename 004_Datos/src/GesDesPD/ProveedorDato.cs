@@ -424,13 +424,15 @@ namespace GESDES.Datos.GesDesPD
                             keys[i] = row[tabla.PrimaryKey[i].ColumnName];
                         }
                     }
-                    borrador = tabla.Rows.Find(keys);
+                    borrador = tabla.PrimaryKey.Length > 0 ? tabla.Rows.Find(keys) : row;
                 }
                 else
                 {
                     borrador = row;
                 }
                 borrador.Delete();
+                if (adAdaptadorDato.DeleteCommand == null)
+                    CommandBuilder(adAdaptadorDato, new MySqlConnectionStringBuilder(CadenaConexion).Database, Tabla);
                 this.adAdaptadorDato.Update(new System.Data.DataRow[] { borrador });
             }
             catch (MySqlException e)
