@@ -1494,6 +1494,11 @@ namespace GESDES_Forms
                     if (cbMonedaOtrGastos.SelectedIndex == 0) fp *= tCambio;
                     nvaSobreEstimacion += Math.Round(fp, 2);
 
+                    fp = partida * deduc / tot;
+                    fp = Math.Round(fp, 4);
+                    if (cbMonedaDeducciones.SelectedIndex == 0) fp *= tCambio;
+                    nvaSobreEstimacion -= Math.Round(fp, 2);
+
                     fp = partida * otrErog / tot;
                     fp = Math.Round(fp, 4);
                     if (cbMonedaOtrErogaciones.SelectedIndex == 0) fp *= tCambio;

@@ -55,6 +55,12 @@ namespace GESDES.Tests.Dui
                 Assert.Equal(1301.86, double.Parse(f.txtIVA.Text, System.Globalization.CultureInfo.CurrentCulture), 6);
                 Assert.Equal(2539.08, double.Parse(f.txtTotImpuestos.Text, System.Globalization.CultureInfo.CurrentCulture), 6);
                 Assert.True(f.calcImpuesto);
+
+                // 50 US$ of deductible payments: item 1 takes 30 (Bs 208.80) off its GA base, 4593.60 → GA 459.36.
+                f.txtDeducciones.Text = "50";
+                f.cbMonedaDeducciones.SelectedIndex = 0;
+                HojaDui.Clic(f, "button5");
+                Assert.Equal(459.36, f.values[1, 28]);
             }
         }
 
