@@ -1205,7 +1205,7 @@ namespace GESDES_Forms
             this.txtFaxIntermediacion.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtFaxIntermediacion.ForeColor = System.Drawing.Color.Black;
             this.hpProvider.SetHelpString(this.txtFaxIntermediacion, "Fax de la Intermediacion");
-            this.txtFaxIntermediacion.Location = new System.Drawing.Point(144, 607);
+            this.txtFaxIntermediacion.Location = new System.Drawing.Point(144, 543);
             this.txtFaxIntermediacion.MaxLength = 20;
             this.txtFaxIntermediacion.Name = "txtFaxIntermediacion";
             this.hpProvider.SetShowHelp(this.txtFaxIntermediacion, true);
@@ -1228,7 +1228,7 @@ namespace GESDES_Forms
             this.txtCorIntermediacion.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCorIntermediacion.ForeColor = System.Drawing.Color.Black;
             this.hpProvider.SetHelpString(this.txtCorIntermediacion, "Correo Electronico de la Intermediacion");
-            this.txtCorIntermediacion.Location = new System.Drawing.Point(144, 639);
+            this.txtCorIntermediacion.Location = new System.Drawing.Point(144, 607);
             this.txtCorIntermediacion.MaxLength = 50;
             this.txtCorIntermediacion.Name = "txtCorIntermediacion";
             this.hpProvider.SetShowHelp(this.txtCorIntermediacion, true);
@@ -1284,7 +1284,7 @@ namespace GESDES_Forms
             this.txtTelIntermediacion.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtTelIntermediacion.ForeColor = System.Drawing.Color.Black;
             this.hpProvider.SetHelpString(this.txtTelIntermediacion, "Fax de la Intermediacion");
-            this.txtTelIntermediacion.Location = new System.Drawing.Point(144, 575);
+            this.txtTelIntermediacion.Location = new System.Drawing.Point(144, 511);
             this.txtTelIntermediacion.MaxLength = 20;
             this.txtTelIntermediacion.Name = "txtTelIntermediacion";
             this.hpProvider.SetShowHelp(this.txtTelIntermediacion, true);

@@ -55,8 +55,14 @@ namespace GESDES.Tests.Panel
                 s.Cinta_Clic("ShowTaskPaneButton");
                 s.Hoja("DVin__23").Range["B4"].Value2 = "INTERMEDIARIO SRL";
                 string intermediario = null;
-                using (new Dialogos().Con("frmDAVIntermediacion", Guardar("txtNomIntermediacion", v => intermediario = v, "INTERMEDIARIO SA")))
+                bool tapado = true;
+                using (new Dialogos().Con("frmDAVIntermediacion", f =>
+                {
+                    tapado = Campo<Control>(f, "txtCorIntermediacion").Bounds.IntersectsWith(Campo<Control>(f, "cbIntermediacion").Bounds);
+                    Guardar("txtNomIntermediacion", v => intermediario = v, "INTERMEDIARIO SA")(f);
+                }))
                     s.Clic("btnTwelfthAction");
+                Assert.False(tapado);   // the e-mail box is not under the intermediary combo
                 Assert.Equal("INTERMEDIARIO SRL", intermediario);
                 Assert.Equal("INTERMEDIARIO SA", s.Hoja("DVin__23").Range["B4"].Value2);
                 using (new Dialogos().Con("frmDAVIntermediacion", Cancelar("txtNomIntermediacion", "btCancelar")))
