@@ -133,8 +133,7 @@ namespace GESDES_Forms
                         else
                         {
                             int cantidadCaracteres;
-                            cantidadCaracteres = Convert.ToInt32(cadena.Substring(12));
-                            if (cantidadCaracteres <= 0)
+                            if (!int.TryParse(cadena.Substring(12), out cantidadCaracteres) || cantidadCaracteres <= 0)
                             {
                                 EP.SetError(txtTramiteIngreso, "No. correlativo no valido");
                                 valor = true;

@@ -119,6 +119,9 @@ namespace GESDES.Tests.Sicoin
             f.txtTramiteIngreso.Text = anio + "001 BAS-";
             Clic(f, "btnOk");
             Assert.Equal("El formato es incorrecto", Error(f, "EP", f.txtTramiteIngreso));
+            f.txtTramiteIngreso.Text = anio + "001 BAS-0A0123";
+            Clic(f, "btnOk");
+            Assert.Equal("No. correlativo no valido", Error(f, "EP", f.txtTramiteIngreso));
             f.Close();
         }
     }
