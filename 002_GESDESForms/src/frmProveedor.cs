@@ -313,6 +313,8 @@ namespace GESDES_Forms
                     proveedor = new tblentprv();
                     this.cargarDatos(proveedor);
                     proveedor.CVEENTPRV = (int)GESDES.InsertarProveedor(proveedor);
+                    if (proveedor.CVEENTPRV < 0)
+                        return;
                     this.listaProveedores.Add(proveedor);
                     this.agregarFila(proveedor);
                 }
