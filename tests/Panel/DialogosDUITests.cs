@@ -211,7 +211,7 @@ namespace GESDES.Tests.Panel
             }
         }
 
-        // Sin libro abierto (como Excel con todos cerrados) el botón no hace nada.
+        // Copia los totales de la DUI; sin libro abierto (como Excel con todos cerrados) el botón no hace nada.
         [Fact]
         public void ProrrateoDeLaDUICopiaLosTotales()
         {
